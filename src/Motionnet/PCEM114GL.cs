@@ -1,0 +1,44 @@
+using ElviZa;
+using System.Runtime;
+
+namespace Motionnet
+{
+    public class PCEM114GL:MASTER
+    {
+        #region 伺服相關
+        /// <summary>
+        /// 回傳值
+        /// </summary>
+        private short ret;
+
+        #endregion
+
+
+        public PCEM114GL(IMNet m, ushort b0)
+            :base(m)
+        {
+            Local = new LOCAL(m);
+            // A single ring, numbered 0.
+            Ring = new RING[1] { new RING(m, 0, b0) };                  //GL的Master只有一迴圈
+        }
+
+        #region override method
+
+        /// <summary>
+        /// Names the tree node as card type plus IP, then returns the first nonzero code from local
+        /// I/O setup; rings are not set up here.
+        /// </summary>
+        public override int Init(ushort IP)
+        {
+            int rc;
+            TreeNode.Text = m_MNet.MType.ToString() + string.Format("({0})", IP);
+            if ((rc = this.LocalInit()) != 0)
+            {
+                return rc;
+            }
+            return 0;
+        }
+        #endregion
+
+    }
+}
