@@ -107,7 +107,7 @@ namespace ElviZa
             // 
             // q
             // 
-            this.q.Enabled = true;
+            this.timer1.Enabled = true;
             // 
             // tableLayoutPanel1
             // 

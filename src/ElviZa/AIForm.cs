@@ -274,8 +274,8 @@ namespace ElviZa {
                 }
             }
             // The timer flag and the timer are both switched on here, with a 200 ms tick.
-            flag_Timer = this.q.Enabled = true;
-            q.Interval = 200;
+            flag_Timer = this.timer1.Enabled = true;
+            timer1.Interval = 200;
         }
 
         #endregion
@@ -301,7 +301,7 @@ namespace ElviZa {
                                 }
                                 // At gain settings below 4 the reading is shown in millivolts. For
                                 // example, 0.0123 V is shown as "12.30  mV".
-                                if (a122.m_gain[i] < 4) {
+                                if ((int)a122.m_gain[i] < 4) {
                                     this.tBox[i].Text = (1000 * this.Voltage[i]).ToString("F2") + "  mV";
                                 }
                                 else {

@@ -63,9 +63,9 @@ namespace ElviZa
             }
             TreeNode pNode = new TreeNode("108-G180", 0, 0);
             btn_autosearch.Enabled = btn_GetConfig.Enabled = false;
-            q.Interval = 300;
+            timer1.Interval = 300;
 
-            q.Enabled = true;
+            timer1.Enabled = true;
         }
         TreeNode tnDevice;
         MASTER Master;
@@ -492,8 +492,8 @@ namespace ElviZa
             // 
             // timer1
             // 
-            this.q.Enabled = true;
-            this.q.Tick += new System.EventHandler(this.timer1_Tick_1);
+            this.timer1.Enabled = true;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick_1);
             // 
             // btn_autosearch
             // 

@@ -8,8 +8,6 @@ using System.Net.Sockets;
 
 using Motionnet;
 
-using Ini;
-using Encode;
 
 
 namespace ElviZa
@@ -23,6 +21,10 @@ namespace ElviZa
          * @brief		: 獨立變數
          */
         public Motionnet.eMasterType MType;
+        /// <summary>
+        /// The card number that stands for the master's own (INT) axes rather than a remote slave.
+        /// </summary>
+        public const ushort cn_INT = 99;
         /// <summary>
         /// Card number of the master this instance drives. It starts at 0, so an implementation
         /// that never sets it addresses the first card.

@@ -4,9 +4,7 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Text;
 
-using CommunicationKit;
 using System.Collections.Concurrent;
-using CommunicationKit.Client;
 
 using System.Management;
 

@@ -403,7 +403,7 @@ namespace ElviZa
         public override short mnet_m4_set_home_config(ushort RingNo, ushort SlaveIP, ushort AxisNo, ushort home_mode, ushort org_logic, ushort ez_logic, ushort ez_count, ushort erc_out)
         {
             #region mnet_m4_set_home_config
-            ushort CmdNo = 164;
+            ushort CmdNo = 165;
             int number = twod2oned(new Byte[][] { new Byte[1] { 0 }, BitConverter.GetBytes(CmdNo)
             , BitConverter.GetBytes(RingNo), BitConverter.GetBytes(SlaveIP), BitConverter.GetBytes(AxisNo),
             BitConverter.GetBytes(home_mode), BitConverter.GetBytes(org_logic), BitConverter.GetBytes(ez_logic), BitConverter.GetBytes(ez_count), BitConverter.GetBytes(erc_out) });
@@ -604,7 +604,7 @@ namespace ElviZa
         public override short mnet_m4_start_a_move(ushort RingNo, ushort SlaveIP, ushort AxisNo, int Pos)
         {
             #region mnet_m4_start_a_move
-            ushort CmdNo = 179;
+            ushort CmdNo = 180;
             // The target is an absolute position, sent as a 4-byte int.
             int number = twod2oned(new Byte[][] { new Byte[1] { 0 }, BitConverter.GetBytes(CmdNo)
             , BitConverter.GetBytes(RingNo), BitConverter.GetBytes(SlaveIP), BitConverter.GetBytes(AxisNo),BitConverter.GetBytes(Pos) });

@@ -831,7 +831,7 @@ namespace ElviZa
 
         public override short mnet_m1a_set_auto_trigger(ushort RingNo, ushort SlaveIP, ushort CmpSrc, ushort CmpMethod, ushort Interval, ushort on_off)
         {
-            ushort cmd = 615;
+            ushort cmd = 616;
             int length = twod2oned(new byte[][]{new byte[1],
             BitConverter.GetBytes(cmd),
             BitConverter.GetBytes(RingNo), 

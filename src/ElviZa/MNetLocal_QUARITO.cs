@@ -5,7 +5,7 @@ namespace ElviZa
     using System.Text;
     using System.IO;
 
-    public class MNetLocal_QUARITO : IMNet
+    public partial class MNetLocal_QUARITO : IMNet
     {
         #region 建構函式
 

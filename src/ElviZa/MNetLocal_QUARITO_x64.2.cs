@@ -7,7 +7,7 @@ namespace ElviZa
     /// arguments through unchanged. The pulse-output mode setters remap two mode numbers. The *_all
     /// and get_all_status members add the driver return codes of several calls together.
     /// </summary>
-    class MNetLocal_QUARITO_x64 : IMNet
+    partial class MNetLocal_QUARITO_x64 : IMNet
     {
         #region servo M-4 Command
         public override short mnet_m4_set_erc_on(ushort RingNo, ushort SlaveIP, ushort AxisNo, short on_off)

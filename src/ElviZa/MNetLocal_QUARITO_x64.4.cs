@@ -1,6 +1,5 @@
 using System;
 using Motionnet_x64;
-using NimotionCOMlib;
 
 namespace ElviZa
 {

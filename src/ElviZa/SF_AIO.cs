@@ -54,7 +54,7 @@ namespace ElviZa
 				return;
 			if(a204.Type == "108-A204")
 			{
-				if (a204.ValueType == AIO.F_OUTPUT)
+				if (a204.ValueType == A204.Data.order0)
 				{
 					flag_typechanged[1] = false;
 					if (!flag_typechanged[0])

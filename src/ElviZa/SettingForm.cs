@@ -91,6 +91,8 @@ namespace ElviZa
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            // The form closes only on success; every failure below returns and leaves it open.
+            DialogResult = DialogResult.None;
 
             // The Iocomp libraries are checked first, so a missing file leaves the stored settings
             // untouched.
@@ -116,6 +118,7 @@ namespace ElviZa
             // A failed earlier attempt may have left a stream or client open, and both are closed
             // before reconnecting.
             if (stream != null) stream.Close();
+            stream = null;
             if (client != null) client.Close();
             // The IP box is cleared and disabled for local cards, so empty text selects the local
             // driver path below.
@@ -275,8 +278,10 @@ namespace ElviZa
                     MainForm.mnet.DisConnect();
                     MessageBox.Show("The type of Master selected  is error!!", "Error",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
+            DialogResult = DialogResult.OK;
 
 
         }

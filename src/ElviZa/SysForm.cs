@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using ElviZa.IPC433;
 using ElviZa.Properties;
 using System.Management;
 using System.Linq;

@@ -2126,7 +2126,7 @@ public class AXISGROUP
       return;
 
     MPoint point = this.Path.GetNext();
-    if (point.Type == MPoint.PathType.Line) {
+    if (point.Type == MPoint.PathType.Line2) {
       int[] LineFigure = new int[2] { point.Ex, point.Ey };
       m_MNet.mnet_m1a_group_ta_lineN_continuous(m_Ring, m_Group, LineFigure,
                                                               m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
@@ -2135,7 +2135,7 @@ public class AXISGROUP
       m_MNet.mnet_m1a_group_ta_arc_continuous(m_Ring, m_Group, IP[0], IP[1],
                                                           point.Cx, point.Cy,
                                                           point.Ex, point.Ey,
-                                                          Convert.ToInt16(point.Dir == MPoint.eDir.CW ? 0 : 1),
+                                                          Convert.ToInt16(point.Dir == MPoint.eDir.Negative ? 0 : 1),
                                                           m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
     }
   }
@@ -2162,7 +2162,7 @@ public class AXISGROUP
 
     m_MNet.mnet_m1a_group_continuous_move(m_Ring, m_Group, 1);
     MPoint point = this.Path.GetNext();
-    if (point.Type == MPoint.PathType.Line) {
+    if (point.Type == MPoint.PathType.Line2) {
       int[] LineFigure = new int[2] { point.Ex, point.Ey };
       m_MNet.mnet_m1a_group_ta_lineN_continuous(m_Ring, m_Group, LineFigure,
                                                 m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
@@ -2172,7 +2172,7 @@ public class AXISGROUP
       // continuous variant.
       m_MNet.mnet_m1a_group_ta_arc(m_Ring, m_Group, IP[0], IP[1],
                                     point.Cx, point.Cy, point.Ex, point.Ey,
-                                    Convert.ToInt16(point.Dir == MPoint.eDir.CW ? 0 : 1),
+                                    Convert.ToInt16(point.Dir == MPoint.eDir.Negative ? 0 : 1),
                                     m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
     }
   }

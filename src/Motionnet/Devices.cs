@@ -782,11 +782,11 @@ namespace Motionnet
         {
             if ((int)_valuetype == 0)
             {
-                ret = MNet._mnet_a204_set_analog_output(m_Ring, m_IP, ch, data);
+                ret = m_MNet._mnet_a204_set_analog_output(m_Ring, m_IP, ch, data);
             }
             else
             {
-                ret = MNet._mnet_a204_set_analog_output_value(m_Ring, m_IP, ch, val);
+                ret = m_MNet._mnet_a204_set_analog_output_value(m_Ring, m_IP, ch, val);
             }
             return ret;
         }
@@ -796,7 +796,7 @@ namespace Motionnet
         /// </summary>
         public short SetOutput(ushort ch,Int16 val)
         {
-            ret = MNet._mnet_a204_set_analog_output_value(m_Ring, m_IP, ch, val);
+            ret = m_MNet._mnet_a204_set_analog_output_value(m_Ring, m_IP, ch, val);
             return ret;
         }
     }

@@ -361,7 +361,7 @@ namespace Motionnet {
 					MessageBox.Show("SlowDown Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
-			else if(stop_mode == eStopMode.ImdStop) {
+			else if(stop_mode == eStopMode.EmgStop) {
 				if(m_MNet.mnet_m1_emg_stop(m_Ring, m_IP) != 0) {
 					MessageBox.Show("Immediately Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
@@ -378,7 +378,7 @@ namespace Motionnet {
 			vel = (uint)strvel;
 			if(flag_move == false) {
 				//設定速度
-				if(vel_profile == eVelProfile.TCurve_Vel) {
+				if(vel_profile == eVelProfile.TCurve) {
 					// The move starts even when setting the speed profile failed; both failures
 					// can show their own dialog.
 					if(m_MNet.mnet_m1_set_tmove_speed(m_Ring, m_IP, vel, maxvel, tacc, tdec) != 0) {

@@ -738,8 +738,8 @@ namespace Motionnet
                     pls_out_mode = (ePulseOutMode)(g.axis >> 14 & 7);
                     switch ((ushort)pls_out_mode)
                     {
-                        case (ushort)ePulseOutMode.ABPhase_02: pls_out_mode = ePulseOutMode.ABPhase_BLag; break;
-                        case (ushort)ePulseOutMode.CwCCw_02: pls_out_mode = ePulseOutMode.CwCCw_rising; break;
+                        case (ushort)ePulseOutMode.CwCCw_rising: pls_out_mode = ePulseOutMode.ABPhase_BLag; break;
+                        case (ushort)ePulseOutMode.ABPhase_BLag: pls_out_mode = ePulseOutMode.CwCCw_rising; break;
                     }
 
                     pls_in_src = (ePulseInSrc)(g.axis >> 17 & 1);
@@ -794,8 +794,8 @@ namespace Motionnet
                     pls_out_mode = (ePulseOutMode)(g.axis >> 14 & 7);
                     switch ((ushort)pls_out_mode)
                     {
-                        case (ushort)ePulseOutMode.ABPhase_02: pls_out_mode = ePulseOutMode.ABPhase_BLag; break;
-                        case (ushort)ePulseOutMode.CwCCw_02: pls_out_mode = ePulseOutMode.CwCCw_rising; break;
+                        case (ushort)ePulseOutMode.CwCCw_rising: pls_out_mode = ePulseOutMode.ABPhase_BLag; break;
+                        case (ushort)ePulseOutMode.ABPhase_BLag: pls_out_mode = ePulseOutMode.CwCCw_rising; break;
                     }
                     
                     pls_in_src = (ePulseInSrc)(g.axis >> 17 & 1);
@@ -869,7 +869,7 @@ namespace Motionnet
                 if ((ret = m_MNet.mnet_m1a_sd_stop(base.m_Ring, base.m_IP)) != 0)
                     MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Slow Down Stop Error!!", MainForm.LII));
             }
-            else if (stop_mode == eStopMode.ImdStop)     // Immediate stop
+            else if (stop_mode == eStopMode.EmgStop)     // Immediate stop
             {
                 if (m_MNet.mnet_m1a_emg_stop(base.m_Ring, base.m_IP) != 0)
                     MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Immediately Stop Error!!", MainForm.LII));

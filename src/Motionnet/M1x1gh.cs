@@ -89,7 +89,7 @@ namespace Motionnet
                         }
                         // Without FIFO, the card spaces the points itself from start, interval and
                         // count. With FIFO, the table of points is built here.
-                        if (this.FIFO == eEnable.Disable)
+                        if (this.FIFO == eEnable.OFF)
                         {
                             if ((this.ret = this.m_MNet._m114_set_auto_compare_function(this.m_SwitchCardNo, this.m_IP, cmpdir, this.StartPosition, Math.Abs(this.CompareInterval), this.CompareCount)) != 0)
                             {
@@ -348,7 +348,7 @@ namespace Motionnet
         public override void CheckP2(bool flag_p2)
         {
             ushort d_count = 0;
-            d_count = (this.m_DOContinue == eEnable.Disable) ? ((ushort)0) : this.m_DoCount;
+            d_count = (this.m_DOContinue == eEnable.OFF) ? ((ushort)0) : this.m_DoCount;
             if (d_count == 0)
             {
                 this.ret = this.m_MNet._m114_toggle_axis_output(this.SwitchCardNo, this.m_IP);
@@ -386,7 +386,7 @@ namespace Motionnet
                     MessageBox.Show("SlowDown Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            else if ((this.stop_mode == eStopMode.Immediately) && (this.m_MNet._m114_emg_stop(this.m_SwitchCardNo, this.m_IP) != 0))
+            else if ((this.stop_mode == eStopMode.EmgStop) && (this.m_MNet._m114_emg_stop(this.m_SwitchCardNo, this.m_IP) != 0))
             {
                 MessageBox.Show("Immediately Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

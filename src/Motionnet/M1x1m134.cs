@@ -585,7 +585,7 @@ namespace Motionnet
                 // ignore the return code, and the cached pos is updated either way.
                 if (value == 0)
                 {
-                    if ((ret = m_MNet._m134_set_position(m_SwitchCardNo, m_IP, 0)) != (short)ErrorMSG.ERR_NoError)
+                    if ((ret = m_MNet._m134_set_position(m_SwitchCardNo, m_IP, 0)) != (short)PCE_M134.ErrCode.ERR_NoError)
                     {
                         MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0,string.Format("Reset Position Error"), MainForm.LII));
                     }
@@ -664,7 +664,7 @@ namespace Motionnet
             {
                 // On failure the error code is returned in place of a position, so a negative
                 // result cannot be told apart from a negative encoder count.
-                if ((ret = m_MNet._m134_get_auto_compare_encoder(m_SwitchCardNo, m_IP, ref encoder)) == (short)ErrorMSG.ERR_NoError)
+                if ((ret = m_MNet._m134_get_auto_compare_encoder(m_SwitchCardNo, m_IP, ref encoder)) == (short)PCE_M134.ErrCode.ERR_NoError)
                 {
                     return encoder;
                 }
@@ -752,7 +752,7 @@ namespace Motionnet
             EZ_Logic = eLogic.HighActive;
             ret += m_MNet._m134_set_abs_reference(m_SwitchCardNo, m_IP, (short)abs_ref);
 
-            if (ret != (short)ErrorMSG.ERR_NoError)
+            if (ret != (short)PCE_M134.ErrCode.ERR_NoError)
             {
                 MessageBox.Show("Initial error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -769,14 +769,14 @@ namespace Motionnet
             if (stop_mode == eStopMode.SdStop)
             {
                 // tdec is the deceleration passed to the slow-down stop.
-                if (m_MNet._m134_sd_stop(m_SwitchCardNo, m_IP, (float)tdec) != (short)ErrorMSG.ERR_NoError)
+                if (m_MNet._m134_sd_stop(m_SwitchCardNo, m_IP, (float)tdec) != (short)PCE_M134.ErrCode.ERR_NoError)
                 {
                     MessageBox.Show("SlowDown Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            else if (stop_mode == eStopMode.EvStop)
+            else if (stop_mode == eStopMode.EmgStop)
             {
-                if (m_MNet._m134_emg_stop(m_SwitchCardNo,m_IP) != (short)ErrorMSG.ERR_NoError)
+                if (m_MNet._m134_emg_stop(m_SwitchCardNo,m_IP) != (short)PCE_M134.ErrCode.ERR_NoError)
                 {
                     MessageBox.Show("Immediately Stop Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -797,11 +797,11 @@ namespace Motionnet
                     case mMoveMode.Relative:
                         // A relative move with no direction given runs negative. The distance sent
                         // is dist multiplied by the integer value of Dir.
-                        if (Dir == eDir.Default)
+                        if (Dir == eDir.Negative)
                         {
                             Dir = eDir.LNegative;
                         }
-                        if (m_MNet._m134_start_tr_move(m_SwitchCardNo, m_IP, (int)Dir * dist, (UInt32)strvel, (UInt32)maxvel, (float)tacc, (float)tdec) != (short)ErrorMSG.ERR_NoError)
+                        if (m_MNet._m134_start_tr_move(m_SwitchCardNo, m_IP, (int)Dir * dist, (UInt32)strvel, (UInt32)maxvel, (float)tacc, (float)tdec) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             flag_move = true;
                             MessageBox.Show("Start Relative Move Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -821,7 +821,7 @@ namespace Motionnet
                         {
                             tempDist = dist2;
                         }
-                        if (m_MNet._m134_start_ta_move(m_SwitchCardNo, m_IP, tempDist, (UInt32)strvel, (UInt32)maxvel, (float)tacc, (float)tdec) != (short)ErrorMSG.ERR_NoError)
+                        if (m_MNet._m134_start_ta_move(m_SwitchCardNo, m_IP, tempDist, (UInt32)strvel, (UInt32)maxvel, (float)tacc, (float)tdec) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             flag_move = true;
                             MessageBox.Show("Start Absolute Move Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -829,7 +829,7 @@ namespace Motionnet
                         break;
                     case mMoveMode.Continuous:
                         // Dir is narrowed to a byte here, so its enum value must fit in 0..255.
-                        if (m_MNet._m134_tv_move(m_SwitchCardNo, m_IP, (Byte)Dir, (UInt32)strvel, (UInt32)maxvel, (float)tacc) != (short)ErrorMSG.ERR_NoError)
+                        if (m_MNet._m134_tv_move(m_SwitchCardNo, m_IP, (Byte)Dir, (UInt32)strvel, (UInt32)maxvel, (float)tacc) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             flag_move = true;
                             MessageBox.Show("Start Continue Move Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -839,7 +839,7 @@ namespace Motionnet
                         // ErSts stops refreshing while the home command is issued and is
                         // re-enabled afterwards, whether the start succeeded or failed.
                         flag_ErSts = false;
-                        if (m_MNet._m134_home_move(m_SwitchCardNo, m_IP, (Byte)Dir, (UInt32)strvel, (UInt32)maxvel, (float)tacc) != (short)ErrorMSG.ERR_NoError)
+                        if (m_MNet._m134_home_move(m_SwitchCardNo, m_IP, (Byte)Dir, (UInt32)strvel, (UInt32)maxvel, (float)tacc) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             flag_move = true;
                             MessageBox.Show("Start Home Move Error!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -894,11 +894,11 @@ namespace Motionnet
             switch (Type)
             {
                 case 0:
-                    if ((ret = m_MNet._m134_set_auto_compare_trigger(m_SwitchCardNo, m_IP, (ushort)Level, Width)) != (short)ErrorMSG.ERR_NoError)
+                    if ((ret = m_MNet._m134_set_auto_compare_trigger(m_SwitchCardNo, m_IP, (ushort)Level, Width)) != (short)PCE_M134.ErrCode.ERR_NoError)
                     {
                         return (ret);
                     }
-                    if ((ret = m_MNet._m134_force_trigger_output(m_SwitchCardNo, m_IP)) != (short)ErrorMSG.ERR_NoError)
+                    if ((ret = m_MNet._m134_force_trigger_output(m_SwitchCardNo, m_IP)) != (short)PCE_M134.ErrCode.ERR_NoError)
                     {
                         return (ret);
                     }
@@ -935,25 +935,25 @@ namespace Motionnet
                     {
                         // The compare encoder is zeroed first, so StartPosition and the table are
                         // measured from the current point.
-                        if ((ret = m_MNet._m134_set_auto_compare_encoder(m_SwitchCardNo, m_IP, 0)) != (short)ErrorMSG.ERR_NoError)
+                        if ((ret = m_MNet._m134_set_auto_compare_encoder(m_SwitchCardNo, m_IP, 0)) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             return (ret);
                         }
-                        if ((ret = m_MNet._m134_set_auto_compare_source(m_SwitchCardNo, m_IP, (ushort)m_SrcAxisNo)) != (short)ErrorMSG.ERR_NoError)
+                        if ((ret = m_MNet._m134_set_auto_compare_source(m_SwitchCardNo, m_IP, (ushort)m_SrcAxisNo)) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             return (ret);
                         }
-                        if ((ret = m_MNet._m134_set_auto_compare_trigger(m_SwitchCardNo, m_IP, (ushort)Level, Width)) != (short)ErrorMSG.ERR_NoError)
+                        if ((ret = m_MNet._m134_set_auto_compare_trigger(m_SwitchCardNo, m_IP, (ushort)Level, Width)) != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             return (ret);
                         }
                         // With FIFO enabled, neither the compare function nor the table is loaded;
                         // compare starts with whatever the module already holds.
-                        if (FIFO == eEnable.Disable)
+                        if (FIFO == eEnable.OFF)
                         {
 
 
-                            if ((ret = m_MNet._m134_set_auto_compare_function(m_SwitchCardNo, m_IP, AutoCompareMode, StartPosition, Math.Abs(CompareInterval), CompareCount)) != (short)ErrorMSG.ERR_NoError)
+                            if ((ret = m_MNet._m134_set_auto_compare_function(m_SwitchCardNo, m_IP, AutoCompareMode, StartPosition, Math.Abs(CompareInterval), CompareCount)) != (short)PCE_M134.ErrCode.ERR_NoError)
                             {
                                 return (ret);
                             }
@@ -981,14 +981,14 @@ namespace Motionnet
                                     table[i] = StartPosition + (Int32)(CompareInterval * i);
                                 }
                             }
-                            if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, AxisNo, AutoCompareMode, CompareCount, table)) != (short)ErrorMSG.ERR_NoError)
+                            if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, AxisNo, AutoCompareMode, CompareCount, table)) != (short)PCE_M134.ErrCode.ERR_NoError)
                             {
                                 return (ret);
                             }
                         }
                         //Start Auto Compare
                         ret = m_MNet._m134_start_auto_compare(m_SwitchCardNo, m_IP, 1);
-                        if (ret != (short)ErrorMSG.ERR_NoError)
+                        if (ret != (short)PCE_M134.ErrCode.ERR_NoError)
                         {
                             return ret;
                         }
@@ -996,7 +996,7 @@ namespace Motionnet
                     break;
                 case 2:
                     ret = m_MNet._m134_start_auto_compare(m_SwitchCardNo, m_IP, 0);
-                    if (ret != (short)ErrorMSG.ERR_NoError)
+                    if (ret != (short)PCE_M134.ErrCode.ERR_NoError)
                     {
                         return ret;
                     }

@@ -741,7 +741,7 @@ namespace Motionnet
                     // The compare function and position table are only loaded when FIFO is
                     // disabled; with FIFO enabled the compare starts with whatever table the card
                     // already has.
-                    if (FIFO == eEnable.Disable)
+                    if (FIFO == eEnable.OFF)
                     {
                         if ((ret = m_MNet._m134_set_auto_compare_function(m_SwitchCardNo, m_IP, plus, StartPosition, Math.Abs(CompareInterval), CompareCount)) != 0)
                         {

@@ -372,7 +372,7 @@ namespace Motionnet{
 				// the hardware.
 				if(flag_ErSts==true){					
 					uint tmp=Convert.ToUInt32(ersts);
-					ret=m_MNet.mnet_m204_read_asic_reg(m_Ring,m_IP,m_AxisNo,Convert.ToUInt32(0xF2),ref tmp);
+					ret=m_MNet.mnet_m204_read_asic_reg(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(0xF2),ref tmp);
 					if(tmp!=0)
 						flag_ErSts=false;
 					ersts = Convert.ToInt32(tmp);
@@ -604,7 +604,7 @@ namespace Motionnet{
                         break;
                     }
                     if((ret = m_MNet.mnet_m204_set_auto_compare_trigger(m_Ring,m_IP,m_AxisNo,(ushort)m_Level,m_Width))!=0) return ret;
-                    if(FIFO==eEnable.Disable){
+                    if(FIFO==eEnable.OFF){
         				if((ret = m_MNet.mnet_m204_set_auto_compare_function(m_Ring,m_IP,m_AxisNo,dir,m_StartPos,m_Interval,m_CCount))!=0) return ret;
         			}
         			else{//FIFO

@@ -59,7 +59,10 @@ namespace Motionnet
         PCE_D105 = 31,
         PCE_D150 = 32,
         PCE_M134_LD = 33,
-        SPE_L121 = 34
+        SPE_L121 = 34,
+        PCI_M104 = 35,
+        EPC_1000 = 36,
+        EPC_400 = 37
     }
 
     /// <summary>

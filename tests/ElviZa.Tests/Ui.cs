@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The program's state is static (MainForm), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ElviZa.Tests
+{
+    /// <summary>
+    /// Runs form code on one STA thread and answers each MessageBox the code shows, recording
+    /// its text, so that a test sees what the user would have read.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>
+        /// The login looks for the Iocomp libraries beside the executable; under the test host
+        /// that is the host's folder, so the stand-ins are put there as they are beside ElviZa.exe.
+        /// </summary>
+        public static readonly string[] Iocomp = { "Iocomp.Instrumentation.WF20.Common.dll", "Iocomp.Instrumentation.WF20.Std.dll" };
+
+        public static void PlaceIocomp()
+        {
+            foreach (var dll in Iocomp)
+            {
+                var target = System.IO.Path.Combine(Application.StartupPath, dll);
+                if (!System.IO.File.Exists(target))
+                    System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dll), target);
+            }
+        }
+
+        public static List<string> Run(Action action)
+        {
+            PlaceIocomp();
+            var messages = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception("UI action failed", error);
+            return messages;
+        }
+
+        public static T Get<T>(object owner, string field) =>
+            (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+
+        public static void Call(object owner, string method, params object[] args) =>
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args);
+    }
+}
