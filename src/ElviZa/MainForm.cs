@@ -50,9 +50,30 @@ namespace ElviZa
             mnet.Master = master;
             DeviceTree.Nodes.Clear();
             DeviceTree.Nodes.Add(master.TreeNode);
-            master.TreeNode.Expand();
             lView_Information.Items.Insert(0, SetMessage(1, "Connected to " + MasterType + " " + ServerVer, LII));
+            Scan();
             return true;
+        }
+
+        /// <summary>
+        /// Scans every ring of the master (RING.Init) and lists its modules under the ring's node.
+        /// </summary>
+        private void Scan()
+        {
+            for (ushort i = 0; i < master.Ring.Length; i++)
+            {
+                var ring = master.Ring[i];
+                ring.TreeNode.Nodes.Clear();
+                ring.m_Slave.Clear();
+                ring.C_Axes.Clear();
+                ring.AxGrps[0].axes.Clear();
+                int ret = ring.Init(i);
+                if (ret != 0)
+                    lView_Information.Items.Insert(0, SetMessage(0, "Ring" + i + " scan failed, error code :" + ret, LII));
+                else
+                    lView_Information.Items.Insert(0, SetMessage(1, "Ring" + i + ": " + ring.m_Slave.Count + " modules", LII));
+            }
+            master.TreeNode.ExpandAll();
         }
 
         private void MainForm_Shown(object sender, EventArgs e)

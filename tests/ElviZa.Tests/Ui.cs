@@ -33,8 +33,10 @@ namespace ElviZa.Tests
             }
         }
 
-        public static List<string> Run(Action action)
+        /// <param name="onDialog">Called once for each other modal form that opens, as a user would fill it in.</param>
+        public static List<string> Run(Action action, Action<Form> onDialog = null)
         {
+            var seen = new HashSet<Form>();
             PlaceIocomp();
             var messages = new List<string>();
             Exception error = null;
@@ -48,6 +50,9 @@ namespace ElviZa.Tests
                         messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                         box.Close();
                     }
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
+                        if (onDialog != null && seen.Add(dialog))
+                            onDialog(dialog);
                 };
                 timer.Start();
                 try { action(); }
@@ -59,6 +64,17 @@ namespace ElviZa.Tests
             thread.Join();
             if (error != null) throw new Exception("UI action failed", error);
             return messages;
+        }
+
+        /// <summary>Lets the form's events run until the condition holds (at most ten seconds).</summary>
+        public static void Pump(Func<bool> until)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
         }
 
         public static T Get<T>(object owner, string field) =>

@@ -1,0 +1,90 @@
+using System.Linq;
+using System.Windows.Forms;
+using Motionnet;
+using Xunit;
+
+namespace ElviZa.Tests
+{
+    /// <summary>The login and the ring scan over TCP, against the stand-in controller.</summary>
+    public class ControllerTests
+    {
+        /// <summary>Starts the program's main window and logs in at 127.0.0.1 as the given master.</summary>
+        internal static MainForm Start(int master)
+        {
+            var main = new MainForm();
+            main.Show();
+            Ui.Pump(() => MainForm.master != null || main.IsDisposed);
+            return main;
+        }
+
+        internal static void FillLogin(Form dialog, int master)
+        {
+            Ui.Get<ComboBox>(dialog, "cmbMaster").SelectedIndex = master;
+            Ui.Get<TextBox>(dialog, "txtIPAddr").Text = "127.0.0.1";
+            Ui.Get<Button>(dialog, "btnOK").PerformClick();
+        }
+
+        [Fact]
+        public void LoginAsEasyPacOpensTheMainWindowWithTheMaster()
+        {
+            using (new Controller(0))
+            {
+                MainForm.master = null;
+                var messages = Ui.Run(() =>
+                {
+                    var main = Start(0);
+                    Assert.False(main.IsDisposed);
+                    Assert.IsType<EZPAC>(MainForm.master);
+                    Assert.Same(MainForm.master, MainForm.mnet.Master);
+                    Assert.Same(MainForm.master.TreeNode, MainForm.DeviceTree.Nodes[0]);
+                    Assert.Contains(MainForm.lView_Information.Items.Cast<ListViewItem>(), i => i.SubItems[2].Text.StartsWith("Connected to EasyPAC"));
+                    main.Close();
+                }, dialog => FillLogin(dialog, 0));
+                Assert.Empty(messages);
+            }
+        }
+
+        [Fact]
+        public void LoginAsTheEpcTypeTheControllerReportsIsAccepted()
+        {
+            using (new Controller(9))
+            {
+                var form = new SettingForm(false);
+                var messages = Ui.Run(() => { form.Show(); FillLogin(form, 9); });
+                Assert.Empty(messages);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.IsType<EPC1820>(MainForm.master);
+            }
+        }
+
+        [Fact]
+        public void LoginAsATypeTheControllerDoesNotReportIsRefused()
+        {
+            using (new Controller(6))
+            {
+                var form = new SettingForm(false);
+                var messages = Ui.Run(() => { form.Show(); FillLogin(form, 0); });
+                Assert.Equal(new[] { "The type of Master selected  is error!!" }, messages);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void RingScanFindsEachModuleWithItsModelClass()
+        {
+            using (new Controller(0))
+            {
+                Ui.Run(() =>
+                {
+                    var main = Start(0);
+                    var ring0 = MainForm.master.Ring[0].m_Slave.Select(s => s.GetType().Name).ToList();
+                    var ring1 = MainForm.master.Ring[1].m_Slave.Select(s => s.GetType().Name).ToList();
+                    Assert.Equal(new[] { "M1x1a", "M1x1", "M1x1m204", "M1x1m204", "M1x1m204", "M1x1m204", "DIO", "A104", "A180" }, ring0);
+                    Assert.Equal(new[] { "C144", "P144", "A204", "A222", "G180", "A122", "T140", "P120" }, ring1);
+                    Assert.Equal(MainForm.master.Ring[1].m_Slave.Count, MainForm.master.Ring[1].TreeNode.Nodes.Count);
+                    main.Close();
+                }, dialog => FillLogin(dialog, 0));
+            }
+        }
+    }
+}
