@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Motionnet;
 
@@ -6,7 +9,9 @@ namespace ElviZa
 {
     /// <summary>
     /// The main window. Its state is static because the model and the forms reach it as
-    /// MainForm.X. The login comes first; without a master the program ends.
+    /// MainForm.X. The login comes first; without a master the program ends. The tree shows the
+    /// master's devices, the grid the selected device's properties, and checking a module opens
+    /// its panel.
     /// </summary>
     public partial class MainForm : Form
     {
@@ -22,9 +27,15 @@ namespace ElviZa
         public static bool flag_message, flag_BeakLine, m_bTimer, flag_Refresh, flag_PPG_Refresh;
         public static ListViewItem LII;
 
+        /// <summary>The device object of each tree node that the model builds.</summary>
+        private readonly Dictionary<TreeNode, object> devices = new Dictionary<TreeNode, object>();
+        private bool linkReported;
+
         public MainForm()
         {
             InitializeComponent();
+            for (int i = 0; i < 16; i++)
+                imageList_Tree.Images.Add(new Bitmap(16, 16));
         }
 
         /// <summary>
@@ -37,8 +48,8 @@ namespace ElviZa
         }
 
         /// <summary>
-        /// Shows the login; on success the master is handed on and shown in the tree. Returns
-        /// false when no master was made.
+        /// Shows the login; on success the master is handed on, shown in the tree and its rings
+        /// scanned. Returns false when the login was cancelled.
         /// </summary>
         private bool Login(bool bInitialed)
         {
@@ -47,19 +58,35 @@ namespace ElviZa
                 if (login.ShowDialog(this) != DialogResult.OK)
                     return false;
             }
+            foreach (var panel in MdiChildren)
+                panel.Dispose();
             mnet.Master = master;
+            if (mnet is MNetClient client)
+                client.evtUnlink += sender => flag_BeakLine = flag_message = true;
+            flag_message = flag_BeakLine = linkReported = false;
             DeviceTree.Nodes.Clear();
             DeviceTree.Nodes.Add(master.TreeNode);
+            lbl_ServerVer.Text = "Server version: " + ServerVer;
             lView_Information.Items.Insert(0, SetMessage(1, "Connected to " + MasterType + " " + ServerVer, LII));
             Scan();
+            m_bTimer = true;
             return true;
         }
 
         /// <summary>
-        /// Scans every ring of the master (RING.Init) and lists its modules under the ring's node.
+        /// Scans every ring of the master (RING.Init) and lists its modules and axis groups under
+        /// the ring's node.
         /// </summary>
         private void Scan()
         {
+            devices.Clear();
+            devices[master.TreeNode] = master;
+            if (master.Local != null)
+            {
+                devices[master.Local.TreeNode] = master.Local;
+                foreach (var slave in master.Local.m_Slave ?? new List<SLAVE>())
+                    devices[slave.TreeNode] = slave;
+            }
             for (ushort i = 0; i < master.Ring.Length; i++)
             {
                 var ring = master.Ring[i];
@@ -72,8 +99,81 @@ namespace ElviZa
                     lView_Information.Items.Insert(0, SetMessage(0, "Ring" + i + " scan failed, error code :" + ret, LII));
                 else
                     lView_Information.Items.Insert(0, SetMessage(1, "Ring" + i + ": " + ring.m_Slave.Count + " modules", LII));
+                devices[ring.TreeNode] = ring;
+                foreach (var slave in ring.m_Slave)
+                    devices[slave.TreeNode] = slave;
+                foreach (var group in ring.AxGrps.Skip(1))
+                {
+                    ring.TreeNode.Nodes.Add(group.Treenode);
+                    devices[group.Treenode] = group;
+                }
             }
-            master.TreeNode.ExpandAll();
+            master.TreeNode.Expand();
+            foreach (var ring in master.Ring)
+                ring.TreeNode.Expand();
+        }
+
+        private object DeviceOf(TreeNode node) =>
+            devices.TryGetValue(node, out var device) ? device : (node.Tag as SlaveForm)?.MData;
+
+        /// <summary>
+        /// The panel of an analog, A204 or G180 module, made the first time its node is checked.
+        /// Closing it unchecks the node.
+        /// </summary>
+        private SlaveForm OpenPanel(TreeNode node)
+        {
+            SlaveForm panel;
+            var device = DeviceOf(node);
+            if (device is AI)
+                panel = new AIForm((SLAVE)device);
+            else if (device is A204)
+                panel = new SF_AIO((SLAVE)device);
+            else if (device is G180)
+                panel = new GateForm(mnet, master, (SLAVE)device);
+            else
+                return null;
+            panel.MdiParent = this;
+            panel.evtClose += (sender, e) => ((TreeNode)sender).Checked = false;
+            node.Tag = panel;
+            return panel;
+        }
+
+        private void DeviceTree_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            var panel = e.Node.Tag as SlaveForm ?? (e.Node.Checked ? OpenPanel(e.Node) : null);
+            if (panel == null)
+                return;
+            if (e.Node.Checked)
+            {
+                panel.Show();
+                panel.BringToFront();
+            }
+            else
+                panel.Hide();
+        }
+
+        private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            propertyGrid.SelectedObject = DeviceOf(e.Node);
+        }
+
+        private void timer_Main_Tick(object sender, EventArgs e)
+        {
+            if (flag_message && !linkReported)
+            {
+                linkReported = true;
+                lView_Information.Items.Insert(0, SetMessage(0, "The link to " + MasterType + " is lost!!", LII));
+            }
+            if (!m_bTimer || master == null)
+                return;
+            // A ring whose status reads 0 (stopped) is flagged down for the panels.
+            for (int i = 0; i < master.Ring.Length && i < flag_ring.Length; i++)
+                flag_ring[i] = master.Ring[i].GetStatus() != 0;
+            if (flag_PPG_Refresh)
+            {
+                flag_PPG_Refresh = false;
+                propertyGrid.Refresh();
+            }
         }
 
         private void MainForm_Shown(object sender, EventArgs e)
@@ -84,5 +184,31 @@ namespace ElviZa
                 Close();
             }
         }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            m_bTimer = false;
+            if (master != null)
+                mnet.DisConnect();
+        }
+
+        private void menu_Login_Click(object sender, EventArgs e) => Login(true);
+
+        private void menu_Scan_Click(object sender, EventArgs e)
+        {
+            foreach (var panel in MdiChildren)
+                panel.Dispose();
+            Scan();
+        }
+
+        private void menu_Backup_Click(object sender, EventArgs e) => new SaveDlg(ref mnet, ref master).ShowDialog(this);
+
+        private void menu_Recovery_Click(object sender, EventArgs e) => new LoadDlg(ref mnet, ref master).ShowDialog(this);
+
+        private void menu_System_Click(object sender, EventArgs e) => new SysForm(ref mnet, ref MasterType).ShowDialog(this);
+
+        private void menu_PathSetting_Click(object sender, EventArgs e) => new PathSettingForm(ref master).ShowDialog(this);
+
+        private void menu_MovePath_Click(object sender, EventArgs e) => new MovePath(ref master).ShowDialog(this);
     }
 }

@@ -81,7 +81,7 @@ namespace ElviZa.Tests
                     var ring1 = MainForm.master.Ring[1].m_Slave.Select(s => s.GetType().Name).ToList();
                     Assert.Equal(new[] { "M1x1a", "M1x1", "M1x1m204", "M1x1m204", "M1x1m204", "M1x1m204", "DIO", "A104", "A180" }, ring0);
                     Assert.Equal(new[] { "C144", "P144", "A204", "A222", "G180", "A122", "T140", "P120" }, ring1);
-                    Assert.Equal(MainForm.master.Ring[1].m_Slave.Count, MainForm.master.Ring[1].TreeNode.Nodes.Count);
+                    Assert.All(MainForm.master.Ring[1].m_Slave, s => Assert.Same(MainForm.master.Ring[1].TreeNode, s.TreeNode.Parent));
                     main.Close();
                 }, dialog => FillLogin(dialog, 0));
             }

@@ -66,10 +66,10 @@ namespace ElviZa.Tests
             return messages;
         }
 
-        /// <summary>Lets the form's events run until the condition holds (at most ten seconds).</summary>
-        public static void Pump(Func<bool> until)
+        /// <summary>Lets the form's events run until the condition holds (at most the given seconds).</summary>
+        public static void Pump(Func<bool> until, double seconds = 10)
         {
-            var end = DateTime.Now.AddSeconds(10);
+            var end = DateTime.Now.AddSeconds(seconds);
             while (!until() && DateTime.Now < end)
             {
                 Application.DoEvents();
