@@ -29,6 +29,17 @@ namespace ElviZa
             this.imageList_Tree = new System.Windows.Forms.ImageList(this.components);
             this.timer_Main = new System.Windows.Forms.Timer(this.components);
             this.propertyGrid = new System.Windows.Forms.PropertyGrid();
+            this.toolStrip_Operation = new System.Windows.Forms.ToolStrip();
+            this.btn_MoveNeg = new System.Windows.Forms.ToolStripButton();
+            this.btn_MovePos = new System.Windows.Forms.ToolStripButton();
+            this.btn_Stop = new System.Windows.Forms.ToolStripButton();
+            this.btn_RepeatStart = new System.Windows.Forms.ToolStripButton();
+            this.btn_RepeatStop = new System.Windows.Forms.ToolStripButton();
+            this.btn_Servo = new System.Windows.Forms.ToolStripButton();
+            this.btn_Reset = new System.Windows.Forms.ToolStripButton();
+            this.btn_RunPath = new System.Windows.Forms.ToolStripButton();
+            this.lbl_Status = new System.Windows.Forms.ToolStripStatusLabel();
+            this.panel_DIO = new System.Windows.Forms.FlowLayoutPanel();
             DeviceTree = new System.Windows.Forms.TreeView();
             lView_Information = new System.Windows.Forms.ListView();
             this.columnTime = new System.Windows.Forms.ColumnHeader();
@@ -67,8 +78,55 @@ namespace ElviZa
             // statusStrip
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.lbl_ServerVer});
+            this.lbl_ServerVer,
+            this.lbl_Status});
             this.statusStrip.Name = "statusStrip";
+            this.lbl_Status.Name = "lbl_Status";
+            // 
+            // toolStrip_Operation: operation of the selected axis or axis group
+            // 
+            this.toolStrip_Operation.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btn_MoveNeg,
+            this.btn_MovePos,
+            this.btn_Stop,
+            this.btn_RepeatStart,
+            this.btn_RepeatStop,
+            this.btn_Servo,
+            this.btn_Reset,
+            this.btn_RunPath});
+            this.toolStrip_Operation.Name = "toolStrip_Operation";
+            this.btn_MoveNeg.Enabled = false;
+            this.btn_MoveNeg.Text = "<< Move -";
+            this.btn_MoveNeg.Click += new System.EventHandler(this.btn_MoveNeg_Click);
+            this.btn_MovePos.Enabled = false;
+            this.btn_MovePos.Text = "Move + >>";
+            this.btn_MovePos.Click += new System.EventHandler(this.btn_MovePos_Click);
+            this.btn_Stop.Enabled = false;
+            this.btn_Stop.Text = "Stop";
+            this.btn_Stop.Click += new System.EventHandler(this.btn_Stop_Click);
+            this.btn_RepeatStart.Enabled = false;
+            this.btn_RepeatStart.Text = "Repeat";
+            this.btn_RepeatStart.Click += new System.EventHandler(this.btn_RepeatStart_Click);
+            this.btn_RepeatStop.Enabled = false;
+            this.btn_RepeatStop.Text = "Repeat Stop";
+            this.btn_RepeatStop.Click += new System.EventHandler(this.btn_RepeatStop_Click);
+            this.btn_Servo.CheckOnClick = true;
+            this.btn_Servo.Enabled = false;
+            this.btn_Servo.Text = "Servo On";
+            this.btn_Servo.Click += new System.EventHandler(this.btn_Servo_Click);
+            this.btn_Reset.Enabled = false;
+            this.btn_Reset.Text = "Reset";
+            this.btn_Reset.Click += new System.EventHandler(this.btn_Reset_Click);
+            this.btn_RunPath.Enabled = false;
+            this.btn_RunPath.Text = "Run Path";
+            this.btn_RunPath.Click += new System.EventHandler(this.btn_RunPath_Click);
+            // 
+            // panel_DIO: the points of the selected DIO module
+            // 
+            this.panel_DIO.AutoSize = true;
+            this.panel_DIO.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_DIO.Name = "panel_DIO";
+            this.panel_DIO.Visible = false;
             // 
             // imageList_Tree: one blank placeholder for each image index of the model's nodes
             // 
@@ -119,10 +177,12 @@ namespace ElviZa
             // MainForm
             // 
             this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.Controls.Add(this.panel_DIO);
             this.Controls.Add(this.propertyGrid);
             this.Controls.Add(DeviceTree);
             this.Controls.Add(lView_Information);
             this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.toolStrip_Operation);
             this.Controls.Add(this.menuStrip);
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.menuStrip;
@@ -156,5 +216,16 @@ namespace ElviZa
         private System.Windows.Forms.ImageList imageList_Tree;
         private System.Windows.Forms.Timer timer_Main;
         private System.Windows.Forms.PropertyGrid propertyGrid;
+        private System.Windows.Forms.ToolStrip toolStrip_Operation;
+        private System.Windows.Forms.ToolStripButton btn_MoveNeg;
+        private System.Windows.Forms.ToolStripButton btn_MovePos;
+        private System.Windows.Forms.ToolStripButton btn_Stop;
+        private System.Windows.Forms.ToolStripButton btn_RepeatStart;
+        private System.Windows.Forms.ToolStripButton btn_RepeatStop;
+        private System.Windows.Forms.ToolStripButton btn_Servo;
+        private System.Windows.Forms.ToolStripButton btn_Reset;
+        private System.Windows.Forms.ToolStripButton btn_RunPath;
+        private System.Windows.Forms.ToolStripStatusLabel lbl_Status;
+        private System.Windows.Forms.FlowLayoutPanel panel_DIO;
     }
 }

@@ -30,6 +30,9 @@ namespace ElviZa
         /// <summary>The device object of each tree node that the model builds.</summary>
         private readonly Dictionary<TreeNode, object> devices = new Dictionary<TreeNode, object>();
         private bool linkReported;
+        /// <summary>Axes whose repeat move and groups whose path the main timer steps.</summary>
+        private readonly HashSet<Axis> repeating = new HashSet<Axis>();
+        private readonly HashSet<AXISGROUP> runningPaths = new HashSet<AXISGROUP>();
 
         public MainForm()
         {
@@ -152,9 +155,124 @@ namespace ElviZa
                 panel.Hide();
         }
 
+        private object Selected => DeviceTree.SelectedNode == null ? null : DeviceOf(DeviceTree.SelectedNode);
+
         private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            propertyGrid.SelectedObject = DeviceOf(e.Node);
+            var device = DeviceOf(e.Node);
+            propertyGrid.SelectedObject = device;
+            foreach (ToolStripItem item in toolStrip_Operation.Items)
+                item.Enabled = device is Axis || device is AXISGROUP;
+            btn_RepeatStart.Enabled = btn_RepeatStop.Enabled = device is Axis;
+            btn_Servo.Enabled = device is Axis && device.GetType().GetProperty("SVON_Enable").DeclaringType != typeof(Axis);
+            btn_Servo.Checked = device is Axis axis && axis.SVON_Enable;
+            btn_Reset.Enabled = btn_RunPath.Enabled = device is AXISGROUP;
+            ShowPorts(device as DIO);
+        }
+
+        /// <summary>
+        /// One check box per point of the selected DIO module, in the bit order of
+        /// flag_DIODirectory; only output points can be clicked, and a click toggles that bit.
+        /// </summary>
+        private void ShowPorts(DIO dio)
+        {
+            panel_DIO.Controls.Clear();
+            panel_DIO.Visible = dio != null;
+            if (dio == null)
+                return;
+            for (int n = 0; n < dio.Count; n++)
+            {
+                int bit = flag_DIODirectory == 0 ? n : dio.Count - 1 - n;
+                var box = new CheckBox { Text = bit.ToString(), Tag = bit, AutoSize = true, AutoCheck = false };
+                box.Enabled = (dio.mMask[bit / 8] >> (bit % 8) & 1) != 0;
+                box.Click += (sender, e) => dio.ToggleBit((byte)(int)((CheckBox)sender).Tag);
+                panel_DIO.Controls.Add(box);
+            }
+            RefreshPorts(dio);
+        }
+
+        private void RefreshPorts(DIO dio)
+        {
+            var ports = new byte[(dio.Count + 7) / 8];
+            if (dio.GetAll(ref ports) != 0)
+                return;
+            foreach (CheckBox box in panel_DIO.Controls)
+                box.Checked = (ports[(int)box.Tag / 8] >> ((int)box.Tag % 8) & 1) != 0;
+        }
+
+        /// <summary>The group's axes as the IP slots of its moves; 255 marks an unused slot.</summary>
+        private static ushort[] GroupIP(AXISGROUP group) =>
+            group.Axes.Concat(Enumerable.Repeat((ushort)255, 4)).Take(4).ToArray();
+
+        private void Move(Axis.eDir dir)
+        {
+            if (Selected is Axis axis)
+                axis.Move(dir);
+            else if (Selected is AXISGROUP group)
+                group.Move(GroupIP(group), dir == Axis.eDir.Positive ? AXISGROUP.eDir.Positive : AXISGROUP.eDir.Negative);
+        }
+
+        private void btn_MoveNeg_Click(object sender, EventArgs e) => Move(Axis.eDir.Negative);
+
+        private void btn_MovePos_Click(object sender, EventArgs e) => Move(Axis.eDir.Positive);
+
+        private void btn_Stop_Click(object sender, EventArgs e)
+        {
+            if (Selected is Axis axis)
+            {
+                repeating.Remove(axis);
+                axis.Stop();
+            }
+            else if (Selected is AXISGROUP group)
+            {
+                runningPaths.Remove(group);
+                group.Stop();
+            }
+        }
+
+        private void btn_RepeatStart_Click(object sender, EventArgs e)
+        {
+            var axis = (Axis)Selected;
+            axis.RepeatStart(Axis.eDir.Positive);
+            repeating.Add(axis);
+        }
+
+        private void btn_RepeatStop_Click(object sender, EventArgs e)
+        {
+            var axis = (Axis)Selected;
+            axis.RepeatStop();
+            repeating.Remove(axis);
+        }
+
+        private void btn_Servo_Click(object sender, EventArgs e) => ((Axis)Selected).SVON_Enable = btn_Servo.Checked;
+
+        private void btn_Reset_Click(object sender, EventArgs e) => ((AXISGROUP)Selected).Reset();
+
+        private void btn_RunPath_Click(object sender, EventArgs e)
+        {
+            var group = (AXISGROUP)Selected;
+            if (group.Path == null)
+                return;
+            group.AutoStart(GroupIP(group));
+            runningPaths.Add(group);
+        }
+
+        /// <summary>The status line of the selected axis, and its group's axes for a group.</summary>
+        private void ShowStatus()
+        {
+            int cmd = 0, pos = 0, erSts = 0;
+            double speed = 0;
+            uint ioSts = 0;
+            ushort mcSts = 0;
+            if (Selected is Axis axis)
+            {
+                axis.AllStatus(ref cmd, ref pos, ref speed, ref ioSts, ref mcSts, ref erSts);
+                lbl_Status.Text = string.Format("Cmd: {0}  Pos: {1}  Speed: {2}  IO: 0x{3:X}  Motion: {4}  Error: {5}", cmd, pos, speed, ioSts, mcSts, erSts);
+            }
+            else if (Selected is AXISGROUP group)
+                lbl_Status.Text = "Cmd: " + string.Join(", ", group.Cmds ?? new int[0]) + "  Pos: " + string.Join(", ", group.Poss ?? new int[0]);
+            else
+                lbl_Status.Text = "";
         }
 
         private void timer_Main_Tick(object sender, EventArgs e)
@@ -174,6 +292,13 @@ namespace ElviZa
                 flag_PPG_Refresh = false;
                 propertyGrid.Refresh();
             }
+            foreach (var axis in repeating)
+                axis.RepeatMSD();
+            foreach (var group in runningPaths)
+                group.MSDAuto(GroupIP(group));
+            ShowStatus();
+            if (Selected is DIO dio)
+                RefreshPorts(dio);
         }
 
         private void MainForm_Shown(object sender, EventArgs e)

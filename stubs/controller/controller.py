@@ -150,6 +150,7 @@ class Controller:
         self.kv = {}            # (group, ring, ip, channel) -> value
         self.eeprom = {}        # (ring, ip) -> saved copy of that module's kv entries
         self.axes = {}          # (ring, ip, axis) -> {cmd, pos, tgt, run, vel}
+        self.groups = {}        # (ring, group) -> axis ips of an m1a axis group
         self.started = {0: False, 1: False}
         self.baud = {0: 3, 1: 3}
 
@@ -290,6 +291,8 @@ class Controller:
                 return struct.pack("<hB", 0, self.baud.get(ring, 0))
             self.baud[ring] = u("B" if code == 519 else "H", 2)[0]
             return 0
+        if 211 <= code <= 230:                              # m1a axis groups
+            return self.group(code, u)
         if code in (15, 16, 17):                            # reset / start / stop ring
             self.started[u("H")[0]] = code == 16
             return 0
@@ -369,6 +372,32 @@ class Controller:
             return self.g180(code, body)
         if code in (1, 2, 3, 4, 6, 416, 434, 435):
             return self.file_op(code, req)
+        return 0
+
+    def group(self, code, u):
+        """Set, reset, line and arc moves of an m1a axis group; moves finish at once."""
+        ring, grp = u("HH")
+        if code == 211:                                     # set_group: count, then the axis ips
+            self.groups[(ring, grp)] = list(u("%dH" % u("H", 4)[0], 6))
+            return 0
+        ips = self.groups.get((ring, grp), [])
+        if code in (212, 213):                              # reset command / position
+            for ip in ips:
+                self.axis((ring, ip, 0))["cmd" if code == 212 else "pos"] = 0
+            return 0
+        if code == 214:                                     # continuous mode on / off
+            return 0
+        if code <= 222:                                     # lineN: count, one Int32 per axis
+            targets = list(zip(ips, u("%di" % u("H", 4)[0], 6)))
+        else:                                               # arc: AxIP, AyIP, Cx, Cy, Ex, Ey
+            ax, ay, _, _, ex, ey = u("HHiiii", 4)
+            targets = [(ax, ex), (ay, ey)]
+        for ip, v in targets:                               # tr/sr are relative, ta/sa absolute
+            a = self.axis((ring, ip, 0))
+            delta = v if (code - 215) % 2 == 0 else v - a["cmd"]
+            a["cmd"] += delta
+            a["pos"] += delta
+            a["tgt"] = a["cmd"]
         return 0
 
     def g180(self, code, body):
