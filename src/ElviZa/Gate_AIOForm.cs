@@ -129,6 +129,7 @@ namespace ElviZa
             for (int i = 0; i < 4; i++)
             {
                 led[i].Tag = i;
+                led[i].Click += Led_Click;
                 if ((AIO.Mask & (compare << i)) == (compare << i))
                     led[i].Enabled = true;
                 else
@@ -217,9 +218,8 @@ namespace ElviZa
 
         private void Led_Click(object sender, EventArgs e)
         {
-            // The Tag is the channel index set in the constructor; the cast requires the sender to
-            // be a PictureBox.
-            int i = (int)((PictureBox)sender).Tag;
+            // The Tag is the channel index set in the constructor.
+            int i = (int)((Label)sender).Tag;
 
             flag_led[i] = !flag_led[i];
 
@@ -332,11 +332,9 @@ namespace ElviZa
                     }
                     for (int i = 0; i < led.Length; i++)
                     {
-                        if (flag_led[i])
-                            led[i].Image = Properties.Resources.red32;
+                        led[i].Image = flag_led[i] ? Properties.Resources.red32 : Properties.Resources.gray32;
                     }
-                    if (flag_DI0)
-                        lbl_DI0.Image = Properties.Resources.green32;
+                    lbl_DI0.Image = flag_DI0 ? Properties.Resources.green32 : Properties.Resources.gray32;
 
                     flag_Warn = false;
                     led_warning.Visible = btn_SetConfig.Enabled = flag_Warn;

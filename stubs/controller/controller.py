@@ -48,9 +48,12 @@ SLAVES = {
 }
 # What a G180 auto search finds, slot -> 20 configuration bytes as GateForm.GetConfig reads them:
 # [0] switch (non-zero = present), [1] module code, [2] name high byte, [13] type code,
-# [14] baud index, [16] filter, [18] fast, [19] format. ADAM-4050 is a DIO, ADAM-4017 an AIO.
+# [14] baud index, [16] filter, [18] fast, [19] format. ADAM-4050 is a DIO (7 DI, 8 DO), ADAM-4016
+# an AIO (AI0-1 at type 0x04 +-1 V, DI0, DO0-3).
 G180_FOUND = {1: {0: 1, 1: 0x50, 2: 0x40, 13: 0x40, 14: 3, 19: 2},
-              2: {0: 1, 1: 0x17, 2: 0x40, 13: 0x08, 14: 3}}
+              2: {0: 1, 1: 0x16, 2: 0x40, 13: 0x04, 14: 3}}
+# What the found modules read until written: word 6 = DI bits, words 0.. = AI raw (0x4000 = +half).
+G180_INPUTS = {1: {6: 0x05}, 2: {0: 0x4000, 1: 0xC000, 6: 1}}
 
 # ---- axes ----------------------------------------------------------------------------------
 # Family -> addressing fields before the op's own parameters. m124 axes are the SmartPAC's local
@@ -130,6 +133,7 @@ GET = {260: ("p120_mode", "mask", 2, "B"), 261: ("p120_time", "mask", 2, "B"),
        429: ("t140_gain", "mask", 8, "B"), 430: ("t140_adj", "idx", 1, "h"),
        607: ("count", "one", 4, "i"), 592: ("enc", "idx", 1, "i"), 589: ("do", "one", 1, "B"),
        612: ("do", "one", 1, "B"), 615: ("m1a_do", "one", 1, "B"), 431: ("lio", "one", 1, "B"),
+       422: ("t140_in", "mask", 8, "H"),
        515: ("local_dq", "one", 1, "B")}
 LOCAL = (255, 255)              # ring/ip used for the controller's own (local) I/O and axes
 VOLT_FULL = 10.0                # analog raw <-> volt: +-32767 is taken as +-10 V (a stand-in guess)
@@ -152,6 +156,9 @@ class Controller:
         self.axes = {}          # (ring, ip, axis) -> {cmd, pos, tgt, run, vel}
         self.started = {0: False, 1: False}
         self.baud = {0: 3, 1: 3}
+        # the T140s' inputs read fixed sensors: raw 32768 is 0 mA / 0 degrees, 1311 is about 1 mA
+        self.kv.update({("t140_in", r, ip, c): 32768 + 1311 * (c + 1)
+                        for (r, ip), s in SLAVES.items() if s[3] == 0x2040 for c in range(8)})
 
     # -- helpers --
     def axis(self, key):
@@ -377,19 +384,29 @@ class Controller:
         cfg = lambda slot: self.kv.get(("g180cfg", ring, ip, slot))
         if code in (290, 291, 292):                         # run / stop / initial mode
             self.kv[("g180mode", ring, ip, 0)] = {290: 3, 291: 1, 292: 2}[code]
-        elif code == 293:                                   # error code of the last action: none
-            return struct.pack("<hB", 0, 0)
+        elif code == 293:                                   # error code of the action asked for
+            return struct.pack("<hB", 0, self.kv.get(("g180err", ring, ip, body[4]), 0))
         elif code == 296:                                   # auto search finds the sub-modules
             for slot, fields in G180_FOUND.items():
                 if cfg(slot) is None:
                     self.kv[("g180cfg", ring, ip, slot)] = bytearray(
                         fields.get(i, 0) for i in range(20))
+                    vals = self.kv.setdefault(("g180val", ring, ip, slot), [0] * 16)
+                    for i, v in G180_INPUTS.get(slot, {}).items():
+                        vals[i] = v
         elif code == 297:                                   # configuration of one slot
             return struct.pack("<h", 0) + bytes(cfg(aa) or bytes(20))
         elif code == 299 and cfg(aa):                       # polling switch
             cfg(aa)[0] = body[6]
-        elif code == 300 and cfg(aa):                       # NN station, TT type, CC baud, FF bits
+        elif code == 300:                                   # NN station, TT type, CC baud, FF bits
+            # outside Initial mode the gateway refuses (error 51 under 161, the code the program
+            # reads after it); in Initial mode a module answers at address 0, so AA 0 means NN
+            mode = self.kv.get(("g180mode", ring, ip, 0))
+            self.kv[("g180err", ring, ip, 161)] = 0 if mode == 2 else 51
             nn, tt, cc, ff = body[6:10]
+            aa = aa or nn
+            if mode != 2 or not cfg(aa):
+                return 0
             c = cfg(aa)
             c[13], c[14] = tt, max(cc - 3, 0)
             c[16], c[17], c[18], c[19] = ff >> 7 & 1, ff >> 6 & 1, ff >> 5 & 1, ff & 3
