@@ -1525,7 +1525,7 @@ namespace ElviZa
                     // group it just left can go too.
                     TreeNode[] n = tnRing.Nodes.Find("Slave" + ma.IP.ToString(), true);
                     n[0].Remove();
-                    for (int i = 0; i < tnRing.Nodes.Count; i++)
+                    for (int i = tnRing.Nodes.Count - 1; i >= 0; i--)
                     {
                         if (tnRing.Nodes[i].Text.Contains("AxisGroup") && tnRing.Nodes[i].Nodes.Count == 0)
                         {
@@ -1619,7 +1619,7 @@ namespace ElviZa
                                         MainForm.DeviceTree.BeginUpdate();
                                         TreeNode[] n = tnRing.Nodes.Find("Slave" + tmpM1x1a.IP.ToString(), true);
                                         n[0].Remove();
-                                        for (int k = 0; k < tnRing.Nodes.Count; k++)
+                                        for (int k = tnRing.Nodes.Count - 1; k >= 0; k--)
                                         {
                                             if (tnRing.Nodes[k].Text.Contains("AxisGroup") && tnRing.Nodes[k].Nodes.Count == 0)
                                             {

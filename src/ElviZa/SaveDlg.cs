@@ -39,7 +39,7 @@ namespace ElviZa
                     }
 
             // The Local tab label follows the master type; types not listed here disable the tab.
-            if ((this.m_MNet.MType == eMasterType.PCI_M104) || (this.m_MNet.MType == eMasterType.EPC_1820))
+            if ((this.m_MNet.MType == eMasterType.EasyPAC) || (this.m_MNet.MType == eMasterType.EPC_1820))
             {
                 tab_Local.Text = "PAC(.kwcfg)";
             }
@@ -385,10 +385,10 @@ namespace ElviZa
                     this.AxesParameter(ax, AxCnt, m1[AxCnt]);
                     // The axis group comes from the parent node's text in the main tree.
                     // "AxisGroup3" loses its leading trimcharG letters and gives 3. A parent named
-                    // "Ring..." or "Axes" gives group 0. The parent text must be at least 4
-                    // characters long.
+                    // "Ring..." or "Axes..." (a four-axis module) gives group 0. The parent text
+                    // must be at least 4 characters long.
                     group_str = Ring[iRing].m_Slave[s].TreeNode.Parent.Text;
-                    if ((group_str.Substring(0, 4) != "Ring") && (group_str != "Axes"))
+                    if ((group_str.Substring(0, 4) != "Ring") && (group_str.Substring(0, 4) != "Axes"))
                     {
                         group_str = group_str.TrimStart(trimcharG);
                         ax[AxCnt].group_no = ushort.Parse(group_str);
@@ -483,14 +483,14 @@ namespace ElviZa
         }
 
         /// <summary>
-        /// Writes the INI beside Path, taking everything before the first '.' plus ".ini", e.g.
+        /// Writes the INI beside Path, with its extension changed to ".ini", e.g.
         /// "C:\cfg\Ring0.pccfg" gives "C:\cfg\Ring0.ini". The section layout follows the array
         /// size. It returns 0 when the saved config's byte length equals FileLength, -1 when it
         /// differs, and -3 when Path does not exist.
         /// </summary>
         private short Save_Check(Axis[] M1, string Path, int FileLength)
         {
-            StreamWriter fp = new StreamWriter(Path.Split('.')[0] + ".ini");
+            StreamWriter fp = new StreamWriter(System.IO.Path.ChangeExtension(Path, ".ini"));
             MaxLen = new int[M1.Length];
 
             if (M1.Length == 1)
@@ -618,16 +618,16 @@ namespace ElviZa
                 fp.Close();
             }
 
-            // The length check reads the .kwcfg file only on the Local tab with PCI_M104 or
+            // The length check reads the .kwcfg file only on the Local tab with EasyPAC or
             // EPC_1820; otherwise it reads the .pccfg file.
             string extension = ".pccfg";
             if (tabCtrl_Save.SelectedIndex == 1)
-                if ((m_MNet.MType == eMasterType.PCI_M104) || (m_MNet.MType == eMasterType.EPC_1820))
+                if ((m_MNet.MType == eMasterType.EasyPAC) || (m_MNet.MType == eMasterType.EPC_1820))
                     extension = ".kwcfg";
 
             if (File.Exists(Path))
             {
-                int length = File.ReadAllBytes(Path.Split('.')[0] + extension).Length;
+                int length = File.ReadAllBytes(System.IO.Path.ChangeExtension(Path, extension)).Length;
 
                 if (length == FileLength) return 0;
                 else return -1;
@@ -688,7 +688,7 @@ namespace ElviZa
                         if (!LocalFileName.Contains(".pccfg"))
                             LocalFileName = Application.StartupPath + string.Format("\\{0}.pccfg", Master.TreeNode.Text);
 
-                        if ((m_MNet.MType == eMasterType.PCI_M104) || (m_MNet.MType == eMasterType.EPC_1820))
+                        if ((m_MNet.MType == eMasterType.EasyPAC) || (m_MNet.MType == eMasterType.EPC_1820))
                         {
                             if (R1CntOfAx != 0)
                             {
@@ -1311,10 +1311,10 @@ namespace ElviZa
             fp.Close();
 
 
-            // For PCI_M104 and EPC_1820 the same buffer is also sent to the controller as file
+            // For EasyPAC and EPC_1820 the same buffer is also sent to the controller as file
             // type 2... no, type 1. A result of -9999 becomes -4. The INI then lands beside
             // axis.kwcfg, e.g. "\axis.kwcfg" gives StartupPath + "\axis.ini".
-            if ((m_MNet.MType == eMasterType.PCI_M104) || (m_MNet.MType == eMasterType.EPC_1820))
+            if ((m_MNet.MType == eMasterType.EasyPAC) || (m_MNet.MType == eMasterType.EPC_1820))
             {
                 if (m_MNet.misc_send_file(1, arr, index) == -9999)
                     return -4;

@@ -747,6 +747,7 @@ namespace Motionnet
 
             //Initial M4 Cards
             ret = MNET._spc5_link_mym4(ref MyM4Count);
+            ElviZa.MainForm.MyM4Count = MyM4Count;
             // The local tree is built only if the link call succeeds and finds at least one M4
             // card. Otherwise only the ring nodes, if any, are added.
             if (ret == 0 && MyM4Count != 0)

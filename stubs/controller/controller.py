@@ -12,7 +12,7 @@ send: Int16 status, then data from offset 2 (file calls put an Int32 length at o
 The client reads each reply with one Read into an 8192-byte buffer, so replies stay within that
 size. Codes that are not modelled get status 0 and zeros.
 
-    python3 controller.py [--host 127.0.0.1] [--port 36001] [--type N] [--dir FOLDER]
+    python3 controller.py [--host 127.0.0.1] [--port 36001] [--type N] [--dir FOLDER] [--more-slaves]
 """
 import argparse
 import os
@@ -51,6 +51,13 @@ SLAVES = {
 # [14] baud index, [16] filter, [18] fast, [19] format. ADAM-4050 is a DIO, ADAM-4017 an AIO.
 G180_FOUND = {1: {0: 1, 1: 0x50, 2: 0x40, 13: 0x40, 14: 3, 19: 2},
               2: {0: 1, 1: 0x17, 2: 0x40, 13: 0x08, 14: 3}}
+# Added to SLAVES with --more-slaves (for the backup and recovery dialogs): single axes on ring 1 at
+# IPs 1..32, where the PAC's axis.kwcfg takes them from, and a second A122 to copy settings to.
+MORE_SLAVES = {
+    (1, 1): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
+    (1, 2): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
+    (1, 16): (0xE0, 0, 0, 0x122),             # A122
+}
 
 # ---- axes ----------------------------------------------------------------------------------
 # Family -> addressing fields before the op's own parameters. m124 axes are the SmartPAC's local
@@ -522,6 +529,7 @@ def main():
     here = os.path.dirname(os.path.abspath(__file__))
     ap = argparse.ArgumentParser(description=__doc__.split("\n\n")[0])
     ap.add_argument("--host", default="127.0.0.1")
+    ap.add_argument("--more-slaves", action="store_true", help="add MORE_SLAVES to the rings")
     ap.add_argument("--port", type=int, default=36001)
     ap.add_argument("--type", type=int, default=0,
                     help="server type: 0 EasyPAC, 6 SmartPAC, 8/9/11/12 EPC-1800/1820/1801/1821")
@@ -529,6 +537,8 @@ def main():
                     help="folder for files the program sends (default: files/ next to this script)")
     a = ap.parse_args()
     os.makedirs(a.dir, exist_ok=True)
+    if a.more_slaves:
+        SLAVES.update(MORE_SLAVES)
     server = Server((a.host, a.port), Handler)
     server.controller = Controller(a.type, os.path.abspath(a.dir))
     stop = threading.Event()
