@@ -60,9 +60,8 @@ namespace Motionnet
         PCE_D150 = 32,
         PCE_M134_LD = 33,
         SPE_L121 = 34,
-        PCI_M104 = 35,
-        EPC_1000 = 36,
-        EPC_400 = 37
+        EPC_1000 = 35,
+        EPC_400 = 36
     }
 
     /// <summary>
