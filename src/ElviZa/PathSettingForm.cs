@@ -371,9 +371,28 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             }           
         }
         /// <summary>
+        /// Mono's DataGridView raises CellValueChanged even when a cell is set to an equal value
+        /// (.NET's does not), and both handlers set the cells they check, so they would call
+        /// themselves without end. A nested call for the same grid is skipped: it would only
+        /// repeat the check of the current cell.
+        /// </summary>
+        bool parametersChanging, baseChanging;
+        private void dataGV_Parameters_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (parametersChanging) return;
+            parametersChanging = true;
+            try { ParametersValueChanged(sender, e); } finally { parametersChanging = false; }
+        }
+        private void dataGV_Base_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (baseChanging) return;
+            baseChanging = true;
+            try { BaseValueChanged(sender, e); } finally { baseChanging = false; }
+        }
+        /// <summary>
         /// 参数改变
         /// </summary>
-        private void dataGV_Parameters_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void ParametersValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if ((sender as DataGridView).CurrentCell == null)
             { return; }
@@ -385,7 +404,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             // Dist0–Dist15.
             switch (columnIndex)
             {
-                case 1:
+                case 2:
                     {
                         if (dataGV_Parameters.Rows[rowIndex].Cells[2].Value.ToString() == dataGV_Parameters.Rows[rowIndex].Cells[3].Value.ToString())
                         {
@@ -395,7 +414,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                         }
                     }
                     break;
-                case 2:
+                case 3:
                     {
                         if (dataGV_Parameters.Rows[rowIndex].Cells[3].Value.ToString() == dataGV_Parameters.Rows[rowIndex].Cells[2].Value.ToString())
                         {
@@ -405,7 +424,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                         }
                     }
                     break;
-                case 3:
+                case 1:
                     {
                         // 不同模式下输入格局不同
                         if (((sender as DataGridView).CurrentCell.Value.ToString()) == "Arc")
@@ -664,7 +683,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             // 将文档上传到设备
             byte[] wr = File.ReadAllBytes(save.FileName);
             // Only the last path component is used as the name on the controller.
-            string filename = save.FileName.Split('\\')[save.FileName.Split('\\').Length - 1];
+            string filename = Path.GetFileName(save.FileName);
             // Any result other than -1 counts as success. Otherwise no message is shown.
             if (MainForm.mnet.misc_upload_file(save.FileName, @"\ide\KW\" + filename) != -1)
             {
@@ -954,7 +973,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
         #endregion   
 
         #region base parameters
-        private void dataGV_Base_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void BaseValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if ((sender as DataGridView).CurrentCell == null)
             { return; }

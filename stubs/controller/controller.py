@@ -13,18 +13,27 @@ The client reads each reply with one Read into an 8192-byte buffer, so replies s
 size. Codes that are not modelled get status 0 and zeros.
 
     python3 controller.py [--host 127.0.0.1] [--port 36001] [--type N] [--dir FOLDER]
+                          [--network epc] [--ftp-port 21]
+
+It also serves the controller's FTP service (ftp://host/KW/, user admin, the password code 301
+reports) over the KW folder of --dir with pyftpdlib (Debian's python3-pyftpdlib), when that is
+found; --ftp-port 0 leaves it out.
 """
 import argparse
+import importlib.util
+import logging
 import os
 import signal
 import socket
 import socketserver
 import struct
+import sys
 import threading
 
 PAD = 512           # every reply is at least this long: status 0 plus zeros for unread fields
 MAX_REPLY = 8192    # size of the client's receive buffer (MNetClient.oned)
 VERSION = "1.0-stub"
+PASSWORD1 = "pac1234"   # what get_MyConfig_password1 reads (at most 10 characters); the FTP password
 
 # The simulated network. (ring, ip) -> (slave type, hardware info VendorID, DeviceID, msg type).
 # RING.Init (src/Motionnet/MotionNet.cs) reads the slave type; for 0xA2 it takes the finer type
@@ -45,6 +54,15 @@ SLAVES = {
     (1, 13): (0xE0, 0, 0, 0x122),             # A122
     (1, 14): (0xE0, 0, 0, 0x2040),            # T140
     (1, 15): (0xE0, 0, 0, 0x1620),            # P120
+}
+# The network of an EPC as SysForm lays it out (--network epc): ring 0 for I/O, digital modules
+# below 0x30 and analog or message modules at 0x30..0x3F; ring 1 for single axes at 1..32.
+EPC_SLAVES = {
+    (0, 3): (0xB2, 0, 0, 0),                  # DIO_I16Q16 -> DIO
+    (0, 0x31): (0xD0, 0, 0, 0),               # A104
+    (0, 0x32): (0xE0, 0, 0, 0x122),           # A122
+    (1, 1): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
+    (1, 2): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
 }
 # What a G180 auto search finds, slot -> 20 configuration bytes as GateForm.GetConfig reads them:
 # [0] switch (non-zero = present), [1] module code, [2] name high byte, [13] type code,
@@ -278,6 +296,8 @@ class Controller:
             return struct.pack("<hh", 0, 1)
         if code == 437:                                     # get_server_type
             return struct.pack("<hBi", 0, self.type, len(VERSION)) + VERSION.encode("utf-16-le")
+        if code == 301:                                     # get_MyConfig_password1
+            return struct.pack("<h10s", 0, PASSWORD1.encode("ascii"))
         if code == 10:                                      # ezpac_initial: cards found
             return struct.pack("<hh", 0, 1)
         if code == 516:                                     # ezpac_get_device_type
@@ -480,9 +500,9 @@ def request_size(buf):
     try:
         if code == 1:
             return 8 + struct.unpack_from("<i", buf, 4)[0]
-        if code in (2, 3):
+        if code in (2, 3):                  # misc_upload_file sends its whole 1024-byte chunk
             k = struct.unpack_from("<i", buf, 3)[0]
-            return 11 + k + struct.unpack_from("<i", buf, 7 + k)[0]
+            return 11 + k + max(1024, struct.unpack_from("<i", buf, 7 + k)[0])
         if code == 6:
             n, k = struct.unpack_from("<ii", buf, 3)
             j = struct.unpack_from("<i", buf, 11 + 2 * k)[0]
@@ -513,6 +533,26 @@ class Handler(socketserver.BaseRequestHandler):
                 return
 
 
+def serve_ftp(host, port, folder):
+    """The controller's FTP service, read-only, for user admin with PASSWORD1; its root holds KW."""
+    try:
+        from pyftpdlib import authorizers, handlers, log, servers
+    except ImportError:
+        print("no FTP service: pyftpdlib is not installed", flush=True)
+        return
+    os.makedirs(os.path.join(folder, "KW"), exist_ok=True)
+    auth = authorizers.DummyAuthorizer()
+    auth.add_user("admin", PASSWORD1, folder, perm="elr")
+    handler = type("Handler", (handlers.FTPHandler,), {"authorizer": auth})
+    log.config_logging(level=logging.WARNING)
+    try:
+        ftp = servers.FTPServer((host, port), handler)
+    except OSError as e:
+        print("no FTP service on port %d: %s" % (port, e), flush=True)
+        return
+    threading.Thread(target=ftp.serve_forever, daemon=True).start()
+
+
 class Server(socketserver.ThreadingTCPServer):
     daemon_threads = True
     allow_reuse_address = True
@@ -527,14 +567,27 @@ def main():
                     help="server type: 0 EasyPAC, 6 SmartPAC, 8/9/11/12 EPC-1800/1820/1801/1821")
     ap.add_argument("--dir", default=os.path.join(here, "files"),
                     help="folder for files the program sends (default: files/ next to this script)")
+    ap.add_argument("--network", choices=["pac", "epc"], default="pac",
+                    help="pac: the two rings above; epc: EPC_SLAVES")
+    ap.add_argument("--ftp-port", type=int, default=21, help="port of the FTP service (0: none)")
     a = ap.parse_args()
+    debian = "/usr/bin/python3"                 # where python3-pyftpdlib is, if another python3 runs this
+    if a.ftp_port and not importlib.util.find_spec("pyftpdlib") and os.path.exists(debian) \
+            and os.path.realpath(sys.executable) != os.path.realpath(debian):
+        os.execv(debian, [debian] + sys.argv)
     os.makedirs(a.dir, exist_ok=True)
+    if a.network == "epc":
+        SLAVES.clear()
+        SLAVES.update(EPC_SLAVES)
     server = Server((a.host, a.port), Handler)
     server.controller = Controller(a.type, os.path.abspath(a.dir))
     stop = threading.Event()
     for sig in (signal.SIGINT, signal.SIGTERM):
         signal.signal(sig, lambda *_: stop.set())
     threading.Thread(target=server.serve_forever, daemon=True).start()
+    if a.ftp_port:
+        # The EPC-1820 keeps KW on its USB drive (SysForm and MovePath send there), the others on ide.
+        serve_ftp(a.host, a.ftp_port, server.controller.path("usb" if a.type == 9 else "ide"))
     print("controller stand-in (type %d) on %s:%d, files in %s" % (a.type, a.host, a.port, a.dir),
           flush=True)
     while not stop.wait(0.5):

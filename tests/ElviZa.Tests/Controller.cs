@@ -8,20 +8,20 @@ namespace ElviZa.Tests
 {
     /// <summary>
     /// Runs the stand-in controller (stubs/controller) on 127.0.0.1:36001 with the given server
-    /// type, and a folder of its own for the files the program sends.
+    /// type, and a folder of its own for the files the program sends; args are further options.
     /// </summary>
     sealed class Controller : IDisposable
     {
         private readonly Process process;
         public readonly string Files = Path.Combine(Path.GetTempPath(), "elviza-controller-" + Guid.NewGuid().ToString("N"));
 
-        public Controller(int type)
+        public Controller(int type, string args = "")
         {
             var dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             process = Process.Start(new ProcessStartInfo("python3",
-                $"\"{Path.Combine(dir, "stubs", "controller", "controller.py")}\" --type {type} --dir \"{Files}\"") { UseShellExecute = false });
+                $"\"{Path.Combine(dir, "stubs", "controller", "controller.py")}\" --type {type} --dir \"{Files}\" {args}") { UseShellExecute = false });
             for (int i = 0; i < 100; i++)
             {
                 try { new TcpClient("127.0.0.1", 36001).Close(); return; }
