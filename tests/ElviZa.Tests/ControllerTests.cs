@@ -17,6 +17,21 @@ namespace ElviZa.Tests
             return main;
         }
 
+        /// <summary>
+        /// Starts the stand-in as an EasyPAC, logs in through the main window and runs the job in
+        /// it; returns the messages shown.
+        /// </summary>
+        internal static System.Collections.Generic.List<string> InMainWindow(System.Action<MainForm> job)
+        {
+            using (new Controller(0))
+                return Ui.Run(() =>
+                {
+                    var main = Start(0);
+                    job(main);
+                    main.Close();
+                }, dialog => FillLogin(dialog, 0));
+        }
+
         internal static void FillLogin(Form dialog, int master)
         {
             Ui.Get<ComboBox>(dialog, "cmbMaster").SelectedIndex = master;
@@ -72,19 +87,14 @@ namespace ElviZa.Tests
         [Fact]
         public void RingScanFindsEachModuleWithItsModelClass()
         {
-            using (new Controller(0))
+            InMainWindow(main =>
             {
-                Ui.Run(() =>
-                {
-                    var main = Start(0);
                     var ring0 = MainForm.master.Ring[0].m_Slave.Select(s => s.GetType().Name).ToList();
                     var ring1 = MainForm.master.Ring[1].m_Slave.Select(s => s.GetType().Name).ToList();
                     Assert.Equal(new[] { "M1x1a", "M1x1", "M1x1m204", "M1x1m204", "M1x1m204", "M1x1m204", "DIO", "A104", "A180" }, ring0);
                     Assert.Equal(new[] { "C144", "P144", "A204", "A222", "G180", "A122", "T140", "P120" }, ring1);
                     Assert.All(MainForm.master.Ring[1].m_Slave, s => Assert.Same(MainForm.master.Ring[1].TreeNode, s.TreeNode.Parent));
-                    main.Close();
-                }, dialog => FillLogin(dialog, 0));
-            }
+            });
         }
     }
 }

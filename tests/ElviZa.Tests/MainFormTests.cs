@@ -16,10 +16,8 @@ namespace ElviZa.Tests
         [Fact]
         public void PropertyEditedInTheGridIsWrittenToTheModuleAndReadBackAfterARescan()
         {
-            using (new Controller(0))
-                Ui.Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
-                    var main = ControllerTests.Start(0);
                     var grid = Ui.Get<PropertyGrid>(main, "propertyGrid");
                     MainForm.DeviceTree.SelectedNode = NodeOf(Module<A122>(1));
                     Assert.IsType<A122>(grid.SelectedObject);
@@ -32,17 +30,14 @@ namespace ElviZa.Tests
                     Assert.NotSame(grid.SelectedObject, rescanned);
                     Assert.Equal(A122.Gain.Gain4, rescanned.Gain_Ch2);
                     Assert.Equal(8, MainForm.master.Ring[1].m_Slave.Count);
-                    main.Close();
-                }, dialog => ControllerTests.FillLogin(dialog, 0));
+                });
         }
 
         [Fact]
         public void CheckingAModuleOpensItsPanelAndClosingThePanelUnchecksIt()
         {
-            using (new Controller(0))
-                Ui.Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
-                    var main = ControllerTests.Start(0);
                     foreach (var (slave, panel) in new (SLAVE, System.Type)[] {
                         (Module<A122>(1), typeof(AIForm)), (Module<A222>(1), typeof(AIForm)), (Module<T140>(1), typeof(AIForm)),
                         (Module<A204>(1), typeof(SF_AIO)), (Module<G180>(1), typeof(GateForm)) })
@@ -60,8 +55,7 @@ namespace ElviZa.Tests
                         Assert.True(form.Visible);
                     }
                     Assert.Null(NodeOf(Module<DIO>(0)).Tag);
-                    main.Close();
-                }, dialog => ControllerTests.FillLogin(dialog, 0));
+                });
         }
 
         [Fact]

@@ -24,21 +24,10 @@ namespace ElviZa.Tests
             return Ui.Get<ToolStripStatusLabel>(main, "lbl_Status").Text;
         }
 
-        private static void Run(System.Action<MainForm> job)
-        {
-            using (new Controller(0))
-                Ui.Run(() =>
-                {
-                    var main = ControllerTests.Start(0);
-                    job(main);
-                    main.Close();
-                }, dialog => ControllerTests.FillLogin(dialog, 0));
-        }
-
         [Fact]
         public void AxisMovesRelativeThenAbsoluteAndStops()
         {
-            Run(main =>
+            ControllerTests.InMainWindow(main =>
             {
                 var axis = MainForm.master.Ring[0].m_Slave.OfType<M1x1a>().First();
                 MainForm.DeviceTree.SelectedNode = axis.TreeNode;
@@ -57,7 +46,7 @@ namespace ElviZa.Tests
         [Fact]
         public void RepeatMovesTheAxisBackAndForthUntilStopped()
         {
-            Run(main =>
+            ControllerTests.InMainWindow(main =>
             {
                 var axis = MainForm.master.Ring[0].m_Slave.OfType<M1x1a>().First();
                 MainForm.DeviceTree.SelectedNode = axis.TreeNode;
@@ -75,7 +64,7 @@ namespace ElviZa.Tests
         [Fact]
         public void OutputBitClickedTogglesAndReadsBack()
         {
-            Run(main =>
+            ControllerTests.InMainWindow(main =>
             {
                 MainForm.DeviceTree.SelectedNode = MainForm.master.Ring[0].m_Slave.OfType<DIO>().First().TreeNode;
                 var points = Ui.Get<FlowLayoutPanel>(main, "panel_DIO").Controls.Cast<CheckBox>().ToList();
@@ -99,7 +88,7 @@ namespace ElviZa.Tests
                 "<Point Type=\"Line2\" Ex=\"500\" Ey=\"600\" />" +
                 "<Point Type=\"Arc\" Cx=\"500\" Cy=\"0\" Ex=\"1000\" Ey=\"0\" Dir=\"Positive\" />" +
                 "</Points></MPath>");
-            Run(main =>
+            ControllerTests.InMainWindow(main =>
             {
                 var group = MainForm.master.Ring[0].AxGrps[1];
                 group.Axes = new ushort[] { 0, 1 };

@@ -29,15 +29,10 @@ namespace ElviZa.Tests
             return c.R > c.G ? "red" : c.G > c.R ? "green" : "gray";
         }
 
-        /// <summary>Runs the test in the main window after an EasyPAC login; returns the messages shown.</summary>
-        private static System.Collections.Generic.List<string> Run(Action test) =>
-            Ui.Run(() => { var main = ControllerTests.Start(0); test(); main.Close(); }, dialog => ControllerTests.FillLogin(dialog, 0));
-
         [Fact]
         public void A122PanelReadsBackTheOutputsItDrivesAndZeroesThemOnClose()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var panel = Open<AIForm>(Module<A122>(1));
                     Click(Ui.Get<CheckBox>(panel, "cBox_AO0"));
@@ -60,8 +55,7 @@ namespace ElviZa.Tests
         [Fact]
         public void T140PanelShowsItsInputsInTheChosenUnit()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var t140 = Module<T140>(1);
                     var panel = Open<AIForm>(t140);
@@ -79,8 +73,7 @@ namespace ElviZa.Tests
         [Fact]
         public void A204PanelShowsItsSlidersAndRescalesThemWithTheValueType()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var a204 = Module<A204>(1);
                     Open<SF_AIO>(a204);
@@ -123,8 +116,7 @@ namespace ElviZa.Tests
         [Fact]
         public void G180SwitchesModesAndItsAutoSearchAddsAPanelForEachModule()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var g180 = Module<G180>(1);
                     var gate = Search(g180);
@@ -142,8 +134,7 @@ namespace ElviZa.Tests
         [Fact]
         public void G180DioPanelShowsItsInputsAndTogglesAnOutput()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var g180 = Module<G180>(1);
                     Click(Ui.Get<PictureBox>(Search(g180), "led_run"));
@@ -163,8 +154,7 @@ namespace ElviZa.Tests
         [Fact]
         public void G180AioPanelShowsItsAnalogInputsAndTogglesAnOutput()
         {
-            using (new Controller(0))
-                Run(() =>
+            ControllerTests.InMainWindow(main =>
                 {
                     var g180 = Module<G180>(1);
                     Click(Ui.Get<PictureBox>(Search(g180), "led_run"));
@@ -183,9 +173,8 @@ namespace ElviZa.Tests
         [Fact]
         public void G180ModuleConfigurationIsSetOnlyInInitialMode()
         {
-            using (new Controller(0))
             {
-                var messages = Run(() =>
+                var messages = ControllerTests.InMainWindow(main =>
                 {
                     var g180 = Module<G180>(1);
                     var gate = Search(g180);
