@@ -61,8 +61,6 @@ namespace ElviZa
                 if (login.ShowDialog(this) != DialogResult.OK)
                     return false;
             }
-            foreach (var panel in MdiChildren)
-                panel.Dispose();
             mnet.Master = master;
             if (mnet is MNetClient client)
                 client.evtUnlink += sender => flag_BeakLine = flag_message = true;
@@ -82,6 +80,9 @@ namespace ElviZa
         /// </summary>
         private void Scan()
         {
+            // The panels show the modules of the last scan, which a new scan replaces.
+            foreach (var panel in MdiChildren)
+                panel.Dispose();
             devices.Clear();
             devices[master.TreeNode] = master;
             if (master.Local != null)
@@ -319,12 +320,7 @@ namespace ElviZa
 
         private void menu_Login_Click(object sender, EventArgs e) => Login(true);
 
-        private void menu_Scan_Click(object sender, EventArgs e)
-        {
-            foreach (var panel in MdiChildren)
-                panel.Dispose();
-            Scan();
-        }
+        private void menu_Scan_Click(object sender, EventArgs e) => Scan();
 
         private void menu_Backup_Click(object sender, EventArgs e) => new SaveDlg(ref mnet, ref master).ShowDialog(this);
 
