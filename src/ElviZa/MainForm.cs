@@ -66,6 +66,7 @@ namespace ElviZa
                 client.evtUnlink += sender => flag_BeakLine = flag_message = true;
             flag_message = flag_BeakLine = linkReported = false;
             DeviceTree.Nodes.Clear();
+            ShowDevice(null);
             DeviceTree.Nodes.Add(master.TreeNode);
             lbl_ServerVer.Text = "Server version: " + ServerVer;
             lView_Information.Items.Insert(0, SetMessage(1, "Connected to " + MasterType + " " + ServerVer, LII));
@@ -158,9 +159,11 @@ namespace ElviZa
 
         private object Selected => DeviceTree.SelectedNode == null ? null : DeviceOf(DeviceTree.SelectedNode);
 
-        private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e)
+        private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e) => ShowDevice(DeviceOf(e.Node));
+
+        /// <summary>The grid, toolbar and DIO points of the selected device (none: null).</summary>
+        private void ShowDevice(object device)
         {
-            var device = DeviceOf(e.Node);
             propertyGrid.SelectedObject = device;
             foreach (ToolStripItem item in toolStrip_Operation.Items)
                 item.Enabled = device is Axis || device is AXISGROUP;

@@ -1738,7 +1738,7 @@ namespace ElviZa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(639, 569);
+            this.ClientSize = new System.Drawing.Size(1313, 569);
             this.Controls.Add(this.btn_ShowFile);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.cBox_FTPFile);

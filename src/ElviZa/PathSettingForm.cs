@@ -119,7 +119,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             dataGV_Base.Rows[0].Cells[4].Value = "T Curve"; // 设置曲线为T Curve
             for (int i = 0; i < 4; i++)
             {
-                dataGV_Base.Rows[0].Cells[i].Value = 0;
+                dataGV_Base.Rows[0].Cells[i].Value = "0";
             }
             // 参数界面颜色
             dataGV_Parameters.RowsDefaultCellStyle.BackColor = Color.FromArgb(255, 255, 128);
@@ -142,6 +142,8 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             {
                 return;
             }
+            // Mono's grid has a current cell here; .NET's has none until shown.
+            dataGV_Base.CurrentCell = null;
             // 默认选择
             dataGV_Base.Rows[0].Cells[5].Value = Group.Items[0].ToString();
             // Trim removes the letters of "Group" from both ends only, so "Group3" gives "3".

@@ -434,7 +434,7 @@ namespace ElviZa
             if (treeView1.SelectedNode == null) { return -2; }
 
             // Checks that the folder part of AxisFileName exists before any file is created.
-            if (!Directory.Exists(AxisFileName.TrimEnd(AxisFileName.Split('\\')[AxisFileName.Split('\\').Length - 1].ToCharArray())))
+            if (!Directory.Exists(Path.GetDirectoryName(AxisFileName)))
                 return -3;
 
             // A ring node saves every axis of the ring, and a module node saves its four axes.

@@ -91,15 +91,13 @@ namespace ElviZa
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The form closes only on success; every failure below returns and leaves it open.
-            DialogResult = DialogResult.None;
 
             // The Iocomp libraries are checked first, so a missing file leaves the stored settings
             // untouched.
-            if (!File.Exists(Application.StartupPath +
-                "\\Iocomp.Instrumentation.WF20.Common.dll") ||
-                !File.Exists(Application.StartupPath +
-                "\\Iocomp.Instrumentation.WF20.Std.dll"))
+            if (!File.Exists(Path.Combine(Application.StartupPath,
+                "Iocomp.Instrumentation.WF20.Common.dll")) ||
+                !File.Exists(Path.Combine(Application.StartupPath,
+                "Iocomp.Instrumentation.WF20.Std.dll")))
             {
                 MessageBox.Show("Can't find dll of Iocomp !!Please check.", "Error",
                                 MessageBoxButtons.OK,
@@ -242,7 +240,9 @@ namespace ElviZa
 
             // Init returns -2 when the dll is missing, -999 when opening fails, -3 when no card is
             // found, and other negatives for a general failure.
-            iret = MainForm.master.Init();
+            // L122 DSF, M114 GL and M114 GH start their card (card 0) in Init(ushort).
+            iret = setting.MNetMaster == 4 || setting.MNetMaster == 5 || setting.MNetMaster == 10
+                ? MainForm.master.Init(0) : MainForm.master.Init();
 
             if (iret < 0)
             {

@@ -6,10 +6,8 @@
  * matched without regard to case; a new key goes after the last non-blank line of its section, a
  * new section at the end of the file (with no blank line before it), lines end in CR LF. A value is
  * read without its outer blanks and quotes and cut to size - 1 characters. Strings come as UTF-8
- * (Mono's marshalling of the code's ANSI strings). Under MONO_IOMAP a '\' in the file name is
- * taken as '/', as Mono's FileStream takes it, so that both reach the same file. The calls' other
- * forms (a NULL section, key or value: listing or deleting) are not used by the program and are
- * not offered. */
+ * (Mono's marshalling of the code's ANSI strings). The calls' other forms (a NULL section, key
+ * or value: listing or deleting) are not used by the program and are not offered. */
 #define _GNU_SOURCE
 #include <ctype.h>
 #include <stdio.h>
@@ -19,25 +17,14 @@
 
 typedef struct { char **line; int n; } Ini;
 
-static char *map_path(const char *p)
-{
-    char *s = strdup(p), *c;
-    if (getenv("MONO_IOMAP") && *getenv("MONO_IOMAP"))
-        for (c = s; *c; c++)
-            if (*c == '\\')
-                *c = '/';
-    return s;
-}
-
 static void load(const char *file, Ini *ini)
 {
-    char *path = map_path(file), *buf = NULL;
+    char *buf = NULL;
     size_t cap = 0;
     ssize_t len;
-    FILE *f = fopen(path, "rb");
+    FILE *f = fopen(file, "rb");
     ini->line = NULL;
     ini->n = 0;
-    free(path);
     if (!f)
         return;
     while ((len = getline(&buf, &cap, f)) >= 0) {
@@ -143,7 +130,7 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
 {
     Ini ini;
     int s, end, k, at, i;
-    char *entry, *path;
+    char *entry;
     FILE *f;
     if (!section || !key || !value)
         return 0;
@@ -167,9 +154,7 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
         sprintf(ini.line[ini.n++], "[%s]", section);
         ini.line[ini.n++] = entry;
     }
-    path = map_path(file);
-    f = fopen(path, "wb");
-    free(path);
+    f = fopen(file, "wb");
     for (i = 0; f && i < ini.n; i++)
         fprintf(f, "%s\r\n", ini.line[i]);
     release(&ini);

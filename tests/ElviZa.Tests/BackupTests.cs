@@ -28,7 +28,7 @@ namespace ElviZa.Tests
             Exception error = null;
             var messages = Ui.Run(() =>
             {
-                var main = ControllerTests.Start(master);
+                var main = ControllerTests.Start();
                 steps(main);
                 main.Close();
             }, dialog =>
@@ -83,7 +83,7 @@ namespace ElviZa.Tests
         [Fact]
         public void ARingSavedToAPcFileIsRestoredOntoOtherAxes()
         {
-            var file = Dir + "\\ring0.pccfg";
+            var file = Path.Combine(Dir, "ring0.pccfg");
             using (new Controller(0, "--more-slaves"))
             {
                 var messages = Run(0, main =>
@@ -108,7 +108,7 @@ namespace ElviZa.Tests
                     Click(dialog, "btn_SaveAll");
                 }, file, file);
                 // The ring's axes in file order: M1x1a, M1x1, then the four of the M224 module.
-                Assert.Equal(new[] { "Save 6 axes to PC success!!", "Recovery 2 axes(axis) from ring0.pccfg success." }, messages);
+                Assert.Equal(new[] { "Save 6 axes to PC success!!", $"Recovery 2 axes(axis) from {file} success." }, messages);
                 Assert.Equal(new object[] { 12345.0, 23456.0, 777 }, new object[] { Slave<Axis>(1, 1).MaxVel, Slave<Axis>(1, 2).MaxVel, Slave<Axis>(1, 2).Dist });
                 Assert.Contains("MAX_VEL        = 23456", File.ReadAllLines(Path.Combine(Dir, "ring0.ini")));
             }
@@ -117,10 +117,10 @@ namespace ElviZa.Tests
         [Fact]
         public void RingAxesSavedToThePacAreRestoredFromItsAxisKwcfg()
         {
-            var ai = Dir + "\\ai.kwcfg";
-            File.WriteAllBytes(Path.Combine(Dir, "ai.kwcfg"), new byte[128]);
-            // LoadDlg fetches the PAC's .kwcfg templates into the working folder before the file is chosen.
-            var template = Path.Combine(Environment.CurrentDirectory, "axis.kwcfg");
+            var ai = Path.Combine(Dir, "ai.kwcfg");
+            File.WriteAllBytes(ai, new byte[128]);
+            // LoadDlg fetches the PAC's .kwcfg templates to CurrentDirectory + "\\" + name, one plain file name.
+            var template = Environment.CurrentDirectory + "\\axis.kwcfg";
             File.Delete(template);
             Axis a1 = null, a2 = null;
             using (var controller = new Controller(0, "--more-slaves"))
@@ -151,12 +151,12 @@ namespace ElviZa.Tests
                     if (Ui.Get<TextBox>(dialog, "tBox_FilePath").Text.EndsWith("axis.kwcfg"))
                         Check(dialog, "tvAxis", "M1x1a-(1)", "M1x1a-(2)");
                     Click(dialog, "btn_SaveAll");
-                }, ai, Environment.CurrentDirectory + "\\axis.kwcfg");
+                }, ai, template);
                 Assert.Equal(new[] { "Saved 2 axes to PAC success!!", "Not support ai.kwcfg!!", "Recovery 2 axes(axis) from axis.kwcfg success." }, messages);
                 Assert.Equal(new[] { 11111.0, 22222.0 }, new[] { a1.MaxVel, a2.MaxVel });
                 Assert.True(File.Exists(template));
                 foreach (var written in new[] { "axis.kwcfg", "axis.ini" })
-                    File.Delete(Path.Combine(Application.StartupPath, written));
+                    File.Delete(Application.StartupPath + "\\" + written);
             }
         }
 

@@ -34,6 +34,8 @@ namespace ElviZa.Tests
         {
             process.Kill();
             process.WaitForExit();
+            if (Directory.Exists(Files))
+                Directory.Delete(Files, true);
         }
     }
 }

@@ -8,8 +8,8 @@ namespace ElviZa.Tests
     /// <summary>The login and the ring scan over TCP, against the stand-in controller.</summary>
     public class ControllerTests
     {
-        /// <summary>Starts the program's main window and logs in at 127.0.0.1 as the given master.</summary>
-        internal static MainForm Start(int master)
+        /// <summary>Starts the program's main window, whose login the test's dialog callback fills in.</summary>
+        internal static MainForm Start()
         {
             var main = new MainForm();
             main.Show();
@@ -26,7 +26,7 @@ namespace ElviZa.Tests
             using (new Controller(0))
                 return Ui.Run(() =>
                 {
-                    var main = Start(0);
+                    var main = Start();
                     job(main);
                     main.Close();
                 }, dialog => FillLogin(dialog, 0));
@@ -47,12 +47,18 @@ namespace ElviZa.Tests
                 MainForm.master = null;
                 var messages = Ui.Run(() =>
                 {
-                    var main = Start(0);
+                    var main = Start();
                     Assert.False(main.IsDisposed);
                     Assert.IsType<EZPAC>(MainForm.master);
                     Assert.Same(MainForm.master, MainForm.mnet.Master);
                     Assert.Same(MainForm.master.TreeNode, MainForm.DeviceTree.Nodes[0]);
                     Assert.Contains(MainForm.lView_Information.Items.Cast<ListViewItem>(), i => i.SubItems[2].Text.StartsWith("Connected to EasyPAC"));
+                    // The ring scan finds each module with its model class.
+                    var ring0 = MainForm.master.Ring[0].m_Slave.Select(s => s.GetType().Name);
+                    var ring1 = MainForm.master.Ring[1].m_Slave.Select(s => s.GetType().Name);
+                    Assert.Equal(new[] { "M1x1a", "M1x1", "M1x1m204", "M1x1m204", "M1x1m204", "M1x1m204", "DIO", "A104", "A180" }, ring0);
+                    Assert.Equal(new[] { "C144", "P144", "A204", "A222", "G180", "A122", "T140", "P120" }, ring1);
+                    Assert.All(MainForm.master.Ring[1].m_Slave, s => Assert.Same(MainForm.master.Ring[1].TreeNode, s.TreeNode.Parent));
                     main.Close();
                 }, dialog => FillLogin(dialog, 0));
                 Assert.Empty(messages);
@@ -70,31 +76,6 @@ namespace ElviZa.Tests
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.IsType<EPC1820>(MainForm.master);
             }
-        }
-
-        [Fact]
-        public void LoginAsATypeTheControllerDoesNotReportIsRefused()
-        {
-            using (new Controller(6))
-            {
-                var form = new SettingForm(false);
-                var messages = Ui.Run(() => { form.Show(); FillLogin(form, 0); });
-                Assert.Equal(new[] { "The type of Master selected  is error!!" }, messages);
-                Assert.Equal(DialogResult.None, form.DialogResult);
-            }
-        }
-
-        [Fact]
-        public void RingScanFindsEachModuleWithItsModelClass()
-        {
-            InMainWindow(main =>
-            {
-                    var ring0 = MainForm.master.Ring[0].m_Slave.Select(s => s.GetType().Name).ToList();
-                    var ring1 = MainForm.master.Ring[1].m_Slave.Select(s => s.GetType().Name).ToList();
-                    Assert.Equal(new[] { "M1x1a", "M1x1", "M1x1m204", "M1x1m204", "M1x1m204", "M1x1m204", "DIO", "A104", "A180" }, ring0);
-                    Assert.Equal(new[] { "C144", "P144", "A204", "A222", "G180", "A122", "T140", "P120" }, ring1);
-                    Assert.All(MainForm.master.Ring[1].m_Slave, s => Assert.Same(MainForm.master.Ring[1].TreeNode, s.TreeNode.Parent));
-            });
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,29 +18,55 @@ namespace ElviZa.Tests
             return form;
         }
 
-        [Fact]
-        public void LocalCardWithoutDriverReportsMissingDll()
+        private static void Login(SettingForm form, int master, string ip)
         {
-            SettingForm form = null;
-            var messages = Ui.Run(() =>
-            {
-                form = Login(3, "");
-                Ui.Get<Button>(form, "btnOK").PerformClick();
-            });
-            Assert.Equal(new[] { "Can't find dll of PCI_L122" }, messages);
-            Assert.Equal(DialogResult.None, form.DialogResult);
+            Ui.Get<ComboBox>(form, "cmbMaster").SelectedIndex = master;
+            Ui.Get<TextBox>(form, "txtIPAddr").Text = ip;
+            Ui.Get<Button>(form, "btnOK").PerformClick();
         }
 
-        [Fact]
-        public void AddressWhereNoControllerListensIsRefused()
+        /// <summary>
+        /// Makes each try in turn, as a user clicking OK again: a try starts only after the
+        /// login's modal loop has run, and records whether the login is still open.
+        /// </summary>
+        private static void Try(Form dialog, Queue<(int, string)> tries, List<bool> stillOpen)
         {
-            var messages = Ui.Run(() =>
+            dialog.BeginInvoke((Action)(() =>
             {
-                var form = Login(0, "127.0.0.2");
-                Ui.Get<Button>(form, "btnOK").PerformClick();
-            });
-            Assert.Single(messages);
-            Assert.StartsWith("Cann't get connect with EasyPAC", messages[0]);
+                stillOpen.Add(dialog.Visible);
+                var (master, ip) = tries.Dequeue();
+                Login((SettingForm)dialog, master, ip);
+                if (tries.Count > 0)
+                    Try(dialog, tries, stillOpen);
+            }));
+        }
+
+        /// <summary>
+        /// At start-up and from the menu, each failed login (nothing listening, a type the
+        /// controller does not report, a local card without its driver) leaves the login open, and
+        /// the next try with the right input logs in; the re-login leaves nothing selected.
+        /// </summary>
+        [Fact]
+        public void FailedLoginsLeaveTheLoginOpenForAnotherTry()
+        {
+            var stillOpen = new List<bool>();
+            using (new Controller(0))
+            {
+                var messages = Ui.Run(() =>
+                {
+                    var main = ControllerTests.Start();
+                    var grid = Ui.Get<PropertyGrid>(main, "propertyGrid");
+                    MainForm.DeviceTree.SelectedNode = MainForm.master.Ring[0].m_Slave[0].TreeNode;
+                    Assert.NotNull(grid.SelectedObject);
+                    Ui.Get<ToolStripMenuItem>(main, "menu_Login").PerformClick();
+                    Assert.False(main.IsDisposed);
+                    Assert.Null(grid.SelectedObject);
+                    main.Close();
+                }, dialog => Try(dialog, new Queue<(int, string)>(new[] { (0, "127.0.0.2"), (6, "127.0.0.1"), (2, ""), (0, "127.0.0.1") }), stillOpen));
+                var failures = new[] { "Cann't get connect with EasyPAC!!Please try again.", "The type of Master selected  is error!!", "Can't find dll of APE_L122" };
+                Assert.Equal(failures.Concat(failures), messages);
+                Assert.Equal(Enumerable.Repeat(true, 8), stillOpen);
+            }
         }
 
         [Fact]

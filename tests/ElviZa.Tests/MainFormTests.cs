@@ -64,7 +64,7 @@ namespace ElviZa.Tests
             var controller = new Controller(0);
             Ui.Run(() =>
             {
-                var main = ControllerTests.Start(0);
+                var main = ControllerTests.Start();
                 Ui.Pump(() => MainForm.flag_ring[0]);
                 Assert.True(MainForm.flag_ring[0]);
                 controller.Dispose();

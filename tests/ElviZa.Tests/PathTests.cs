@@ -26,7 +26,7 @@ namespace ElviZa.Tests
             Exception failed = null;
             var messages = Ui.Run(() =>
             {
-                var main = ControllerTests.Start(Epc1820);
+                var main = ControllerTests.Start();
                 MainForm.master.Ring[1].AxGrps[1].Axes = new ushort[] { 1, 2 };
                 Ui.Get<ToolStripMenuItem>(main, menu).PerformClick();
                 main.Close();
@@ -77,11 +77,21 @@ namespace ElviZa.Tests
             }
         }
 
-        /// <summary>Types a value into a cell of the grid, as its current cell.</summary>
+        /// <summary>
+        /// Makes the cell the current one and types the value into its text box, or picks it
+        /// in its combo box.
+        /// </summary>
         private static void Edit(DataGridView grid, int row, int column, object value)
         {
             grid.CurrentCell = grid[column, row];
-            grid[column, row].Value = value;
+            if (grid[column, row] is DataGridViewTextBoxCell)
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = (string)value;
+                grid.EndEdit();
+            }
+            else
+                grid[column, row].Value = value;
         }
 
         /// <summary>The base row, the Dist headers and what the file keeps of each segment.</summary>
@@ -97,18 +107,15 @@ namespace ElviZa.Tests
         {
             var file = Path.Combine(Path.GetTempPath(), "elviza-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".kwpts");
             var name = Path.GetFileName(file);
-            // Under Mono, C:\QUARITO\kwpts\ is a folder of that name; the download writes into C:/QUARITO/kwpts.
-            Directory.CreateDirectory("C:/QUARITO/kwpts");
             string before = null, after = null;
             bool arcEditable = false;
-            Exception cleanup = null;
             using (var pac = new Controller(Epc1820, "--network epc"))
             {
                 var messages = Open("menu_PathSetting", form =>
                 {
                     var b = Ui.Get<DataGridView>(form, "dataGV_Base");
                     var g = Ui.Get<DataGridView>(form, "dataGV_Parameters");
-                    Edit(b, 0, 0, "100"); Edit(b, 0, 1, "5000"); Edit(b, 0, 2, "0.1"); Edit(b, 0, 3, "0.2");
+                    Edit(b, 0, 0, "100"); Edit(b, 0, 1, "5000"); Edit(b, 0, 2, "0.3"); Edit(b, 0, 3, "0.2");
                     Ui.Get<Button>(form, "btn_AddSeg").PerformClick();
                     Ui.Get<Button>(form, "btn_save2file").PerformClick();
                     Edit(g, 0, 9, "1000"); Edit(g, 0, 10, "-500");
@@ -118,21 +125,18 @@ namespace ElviZa.Tests
                     Edit(g, 2, 9, "300");
                     before = Shown(b, g);
                     Ui.Get<Button>(form, "btn_save2file").PerformClick();
-                    cleanup = Record.Exception(() => Ui.Get<Button>(form, "btn_loadfile").PerformClick());
+                    // The Load fetches the PAC's copy, edited there in between.
+                    var onPac = Path.Combine(pac.Files, "ide", "KW", name);
+                    File.WriteAllText(onPac, File.ReadAllText(onPac).Replace("StrVel=100", "StrVel=200"));
+                    Ui.Get<Button>(form, "btn_loadfile").PerformClick();
                     after = Shown(b, g);
-                }, file, Path.GetFullPath("C:/QUARITO/kwpts/" + name));
-                // The first comes as the form opens: Mono's grid already has a current cell (StartVelocity, 0)
-                // when the constructor sets the group, where .NET's has none until it is shown.
-                Assert.Equal(new[] { "The value of StartVelocity(pps) must be plus integer!!", "The distance of line can't be all \"0\"!!",
-                    $"Upload \"{name}\" to EasyPAC success!!" }, messages);
+                }, file, Path.GetFullPath(@"C:\QUARITO\kwpts\" + name));
+                Assert.Equal(new[] { "The distance of line can't be all \"0\"!!", $"Upload \"{name}\" to EasyPAC success!!" }, messages);
                 Assert.True(arcEditable);
-                Assert.StartsWith("100|5000|0.1|0.2|T Curve|Dist1|Dist2|Dist-|", before);
+                Assert.StartsWith("100|5000|0.3|0.2|T Curve|Dist1|Dist2|Dist-|", before);
                 Assert.Contains("|1|Line|1000|-500||", before);
                 Assert.Contains("|2|Arc|1|2|500|0|1000|0|Ccw|3|Line|300|0||", before);
-                Assert.Equal(before, after);
-                Assert.True(File.Exists(Path.Combine(pac.Files, "ide", "KW", name)));
-                // Its last step fails under Mono: C:\QUARITO\kwpts\ to delete is not where the download went (README).
-                Assert.Equal("Directory not empty", Assert.IsType<IOException>(cleanup).Message);
+                Assert.Equal(before.Replace("100|5000|", "200|5000|"), after);
             }
             File.Delete(file);
         }
@@ -141,10 +145,8 @@ namespace ElviZa.Tests
         public void PathBuiltAndSavedToThePacIsListedAndFetchedOverFtp()
         {
             var name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            // Under Mono the download into C:\QUARITO\EasyPAC\tool\ writes into C:/QUARITO/EasyPAC/tool.
-            Directory.CreateDirectory("C:/QUARITO/EasyPAC/tool");
             string countError = null;
-            string[] listed = null, shown = null;
+            string[] listed = null, shown = null, loaded = null;
             using (var pac = new Controller(Epc1820, "--network epc"))
             {
                 var messages = Open("menu_MovePath", form =>
@@ -164,18 +166,19 @@ namespace ElviZa.Tests
                     click("btn_Save2PAC");
                     click("btn_ShowFile");
                     listed = Ui.Get<ComboBox>(form, "cBox_FTPFile").Items.Cast<string>().ToArray();
+                    // The Load fetches the PAC's copy, edited there in between.
+                    var onPac = Path.Combine(pac.Files, "usb", "KW", name + ".kwpts");
+                    File.WriteAllText(onPac, File.ReadAllText(onPac).Replace("Seg3.Dist1=300", "Seg3.Dist1=400"));
                     click("btn_LoadPath");
+                    loaded = Ui.Get<ListBox>(form, "lBox_Path").Items.Cast<string>().Where(l => l != "").ToArray();
                 });
                 Assert.Equal("Enter error!!The input cann't less than 3!!!", countError);
                 Assert.Equal(new[] { "[path]", "Count=3", "StrVel=100", "MaxVel=5000", "Tacc=0.1", "Tdec=0.2", "Curve=T", "[segments]",
                     "Seg1.Type=Line", "Seg1.Dist1=1000", "Seg1.Dist2=-500", "Seg2.Type=Arc", "Seg2.Ax=1", "Seg2.Ay=2", "Seg2.Cx=500", "Seg2.Cy=0",
                     "Seg2.Ex=1000", "Seg2.Ey=0", "Seg2.Dir=CCw", "Seg3.Type=Line", "Seg3.Dist1=300", "Seg3.Dist2=0" }, shown);
-                var onPac = File.ReadAllText(Path.Combine(pac.Files, "usb", "KW", name + ".kwpts"));
-                Assert.Equal(shown, onPac.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
                 Assert.Equal(new[] { name + ".kwpts" }, listed);
-                Assert.Equal(onPac, File.ReadAllText("C:/QUARITO/EasyPAC/tool/" + name + ".kwpts"));
-                // Mono does not map the relative C:\QUARITO\... in File.Exists, so the fetched file is not found (README).
-                Assert.Equal(new[] { "This file is not exist!!" }, messages);
+                Assert.Equal(shown.Select(l => l.Replace("Dist1=300", "Dist1=400")), loaded);
+                Assert.Empty(messages);
             }
         }
     }
