@@ -377,6 +377,20 @@ namespace ElviZa
         }
 
         //set source axis settings to target axis
+        /// <summary>
+        /// Writes the ring file's entry for the axis: the one with its IP and, for an axis of a
+        /// four-axis module, its axis number. An axis with no entry is skipped.
+        /// </summary>
+        private int RingEntry2Parameter(Axis axis, ST_AXIS[] st_axis, bool fourAxis, int count)
+        {
+            foreach (ST_AXIS entry in st_axis)
+            {
+                if (entry.ip == axis.IP && (!fourAxis || entry.axis == axis.AxisNo))
+                    return Buffer2Parameter(axis, entry, count);
+            }
+            return count;
+        }
+
         private int Buffer2Parameter(Axis axis,ST_AXIS st_axis,int count)
         {
             axis.ALM_Logic = (Axis.eLogic)st_axis.alm_logic;
@@ -919,7 +933,11 @@ namespace ElviZa
         //set source axis settings in Other Item Mode.
         private void SourceAxis()
         {
-            for (int i = 0; i < Master.Ring.Length; i++)
+            // The source is looked up on its own ring, the top node above it: "Ring1" gives 1.
+            TreeNode top = tV_SourceAxis.SelectedNode;
+            while (top.Parent != null)
+                top = top.Parent;
+            int i = int.Parse(top.Text.Substring(4));
             {
                 if ((tV_SourceAxis.SelectedNode.Text.Contains("M224")) || (tV_SourceAxis.SelectedNode.Text.Contains("M304T")))
                 {
@@ -1035,8 +1053,8 @@ namespace ElviZa
         }
 
         /// <summary>
-        /// The reverse of Buffer2Parameter for most fields. ratio, abs_reference, ip and group_no
-        /// are not written, so they keep whatever st_ax already held.
+        /// The reverse of Buffer2Parameter for most fields. ip and group_no are not written, so
+        /// they keep whatever st_ax already held.
         /// </summary>
         private void LoadSource2Buf(Axis m_axis,ref ST_AXIS st_ax)
         {
@@ -1102,8 +1120,8 @@ namespace ElviZa
             st_ax.max_vel = m_axis.MaxVel;
             st_ax.tacc = m_axis.Tacc;
             st_ax.tdec = m_axis.Tdec;
-
-
+            st_ax.move_ratio = m_axis.Ratio;
+            st_ax.abs_reference = (ushort)m_axis.Abs_Reference;
         }
 
 
@@ -1767,7 +1785,8 @@ namespace ElviZa
 
         /// <summary>
         /// Copies file entries to checked targets in two parts: local axes by their Src index, then
-        /// ring and four-axis nodes in tree order. The result is the sum of both counts.
+        /// ring and four-axis nodes (in tree order on the types of the Local2 part, else by IP and
+        /// axis number). The result is the sum of both counts.
         /// </summary>
         ushort ToAxes(ST_AXIS[] st_axis)
         {
@@ -1891,12 +1910,12 @@ namespace ElviZa
                                     for (int k = 0; k < 4; k++)
                                     {
                                         m1 = (Axis)(tn1.Nodes[k].Tag as TreeTagLoad).Target;
-                                        count2 = Buffer2Parameter(m1, st_axis[count2], count2);
+                                        count2 = RingEntry2Parameter(m1, st_axis, true, count2);
                                     }
                                 }else
                                 {
                                     m1 = (Axis)(tn1.Tag as TreeTagLoad).Target;
-                                    count2 = Buffer2Parameter(m1, st_axis[count2], count2);
+                                    count2 = RingEntry2Parameter(m1, st_axis, false, count2);
                                 }
                             }else if(tn1.Nodes.Count>0){
                                 for (int k = 0; k < tn1.Nodes.Count; k++)
@@ -1904,7 +1923,7 @@ namespace ElviZa
                                     if (tn1.Nodes[k].Checked)
                                     {
                                         m1 = (Axis)(tn1.Nodes[k].Tag as TreeTagLoad).Target;
-                                        count2 = Buffer2Parameter(m1, st_axis[count2], count2);
+                                        count2 = RingEntry2Parameter(m1, st_axis, true, count2);
                                     }
                                 }
                             }

@@ -165,12 +165,14 @@ namespace ElviZa
         private void ShowDevice(object device)
         {
             propertyGrid.SelectedObject = device;
+            // A group is acted on only when it has axes.
+            bool group = device is AXISGROUP && ((AXISGROUP)device).Axes.Length > 0;
             foreach (ToolStripItem item in toolStrip_Operation.Items)
-                item.Enabled = device is Axis || device is AXISGROUP;
+                item.Enabled = device is Axis || group;
             btn_RepeatStart.Enabled = btn_RepeatStop.Enabled = device is Axis;
             btn_Servo.Enabled = device is Axis && device.GetType().GetProperty("SVON_Enable").DeclaringType != typeof(Axis);
             btn_Servo.Checked = device is Axis axis && axis.SVON_Enable;
-            btn_Reset.Enabled = btn_RunPath.Enabled = device is AXISGROUP;
+            btn_Reset.Enabled = btn_RunPath.Enabled = group;
             ShowPorts(device as DIO);
         }
 

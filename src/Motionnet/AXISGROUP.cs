@@ -274,7 +274,6 @@ public class AXISGROUP
     set { m_Ey = value; }
   }
   [Category("Operation"), Description("Distance / Position (pulse)")]
-  [System.ComponentModel.Browsable(false)]
   public Int32[] DistArray
   {
     get { return distArray; }
@@ -650,7 +649,6 @@ public class AXISGROUP
       return iosts;
     }
   }
-  [System.ComponentModel.Browsable(false)]
   [System.ComponentModel.Editor(typeof(System.Windows.Forms.Design.FileNameEditor), typeof(System.Drawing.Design.UITypeEditor))]
   public string PathFile
   {

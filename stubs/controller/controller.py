@@ -161,13 +161,28 @@ GET = {260: ("p120_mode", "mask", 2, "B"), 261: ("p120_time", "mask", 2, "B"),
        422: ("t140_in", "mask", 8, "H"),
        515: ("local_dq", "one", 1, "B")}
 LOCAL = (255, 255)              # ring/ip used for the controller's own (local) I/O and axes
-VOLT_FULL = 10.0                # analog raw <-> volt: +-32767 is taken as +-10 V (a stand-in guess)
 EEPROM_WRITE = (250, 276, 298, 423, 235)       # p120, a122, g180, t140 write; m1a backup
 EEPROM_LOAD = (244, 269, 288, 420, 234)        # their initial calls, and m1a recovery
+# The M1x1a's settings calls, code -> (bit, mask) of each parameter in the EEPROM's axis word, as
+# M1x1a.LoadEEPROM decodes it: alm, inp, erc (its off time is not kept), sd, ltc, pulse out
+# (modes 5 and 7 stored swapped), pulse in, feedback source, home config.
+M1A_WORD = {192: ((0, 1), (1, 1)), 193: ((3, 1), (2, 1)), 194: ((4, 1), (5, 7)),
+            198: ((9, 1), (10, 1), (12, 1), (11, 1)), 199: ((13, 1),), 182: ((14, 7),),
+            183: ((18, 3), (20, 1)), 184: ((17, 1),),
+            210: ((21, 0xF), (25, 1), (26, 1), (27, 0xF), (31, 1))}
+# Analog raw <-> volt, each module at the scale the program's own code reads: (volts per count,
+# lowest raw, highest raw). Every "v" value in SET and GET is an A122 one; its inputs read back
+# the raw outputs. A122: 4096 counts are 20 V, -2048..2047 (A122.Init, ValueType, SafeValue_Ch*:
+# raw * 20 / 4096; PowerOnValue_Ch* and AIForm's slider take -2048..2047, 5 V = 5 * 4096 / 20).
+A122_VOLT = (20 / 4096, -2048, 2047)
+# A104 (ao4): the signed 16-bit code of IMNet.mnet_ao4_set_output over +-10 V, the coarse gain
+# A104.eCoarseGain.CG_10V that it never changes, of its AD5764 DAC (MNet_Eng's ao4 AD5764 calls).
+AO4_VOLT = (20 / 65536, -32768, 32767)
 
 
-def to_raw(v):
-    return max(-32768, min(32767, int(round(v * 32767 / VOLT_FULL))))
+def to_raw(v, scale):
+    step, lo, hi = scale
+    return max(lo, min(hi, int(round(v / step))))
 
 
 class Controller:
@@ -289,7 +304,7 @@ class Controller:
             ring, ip, chan = LOCAL + (0,)
             head = ""
         v = struct.unpack_from("<" + ("d" if vf == "v" else vf), body, struct.calcsize("<" + head))[0]
-        self.set_ch(group, ring, ip, sel, chan, to_raw(v) if vf == "v" else v)
+        self.set_ch(group, ring, ip, sel, chan, to_raw(v, A122_VOLT) if vf == "v" else v)
         return 0
 
     def getting(self, spec, body):
@@ -301,7 +316,7 @@ class Controller:
         chans = [chan] if sel == "idx" else range(n)
         vals = [self.kv.get((group, ring, ip, c), 0) for c in chans]
         if vf == "v":
-            return struct.pack("<h%dd" % n, 0, *[v * VOLT_FULL / 32767 for v in vals])
+            return struct.pack("<h%dd" % n, 0, *[v * A122_VOLT[0] for v in vals])
         return struct.pack("<h%d%s" % (len(vals), vf), 0,
                            *[v & 0xFF if vf == "B" else v for v in vals])
 
@@ -347,9 +362,21 @@ class Controller:
         if code == 233:                                     # m1a_get_hardware_info
             s = SLAVES.get(u("HH"), (0, 0, 0, 0))
             return struct.pack("<hIH", 0, s[1], s[2])
+        if code in M1A_WORD:                                # m1a settings, kept for a backup
+            self.kv[("m1a",) + u("HH") + (code,)] = u("%dH" % len(M1A_WORD[code]), 4)
+            return 0
+        if code == 235:                                     # m1a backup: also the axis's group
+            ring, ip = u("HH")
+            self.kv[("m1a_group", ring, ip, 0)] = next(
+                (g for (r, g), ips in self.groups.items() if r == ring and ip in ips), 0)
         if code == 236:                                     # m1a_get_EEPROM_data
-            s = SLAVES.get(u("HH"), (0, 0, 0, 0))
-            return struct.pack("<hIHHIB", 0, s[1], s[2], 0, 1, 0)
+            mod = u("HH")
+            s, saved, word = SLAVES.get(mod, (0, 0, 0, 0)), self.eeprom.get(mod, {}), 0
+            for c, fields in M1A_WORD.items():
+                for (bit, mask), v in zip(fields, saved.get(("m1a",) + mod + (c,), ())):
+                    word |= (({5: 7, 7: 5}.get(v, v) if c == 182 else v) & mask) << bit
+            return struct.pack("<hIHHIB", 0, s[1], s[2], 0, word,
+                               saved.get(("m1a_group",) + mod + (0,), 0))
         if code == 32:                                      # io_output (9 bytes) / output_all
             ring, ip = u("HH")
             if len(req) == 9:
@@ -371,12 +398,12 @@ class Controller:
             return 0
         if code in (130, 131, 132):                         # ao4 set output / voltage
             ring, ip, ch = u("HHB")
-            raw = u("h", 5)[0] if code == 130 else to_raw(u("d", 5)[0])
+            raw = u("h", 5)[0] if code == 130 else to_raw(u("d", 5)[0], AO4_VOLT)
             self.kv[("ao", ring, ip, ch)] = raw
             return struct.pack("<hh", 0, raw)
         if code in (133, 134, 135):                         # ao4 set all four
             ring, ip = u("HH")
-            raws = u("4h", 4) if code == 133 else [to_raw(v) for v in u("4d", 4)]
+            raws = u("4h", 4) if code == 133 else [to_raw(v, AO4_VOLT) for v in u("4d", 4)]
             for ch, raw in enumerate(raws):
                 self.kv[("ao", ring, ip, ch)] = raw
             return struct.pack("<h4h", 0, *raws)
@@ -637,6 +664,9 @@ def main():
         SLAVES.update(EPC_SLAVES)
     server = Server((a.host, a.port), Handler)
     server.controller = Controller(a.type, os.path.abspath(a.dir))
+    if a.more_slaves or a.network == "epc":     # two ring-1 axes set up earlier in group 1
+        for ip in (1, 2):
+            server.controller.eeprom[(1, ip)] = {("m1a_group", 1, ip, 0): 1}
     stop = threading.Event()
     for sig in (signal.SIGINT, signal.SIGTERM):
         signal.signal(sig, lambda *_: stop.set())

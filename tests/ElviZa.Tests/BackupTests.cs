@@ -19,10 +19,9 @@ namespace ElviZa.Tests
 
         /// <summary>
         /// Logs in as the master and runs the steps; each dialog they open from the menu is filled
-        /// in by fill, and each file dialog is answered with the next of files. The dialogs split
-        /// paths at '\', so the files are given as Windows' file dialog gives them.
+        /// in by fill, and each file dialog is answered with the next of files.
         /// </summary>
-        private static List<string> Run(int master, Action<MainForm> steps, Action<Form> fill, params string[] files)
+        internal static List<string> Run(int master, Action<MainForm> steps, Action<Form> fill, params string[] files)
         {
             var answers = new Queue<string>(files);
             Exception error = null;
@@ -59,9 +58,9 @@ namespace ElviZa.Tests
             ((Button)typeof(FileDialog).GetField("openSaveButton", all).GetValue(owner)).PerformClick();
         }
 
-        private static void Menu(MainForm main, string item) => Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
+        internal static void Menu(MainForm main, string item) => Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
 
-        private static void Click(Form dialog, string button) => Ui.Get<Button>(dialog, button).PerformClick();
+        internal static void Click(Form dialog, string button) => Ui.Get<Button>(dialog, button).PerformClick();
 
         private static TreeNode Node(Form dialog, string tree, string text)
         {
@@ -69,7 +68,7 @@ namespace ElviZa.Tests
             return All(Ui.Get<TreeView>(dialog, tree).Nodes).First(n => n.Text == text);
         }
 
-        private static void Check(Form dialog, string tree, params string[] texts)
+        internal static void Check(Form dialog, string tree, params string[] texts)
         {
             foreach (var text in texts)
                 Node(dialog, tree, text).Checked = true;
@@ -78,20 +77,21 @@ namespace ElviZa.Tests
         private static T Slave<T>(int ring, int ip) where T : SLAVE => (T)MainForm.master.Ring[ring].m_Slave.First(s => s.IP == ip);
 
         private static object[] Settings(Axis a) =>
-            new object[] { a.ALM_Logic, a.INP_Logic, a.EL_Logic, a.ORG_Logic, a.Home_Mode, a.StopMode, a.VelProfile, a.Dist, a.StrVel, a.MaxVel, a.Tacc, a.Tdec };
+            new object[] { a.ALM_Logic, a.INP_Logic, a.EL_Logic, a.ORG_Logic, a.Home_Mode, a.StopMode, a.VelProfile, a.Dist, a.StrVel, a.MaxVel, a.Tacc, a.Tdec, a.Ratio };
 
+        /// <summary>A ring's PC file gives each checked axis its own entry, found by IP.</summary>
         [Fact]
-        public void ARingSavedToAPcFileIsRestoredOntoOtherAxes()
+        public void ARingSavedToAPcFileRestoresEachCheckedAxisFromItsOwnEntry()
         {
             var file = Path.Combine(Dir, "ring0.pccfg");
-            using (new Controller(0, "--more-slaves"))
+            using (new Controller(0))
             {
                 var messages = Run(0, main =>
                 {
                     Slave<Axis>(0, 0).MaxVel = 12345;
                     Slave<Axis>(0, 1).MaxVel = 23456;
-                    Slave<Axis>(0, 1).Dist = 777;
                     Menu(main, "menu_Backup");
+                    Slave<Axis>(0, 0).MaxVel = Slave<Axis>(0, 1).MaxVel = 1;
                     Menu(main, "menu_Recovery");
                 }, dialog =>
                 {
@@ -104,12 +104,12 @@ namespace ElviZa.Tests
                     }
                     Ui.Get<RadioButton>(dialog, "radio_File").Checked = true;
                     Click(dialog, "btn_FilePath");
-                    Check(dialog, "tvAxis", "M1x1a-(1)", "M1x1a-(2)");
+                    Check(dialog, "tvAxis", "M1x1-(1)");
                     Click(dialog, "btn_SaveAll");
                 }, file, file);
                 // The ring's axes in file order: M1x1a, M1x1, then the four of the M224 module.
-                Assert.Equal(new[] { "Save 6 axes to PC success!!", $"Recovery 2 axes(axis) from {file} success." }, messages);
-                Assert.Equal(new object[] { 12345.0, 23456.0, 777 }, new object[] { Slave<Axis>(1, 1).MaxVel, Slave<Axis>(1, 2).MaxVel, Slave<Axis>(1, 2).Dist });
+                Assert.Equal(new[] { "Save 6 axes to PC success!!", $"Recovery 1 axes(axis) from {file} success." }, messages);
+                Assert.Equal(new[] { 1.0, 23456.0 }, new[] { Slave<Axis>(0, 0).MaxVel, Slave<Axis>(0, 1).MaxVel });
                 Assert.Contains("MAX_VEL        = 23456", File.ReadAllLines(Path.Combine(Dir, "ring0.ini")));
             }
         }
@@ -165,6 +165,7 @@ namespace ElviZa.Tests
         {
             A122 a122 = null;
             P120 p120 = null;
+            M1x1a axis = null;
             string[] modules = { "108-A122(13)", "108-P120(15)", "M1x1a-(1)" };
             using (new Controller(0, "--more-slaves"))
             {
@@ -172,11 +173,14 @@ namespace ElviZa.Tests
                 {
                     a122 = Slave<A122>(1, 13);
                     p120 = Slave<P120>(1, 15);
+                    axis = Slave<M1x1a>(1, 1);
                     a122.Gain_Ch2 = A122.Gain.Gain4;
                     p120.UpperLimitCh0 = 1234;
+                    axis.Home_Mode = Axis.eHomeMode.Mode3;
                     Menu(main, "menu_Backup");
                     a122.Gain_Ch2 = A122.Gain.Gain1;
                     p120.UpperLimitCh0 = 1;
+                    axis.Home_Mode = Axis.eHomeMode.Mode0;
                     Menu(main, "menu_Recovery");
                 }, dialog =>
                 {
@@ -195,6 +199,7 @@ namespace ElviZa.Tests
                 Assert.Equal(new[] { "Nothing checked in EEPROM,please select again.", "Backup to EEPROM success 3 modules.", "Recovery from EEPROM success 3 modules." }, messages);
                 Assert.Equal(A122.Gain.Gain4, a122.Gain_Ch2);
                 Assert.Equal(1234u, p120.UpperLimitCh0);
+                Assert.Equal(Axis.eHomeMode.Mode3, axis.Home_Mode);
                 // The recovered axis goes back under its ring, and axis groups left empty are taken off.
                 Assert.DoesNotContain(MainForm.master.Ring[1].TreeNode.Nodes.Cast<TreeNode>(), n => n.Text.StartsWith("AxisGroup") && n.Nodes.Count == 0);
             }
@@ -211,12 +216,15 @@ namespace ElviZa.Tests
             {
                 var messages = Run(0, main =>
                 {
-                    axis = Slave<Axis>(0, 0);
+                    // The source is ring 0's axis at IP 1, not ring 1's (M1x1a-(1)).
+                    axis = Slave<Axis>(0, 1);
                     axis.MaxVel = 9999;
                     axis.Dist = 31;
                     axis.Home_Mode = Axis.eHomeMode.Mode3;
-                    source = "M1x1a-(0)";
-                    targets = new[] { "M1x1-(1)", "M1x1a-(2)" };
+                    axis.Ratio = 2.5f;
+                    Slave<Axis>(1, 1).MaxVel = 5555;
+                    source = "M1x1-(1)";
+                    targets = new[] { "M1x1a-(0)", "M1x1a-(2)" };
                     Menu(main, "menu_Recovery");
                     a122 = Slave<A122>(1, 13);
                     a122.Gain_Ch5 = A122.Gain.Gain2;
@@ -231,7 +239,7 @@ namespace ElviZa.Tests
                     Click(dialog, "btn_SaveAll");
                 });
                 Assert.Equal(new[] { "Recovery from other item success!!Count of Copied : 2", "Recovery from other item success!!Count of Copied : 1" }, messages);
-                Assert.Equal(Settings(axis), Settings(Slave<Axis>(0, 1)));
+                Assert.Equal(Settings(axis), Settings(Slave<Axis>(0, 0)));
                 Assert.Equal(Settings(axis), Settings(Slave<Axis>(1, 2)));
                 Assert.Equal(a122.m_gain, Slave<A122>(1, 16).m_gain);
                 Assert.Equal(A122.Gain.Gain2, Slave<A122>(1, 16).Gain_Ch5);

@@ -24,11 +24,15 @@ namespace ElviZa.Tests
                     var gain = TypeDescriptor.GetProperties(grid.SelectedObject)["Gain_Ch2"];
                     Assert.Equal("+/-80mV", gain.Converter.ConvertToString(gain.GetValue(grid.SelectedObject)));
                     gain.SetValue(grid.SelectedObject, gain.Converter.ConvertFromString("+/-1.28V"));
+                    // In volts (the default value type): the module keeps 2.5 * 4096 / 20 = 512 counts.
+                    var powerOn = TypeDescriptor.GetProperties(grid.SelectedObject)["PowerOnValue_Ch1"];
+                    powerOn.SetValue(grid.SelectedObject, "2.5");
 
                     Ui.Get<ToolStripMenuItem>(main, "menu_Scan").PerformClick();
                     var rescanned = Module<A122>(1);
                     Assert.NotSame(grid.SelectedObject, rescanned);
                     Assert.Equal(A122.Gain.Gain4, rescanned.Gain_Ch2);
+                    Assert.Equal("2.50", rescanned.PowerOnValue_Ch1);
                     Assert.Equal(8, MainForm.master.Ring[1].m_Slave.Count);
                 });
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -38,6 +39,9 @@ namespace ElviZa.Tests
                 Edit(axis, "Dist2", "250");
                 Click(main, "btn_MoveNeg");
                 Assert.StartsWith("Cmd: 250  Pos: 250", Status(main));
+                Edit(axis, "Move_Mode", "Continuous");
+                Click(main, "btn_MovePos");
+                Assert.Contains("Motion: 1", Status(main));
                 Click(main, "btn_Stop");
                 Assert.Contains("Motion: 0", Status(main));
             });
@@ -80,27 +84,81 @@ namespace ElviZa.Tests
             });
         }
 
+        /// <summary>
+        /// Sets the value of a property shown in the main window's grid, as the grid writes it;
+        /// the path names an item and the items below it, e.g. DistArray, [1].
+        /// </summary>
+        private static void InGrid(MainForm main, string text, params string[] path)
+        {
+            var grid = Ui.Get<PropertyGrid>(main, "propertyGrid");
+            var item = grid.SelectedGridItem;
+            while (item.Parent != null)
+                item = item.Parent;
+            foreach (var label in path)
+                item = item.GridItems.Cast<GridItem>().SelectMany(i => i.GridItemType == GridItemType.Category ? i.GridItems.Cast<GridItem>() : new[] { i })
+                    .Single(i => i.Label == label);
+            var owner = item.Parent.GridItemType == GridItemType.Property ? item.Parent.Value : grid.SelectedObject;
+            item.PropertyDescriptor.SetValue(owner, item.PropertyDescriptor.Converter.ConvertFromString(text));
+        }
+
+        /// <summary>
+        /// A group gets its axes from a recovery of their EEPROM (the stand-in's ring 1 axes were
+        /// set up in group 1), its distances, arc and path file in the grid; the toolbar moves it,
+        /// runs the path, stops and resets it. An empty group is not acted on.
+        /// </summary>
         [Fact]
-        public void GroupRunsAPathFileAndMissingFileIsRefused()
+        public void GroupFromARecoveryMovesAndRunsItsPathFromTheGrid()
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, "<MPath><Points>" +
-                "<Point Type=\"Line2\" Ex=\"500\" Ey=\"600\" />" +
                 "<Point Type=\"Arc\" Cx=\"500\" Cy=\"0\" Ex=\"1000\" Ey=\"0\" Dir=\"Positive\" />" +
+                "<Point Type=\"Line2\" Ex=\"500\" Ey=\"600\" />" +
                 "</Points></MPath>");
-            ControllerTests.InMainWindow(main =>
+            var status = new List<string>();
+            string missing = null;
+            using (new Controller(0, "--more-slaves"))
             {
-                var group = MainForm.master.Ring[0].AxGrps[1];
-                group.Axes = new ushort[] { 0, 1 };
-                MainForm.DeviceTree.SelectedNode = group.Treenode;
-                Edit(group, "PathFile", file + ".missing");
-                Assert.StartsWith("The file '", MainForm.lView_Information.Items[0].SubItems[2].Text);
-                Edit(group, "PathFile", file);
-                Click(main, "btn_RunPath");
-                Ui.Pump(() => Status(main) != "Cmd: 0, 0  Pos: 0, 0");
-                Assert.NotEqual("Cmd: 0, 0  Pos: 0, 0", Status(main));
-                Click(main, "btn_Stop");
-            });
+                var messages = BackupTests.Run(0, main =>
+                {
+                    var group = MainForm.master.Ring[1].AxGrps[1];
+                    MainForm.DeviceTree.SelectedNode = group.Treenode;
+                    Assert.False(Ui.Get<ToolStripButton>(main, "btn_MovePos").Enabled);
+                    BackupTests.Menu(main, "menu_Recovery");
+                    Assert.Equal(new ushort[] { 1, 2 }, group.Axes);
+                    Assert.Equal(new[] { "Slave1", "Slave2" }, group.Treenode.Nodes.Cast<TreeNode>().Select(n => n.Name));
+                    MainForm.DeviceTree.SelectedNode = MainForm.master.Ring[1].TreeNode;
+                    MainForm.DeviceTree.SelectedNode = group.Treenode;
+                    InGrid(main, "1000", "DistArray", "[0]");
+                    InGrid(main, "-500", "DistArray", "[1]");
+                    Click(main, "btn_MovePos");
+                    status.Add(Status(main));
+                    InGrid(main, "Arc", "InterpolationMode");
+                    InGrid(main, "500", "Cx");
+                    InGrid(main, "1000", "Ex");
+                    InGrid(main, "0", "Ey");
+                    Click(main, "btn_MovePos");
+                    status.Add(Status(main));
+                    InGrid(main, file + ".missing", "PathFile");
+                    missing = MainForm.lView_Information.Items[0].SubItems[2].Text;
+                    InGrid(main, file, "PathFile");
+                    Click(main, "btn_RunPath");
+                    status.Add(Status(main));
+                    Click(main, "btn_Stop");
+                    Click(main, "btn_Reset");
+                    status.Add(Status(main));
+                }, dialog =>
+                {
+                    Ui.Get<RadioButton>(dialog, "radio_EEPROM").Checked = true;
+                    BackupTests.Check(dialog, "tvAxis", "M1x1a-(1)", "M1x1a-(2)");
+                    BackupTests.Click(dialog, "btn_SaveAll");
+                });
+                Assert.Equal(new[] { "Recovery from EEPROM success 2 modules." }, messages);
+                Assert.Equal($"The file '{file}.missing' does not exist!", missing);
+                // Relative line and arc, then the path's absolute points (the arc last), then the
+                // reset; a path still running after Stop would move the axes again.
+                Assert.Equal(new[] { "Cmd: 1000, -500  Pos: 1000, -500", "Cmd: 2000, -500  Pos: 2000, -500",
+                    "Cmd: 1000, 0  Pos: 1000, 0", "Cmd: 0, 0  Pos: 0, 0" }, status);
+            }
             File.Delete(file);
         }
     }

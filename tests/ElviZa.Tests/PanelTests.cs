@@ -43,8 +43,8 @@ namespace ElviZa.Tests
                     Assert.Equal("-5.00 V", Text(panel, "tBox_AO1"));
                     Ui.Pump(() => Text(panel, "tBox_AI1") != "");
                     // Inputs 0 and 1 of the stand-in's A122 read its outputs 0 and 1; at gain 0 in mV.
-                    Assert.Equal("5000.15  mV", Text(panel, "tBox_AI0"));
-                    Assert.Equal("-5000.15  mV", Text(panel, "tBox_AI1"));
+                    Assert.Equal("5000.00  mV", Text(panel, "tBox_AI0"));
+                    Assert.Equal("-5000.00  mV", Text(panel, "tBox_AI1"));
                     panel.Close();
                     Module<A122>(1).TreeNode.Checked = true;
                     Ui.Pump(() => Text(panel, "tBox_AI0") == "0.00  mV");
