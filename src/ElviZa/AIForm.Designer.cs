@@ -105,7 +105,7 @@ namespace ElviZa
             this.tableLayoutPanel3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // q
+            // timer1
             // 
             this.timer1.Enabled = true;
             // 

@@ -257,15 +257,12 @@ namespace ElviZa
         /// </returns>
         public override short mnet_io_output_all(ushort RingNo, ushort SlaveIP, byte[] Value)
         {
-            ushort cmd = 32;
             List<byte> byts = new List<byte>();
 
-            // Like the other requests, the command number follows the leading zero byte. FuncCode
-            // has no output-all member, so this is FN_IO_OUTPUT's code; at 7 + 4 × n bytes the
-            // frame never has the 9-byte length of a single-port write. It is sent through the
-            // ClientWrite overload that takes the array directly, instead of going through oned.
+            // Unlike the other requests, this frame carries no command number after the leading
+            // zero byte. It is sent through the ClientWrite overload that takes the array
+            // directly, instead of going through oned.
             byts.Add(0);
-            byts.AddRange(BitConverter.GetBytes(cmd));
             byts.AddRange(BitConverter.GetBytes(RingNo));
             byts.AddRange(BitConverter.GetBytes(SlaveIP));
 
@@ -274,7 +271,7 @@ namespace ElviZa
             foreach (int i in Value)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            // The frame is 1 + 2 + 2 + 2 + 4 × Value.Length bytes. With three values, that is 19
+            // The frame is 1 + 2 + 2 + 4 × Value.Length bytes. With three values, that is 17
             // bytes.
             byte[] Toq = byts.ToArray();
             int ResendCount = Toq.Length;

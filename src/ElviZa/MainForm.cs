@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Motionnet;
 
@@ -46,7 +45,7 @@ namespace ElviZa
         /// </summary>
         public static ListViewItem SetMessage(int kind, string message, ListViewItem last)
         {
-            LII = new ListViewItem(new[] { DateTime.Now.ToString("HH:mm:ss"), kind == 0 ? "Error" : "Information", message });
+            LII = new ListViewItem(new string[] { DateTime.Now.ToString("HH:mm:ss"), kind == 0 ? "Error" : "Information", message });
             return LII;
         }
 
@@ -56,14 +55,15 @@ namespace ElviZa
         /// </summary>
         private bool Login(bool bInitialed)
         {
-            using (var login = new SettingForm(bInitialed))
+            using (SettingForm login = new SettingForm(bInitialed))
             {
                 if (login.ShowDialog(this) != DialogResult.OK)
                     return false;
             }
             mnet.Master = master;
-            if (mnet is MNetClient client)
-                client.evtUnlink += sender => flag_BeakLine = flag_message = true;
+            MNetClient client = mnet as MNetClient;
+            if (client != null)
+                client.evtUnlink += new MNetClient.UnlinkEvtHandler(client_evtUnlink);
             flag_message = flag_BeakLine = linkReported = false;
             DeviceTree.Nodes.Clear();
             ShowDevice(null);
@@ -75,6 +75,11 @@ namespace ElviZa
             return true;
         }
 
+        private void client_evtUnlink(object sender)
+        {
+            flag_BeakLine = flag_message = true;
+        }
+
         /// <summary>
         /// Scans every ring of the master (RING.Init) and lists its modules and axis groups under
         /// the ring's node.
@@ -82,19 +87,22 @@ namespace ElviZa
         private void Scan()
         {
             // The panels show the modules of the last scan, which a new scan replaces.
-            foreach (var panel in MdiChildren)
+            foreach (Form panel in MdiChildren)
                 panel.Dispose();
             devices.Clear();
             devices[master.TreeNode] = master;
             if (master.Local != null)
             {
                 devices[master.Local.TreeNode] = master.Local;
-                foreach (var slave in master.Local.m_Slave ?? new List<SLAVE>())
-                    devices[slave.TreeNode] = slave;
+                if (master.Local.m_Slave != null)
+                {
+                    foreach (SLAVE slave in master.Local.m_Slave)
+                        devices[slave.TreeNode] = slave;
+                }
             }
             for (ushort i = 0; i < master.Ring.Length; i++)
             {
-                var ring = master.Ring[i];
+                RING ring = master.Ring[i];
                 ring.TreeNode.Nodes.Clear();
                 ring.m_Slave.Clear();
                 ring.C_Axes.Clear();
@@ -105,21 +113,26 @@ namespace ElviZa
                 else
                     lView_Information.Items.Insert(0, SetMessage(1, "Ring" + i + ": " + ring.m_Slave.Count + " modules", LII));
                 devices[ring.TreeNode] = ring;
-                foreach (var slave in ring.m_Slave)
+                foreach (SLAVE slave in ring.m_Slave)
                     devices[slave.TreeNode] = slave;
-                foreach (var group in ring.AxGrps.Skip(1))
+                for (int g = 1; g < ring.AxGrps.Length; g++)
                 {
-                    ring.TreeNode.Nodes.Add(group.Treenode);
-                    devices[group.Treenode] = group;
+                    ring.TreeNode.Nodes.Add(ring.AxGrps[g].Treenode);
+                    devices[ring.AxGrps[g].Treenode] = ring.AxGrps[g];
                 }
             }
             master.TreeNode.Expand();
-            foreach (var ring in master.Ring)
+            foreach (RING ring in master.Ring)
                 ring.TreeNode.Expand();
         }
 
-        private object DeviceOf(TreeNode node) =>
-            devices.TryGetValue(node, out var device) ? device : (node.Tag as SlaveForm)?.MData;
+        private object DeviceOf(TreeNode node)
+        {
+            object device;
+            if (!devices.TryGetValue(node, out device) && node.Tag is SlaveForm)
+                device = ((SlaveForm)node.Tag).MData;
+            return device;
+        }
 
         /// <summary>
         /// The panel of an analog, A204 or G180 module, made the first time its node is checked.
@@ -128,7 +141,7 @@ namespace ElviZa
         private SlaveForm OpenPanel(TreeNode node)
         {
             SlaveForm panel;
-            var device = DeviceOf(node);
+            object device = DeviceOf(node);
             if (device is AI)
                 panel = new AIForm((SLAVE)device);
             else if (device is A204)
@@ -138,14 +151,21 @@ namespace ElviZa
             else
                 return null;
             panel.MdiParent = this;
-            panel.evtClose += (sender, e) => ((TreeNode)sender).Checked = false;
+            panel.evtClose += new SlaveForm.CloseEvtHandler(panel_evtClose);
             node.Tag = panel;
             return panel;
         }
 
+        private void panel_evtClose(object sender, EventArgs e)
+        {
+            ((TreeNode)sender).Checked = false;
+        }
+
         private void DeviceTree_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            var panel = e.Node.Tag as SlaveForm ?? (e.Node.Checked ? OpenPanel(e.Node) : null);
+            SlaveForm panel = e.Node.Tag as SlaveForm;
+            if (panel == null && e.Node.Checked)
+                panel = OpenPanel(e.Node);
             if (panel == null)
                 return;
             if (e.Node.Checked)
@@ -157,9 +177,20 @@ namespace ElviZa
                 panel.Hide();
         }
 
-        private object Selected => DeviceTree.SelectedNode == null ? null : DeviceOf(DeviceTree.SelectedNode);
+        private object Selected
+        {
+            get
+            {
+                if (DeviceTree.SelectedNode == null)
+                    return null;
+                return DeviceOf(DeviceTree.SelectedNode);
+            }
+        }
 
-        private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e) => ShowDevice(DeviceOf(e.Node));
+        private void DeviceTree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            ShowDevice(DeviceOf(e.Node));
+        }
 
         /// <summary>The grid, toolbar and DIO points of the selected device (none: null).</summary>
         private void ShowDevice(object device)
@@ -171,7 +202,7 @@ namespace ElviZa
                 item.Enabled = device is Axis || group;
             btn_RepeatStart.Enabled = btn_RepeatStop.Enabled = device is Axis;
             btn_Servo.Enabled = device is Axis && device.GetType().GetProperty("SVON_Enable").DeclaringType != typeof(Axis);
-            btn_Servo.Checked = device is Axis axis && axis.SVON_Enable;
+            btn_Servo.Checked = device is Axis && ((Axis)device).SVON_Enable;
             btn_Reset.Enabled = btn_RunPath.Enabled = group;
             ShowPorts(device as DIO);
         }
@@ -189,17 +220,28 @@ namespace ElviZa
             for (int n = 0; n < dio.Count; n++)
             {
                 int bit = flag_DIODirectory == 0 ? n : dio.Count - 1 - n;
-                var box = new CheckBox { Text = bit.ToString(), Tag = bit, AutoSize = true, AutoCheck = false };
+                CheckBox box = new CheckBox();
+                box.Text = bit.ToString();
+                box.Tag = bit;
+                box.AutoSize = true;
+                box.AutoCheck = false;
                 box.Enabled = (dio.mMask[bit / 8] >> (bit % 8) & 1) != 0;
-                box.Click += (sender, e) => dio.ToggleBit((byte)(int)((CheckBox)sender).Tag);
+                box.Click += new System.EventHandler(this.port_Click);
                 panel_DIO.Controls.Add(box);
             }
             RefreshPorts(dio);
         }
 
+        private void port_Click(object sender, EventArgs e)
+        {
+            DIO dio = Selected as DIO;
+            if (dio != null)
+                dio.ToggleBit((byte)(int)((CheckBox)sender).Tag);
+        }
+
         private void RefreshPorts(DIO dio)
         {
-            var ports = new byte[(dio.Count + 7) / 8];
+            byte[] ports = new byte[(dio.Count + 7) / 8];
             if (dio.GetAll(ref ports) != 0)
                 return;
             foreach (CheckBox box in panel_DIO.Controls)
@@ -207,56 +249,76 @@ namespace ElviZa
         }
 
         /// <summary>The group's axes as the IP slots of its moves; 255 marks an unused slot.</summary>
-        private static ushort[] GroupIP(AXISGROUP group) =>
-            group.Axes.Concat(Enumerable.Repeat((ushort)255, 4)).Take(4).ToArray();
+        private static ushort[] GroupIP(AXISGROUP group)
+        {
+            ushort[] axes = group.Axes;
+            ushort[] ip = new ushort[4];
+            for (int i = 0; i < ip.Length; i++)
+                ip[i] = i < axes.Length ? axes[i] : (ushort)255;
+            return ip;
+        }
 
         private void Move(Axis.eDir dir)
         {
-            if (Selected is Axis axis)
-                axis.Move(dir);
-            else if (Selected is AXISGROUP group)
-                group.Move(GroupIP(group), dir == Axis.eDir.Positive ? AXISGROUP.eDir.Positive : AXISGROUP.eDir.Negative);
+            object device = Selected;
+            if (device is Axis)
+                ((Axis)device).Move(dir);
+            else if (device is AXISGROUP)
+                ((AXISGROUP)device).Move(GroupIP((AXISGROUP)device), dir == Axis.eDir.Positive ? AXISGROUP.eDir.Positive : AXISGROUP.eDir.Negative);
         }
 
-        private void btn_MoveNeg_Click(object sender, EventArgs e) => Move(Axis.eDir.Negative);
+        private void btn_MoveNeg_Click(object sender, EventArgs e)
+        {
+            Move(Axis.eDir.Negative);
+        }
 
-        private void btn_MovePos_Click(object sender, EventArgs e) => Move(Axis.eDir.Positive);
+        private void btn_MovePos_Click(object sender, EventArgs e)
+        {
+            Move(Axis.eDir.Positive);
+        }
 
         private void btn_Stop_Click(object sender, EventArgs e)
         {
-            if (Selected is Axis axis)
+            object device = Selected;
+            if (device is Axis)
             {
-                repeating.Remove(axis);
-                axis.Stop();
+                repeating.Remove((Axis)device);
+                ((Axis)device).Stop();
             }
-            else if (Selected is AXISGROUP group)
+            else if (device is AXISGROUP)
             {
-                runningPaths.Remove(group);
-                group.Stop();
+                runningPaths.Remove((AXISGROUP)device);
+                ((AXISGROUP)device).Stop();
             }
         }
 
         private void btn_RepeatStart_Click(object sender, EventArgs e)
         {
-            var axis = (Axis)Selected;
+            Axis axis = (Axis)Selected;
             axis.RepeatStart(Axis.eDir.Positive);
             repeating.Add(axis);
         }
 
         private void btn_RepeatStop_Click(object sender, EventArgs e)
         {
-            var axis = (Axis)Selected;
+            Axis axis = (Axis)Selected;
             axis.RepeatStop();
             repeating.Remove(axis);
         }
 
-        private void btn_Servo_Click(object sender, EventArgs e) => ((Axis)Selected).SVON_Enable = btn_Servo.Checked;
+        private void btn_Servo_Click(object sender, EventArgs e)
+        {
+            ((Axis)Selected).SVON_Enable = btn_Servo.Checked;
+        }
 
-        private void btn_Reset_Click(object sender, EventArgs e) => ((AXISGROUP)Selected).Reset();
+        private void btn_Reset_Click(object sender, EventArgs e)
+        {
+            ((AXISGROUP)Selected).Reset();
+        }
 
         private void btn_RunPath_Click(object sender, EventArgs e)
         {
-            var group = (AXISGROUP)Selected;
+            AXISGROUP group = (AXISGROUP)Selected;
             if (group.Path == null)
                 return;
             group.AutoStart(GroupIP(group));
@@ -270,13 +332,22 @@ namespace ElviZa
             double speed = 0;
             uint ioSts = 0;
             ushort mcSts = 0;
-            if (Selected is Axis axis)
+            object device = Selected;
+            if (device is Axis)
             {
-                axis.AllStatus(ref cmd, ref pos, ref speed, ref ioSts, ref mcSts, ref erSts);
+                ((Axis)device).AllStatus(ref cmd, ref pos, ref speed, ref ioSts, ref mcSts, ref erSts);
                 lbl_Status.Text = string.Format("Cmd: {0}  Pos: {1}  Speed: {2}  IO: 0x{3:X}  Motion: {4}  Error: {5}", cmd, pos, speed, ioSts, mcSts, erSts);
             }
-            else if (Selected is AXISGROUP group)
-                lbl_Status.Text = "Cmd: " + string.Join(", ", group.Cmds ?? new int[0]) + "  Pos: " + string.Join(", ", group.Poss ?? new int[0]);
+            else if (device is AXISGROUP)
+            {
+                int[] cmds = ((AXISGROUP)device).Cmds;
+                int[] poss = ((AXISGROUP)device).Poss;
+                if (cmds == null)
+                    cmds = new int[0];
+                if (poss == null)
+                    poss = new int[0];
+                lbl_Status.Text = "Cmd: " + string.Join(", ", cmds) + "  Pos: " + string.Join(", ", poss);
+            }
             else
                 lbl_Status.Text = "";
         }
@@ -298,12 +369,13 @@ namespace ElviZa
                 flag_PPG_Refresh = false;
                 propertyGrid.Refresh();
             }
-            foreach (var axis in repeating)
+            foreach (Axis axis in repeating)
                 axis.RepeatMSD();
-            foreach (var group in runningPaths)
+            foreach (AXISGROUP group in runningPaths)
                 group.MSDAuto(GroupIP(group));
             ShowStatus();
-            if (Selected is DIO dio)
+            DIO dio = Selected as DIO;
+            if (dio != null)
                 RefreshPorts(dio);
         }
 
@@ -323,18 +395,39 @@ namespace ElviZa
                 mnet.DisConnect();
         }
 
-        private void menu_Login_Click(object sender, EventArgs e) => Login(true);
+        private void menu_Login_Click(object sender, EventArgs e)
+        {
+            Login(true);
+        }
 
-        private void menu_Scan_Click(object sender, EventArgs e) => Scan();
+        private void menu_Scan_Click(object sender, EventArgs e)
+        {
+            Scan();
+        }
 
-        private void menu_Backup_Click(object sender, EventArgs e) => new SaveDlg(ref mnet, ref master).ShowDialog(this);
+        private void menu_Backup_Click(object sender, EventArgs e)
+        {
+            new SaveDlg(ref mnet, ref master).ShowDialog(this);
+        }
 
-        private void menu_Recovery_Click(object sender, EventArgs e) => new LoadDlg(ref mnet, ref master).ShowDialog(this);
+        private void menu_Recovery_Click(object sender, EventArgs e)
+        {
+            new LoadDlg(ref mnet, ref master).ShowDialog(this);
+        }
 
-        private void menu_System_Click(object sender, EventArgs e) => new SysForm(ref mnet, ref MasterType).ShowDialog(this);
+        private void menu_System_Click(object sender, EventArgs e)
+        {
+            new SysForm(ref mnet, ref MasterType).ShowDialog(this);
+        }
 
-        private void menu_PathSetting_Click(object sender, EventArgs e) => new PathSettingForm(ref master).ShowDialog(this);
+        private void menu_PathSetting_Click(object sender, EventArgs e)
+        {
+            new PathSettingForm(ref master).ShowDialog(this);
+        }
 
-        private void menu_MovePath_Click(object sender, EventArgs e) => new MovePath(ref master).ShowDialog(this);
+        private void menu_MovePath_Click(object sender, EventArgs e)
+        {
+            new MovePath(ref master).ShowDialog(this);
+        }
     }
 }

@@ -732,9 +732,8 @@ namespace Motionnet
                     sd_ltc = (eEnable)(g.axis >> 12 & 1);
                     ltc_logic = (eLogic)(g.axis >> 13 & 1);
  
-                    // The pulse-out mode takes three bits (14-16). Two of the stored codes are
-                    // mapped onto other modes, so after a load pls_out_mode only holds values that
-                    // the mapping leaves alone.
+                    // The pulse-out mode takes three bits (14-16). The stored codes 5 and 7 are
+                    // swapped back to the modes they stand for.
                     pls_out_mode = (ePulseOutMode)(g.axis >> 14 & 7);
                     switch ((ushort)pls_out_mode)
                     {

@@ -170,13 +170,10 @@ M1A_WORD = {192: ((0, 1), (1, 1)), 193: ((3, 1), (2, 1)), 194: ((4, 1), (5, 7)),
             198: ((9, 1), (10, 1), (12, 1), (11, 1)), 199: ((13, 1),), 182: ((14, 7),),
             183: ((18, 3), (20, 1)), 184: ((17, 1),),
             210: ((21, 0xF), (25, 1), (26, 1), (27, 0xF), (31, 1))}
-# Analog raw <-> volt, each module at the scale the program's own code reads: (volts per count,
-# lowest raw, highest raw). Every "v" value in SET and GET is an A122 one; its inputs read back
-# the raw outputs. A122: 4096 counts are 20 V, -2048..2047 (A122.Init, ValueType, SafeValue_Ch*:
-# raw * 20 / 4096; PowerOnValue_Ch* and AIForm's slider take -2048..2047, 5 V = 5 * 4096 / 20).
+# Analog raw <-> volt at each module's scale as the program reads it: (volts per count, lowest,
+# highest raw). A122 (every "v" value in SET and GET): 4096 counts are 20 V (A122.cs: raw * 20 / 4096).
 A122_VOLT = (20 / 4096, -2048, 2047)
-# A104 (ao4): the signed 16-bit code of IMNet.mnet_ao4_set_output over +-10 V, the coarse gain
-# A104.eCoarseGain.CG_10V that it never changes, of its AD5764 DAC (MNet_Eng's ao4 AD5764 calls).
+# A104 (ao4): a signed 16-bit code over +-10 V, its coarse gain CG_10V.
 AO4_VOLT = (20 / 65536, -32768, 32767)
 
 
@@ -377,13 +374,9 @@ class Controller:
                     word |= (({5: 7, 7: 5}.get(v, v) if c == 182 else v) & mask) << bit
             return struct.pack("<hIHHIB", 0, s[1], s[2], 0, word,
                                saved.get(("m1a_group",) + mod + (0,), 0))
-        if code == 32:                                      # io_output (9 bytes) / output_all
+        if code == 32:                                      # io_output: port, value
             ring, ip = u("HH")
-            if len(req) == 9:
-                self.kv[("do", ring, ip, body[4])] = body[5]
-            else:
-                for i, v in enumerate(struct.unpack_from("<%di" % ((len(req) - 7) // 4), body, 4)):
-                    self.kv[("do", ring, ip, i)] = v & 0xFF
+            self.kv[("do", ring, ip, body[4])] = body[5]
             return 0
         if code == 33:                                      # io_input: value is the status
             ring, ip, port = u("HHB")

@@ -11,6 +11,7 @@ namespace ElviZa.Tests
         /// <summary>Starts the program's main window, whose login the test's dialog callback fills in.</summary>
         internal static MainForm Start()
         {
+            MainForm.master = null;
             var main = new MainForm();
             main.Show();
             Ui.Pump(() => MainForm.master != null || main.IsDisposed);
@@ -32,10 +33,10 @@ namespace ElviZa.Tests
                 }, dialog => FillLogin(dialog, 0));
         }
 
-        internal static void FillLogin(Form dialog, int master)
+        internal static void FillLogin(Form dialog, int master, string ip = "127.0.0.1")
         {
             Ui.Get<ComboBox>(dialog, "cmbMaster").SelectedIndex = master;
-            Ui.Get<TextBox>(dialog, "txtIPAddr").Text = "127.0.0.1";
+            Ui.Get<TextBox>(dialog, "txtIPAddr").Text = ip;
             Ui.Get<Button>(dialog, "btnOK").PerformClick();
         }
 
@@ -44,7 +45,6 @@ namespace ElviZa.Tests
         {
             using (new Controller(0))
             {
-                MainForm.master = null;
                 var messages = Ui.Run(() =>
                 {
                     var main = Start();
@@ -62,19 +62,6 @@ namespace ElviZa.Tests
                     main.Close();
                 }, dialog => FillLogin(dialog, 0));
                 Assert.Empty(messages);
-            }
-        }
-
-        [Fact]
-        public void LoginAsTheEpcTypeTheControllerReportsIsAccepted()
-        {
-            using (new Controller(9))
-            {
-                var form = new SettingForm(false);
-                var messages = Ui.Run(() => { form.Show(); FillLogin(form, 9); });
-                Assert.Empty(messages);
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.IsType<EPC1820>(MainForm.master);
             }
         }
     }

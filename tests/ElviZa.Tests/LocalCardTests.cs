@@ -17,29 +17,13 @@ namespace ElviZa.Tests
         private static List<string> OnLocalCard(Action job) =>
             Ui.Run(() =>
             {
-                MainForm.master = null;
-                var main = new MainForm();
-                main.Show();
-                Ui.Pump(() => MainForm.master != null || main.IsDisposed);
+                var main = ControllerTests.Start();
                 job();
                 main.Close();
-            }, dialog =>
-            {
-                Ui.Get<ComboBox>(dialog, "cmbMaster").SelectedIndex = 3;
-                Ui.Get<TextBox>(dialog, "txtIPAddr").Text = "";
-                Ui.Get<Button>(dialog, "btnOK").PerformClick();
-            });
-
-        private static T Open<T>(SLAVE slave) where T : SlaveForm
-        {
-            slave.TreeNode.Checked = true;
-            return Assert.IsType<T>(slave.TreeNode.Tag);
-        }
-
-        private static string Text(Form panel, string box) => Ui.Get<TextBox>(panel, box).Text;
+            }, dialog => ControllerTests.FillLogin(dialog, 3, ""));
 
         [Fact]
-        public void A204PanelSlidersSetTheCardsOutputs()
+        public void A204PanelSlidersSetTheCardsOutputsAndRescaleWithTheValueType()
         {
             var messages = OnLocalCard(() =>
                 {
@@ -48,14 +32,16 @@ namespace ElviZa.Tests
                     Assert.Equal(new[] { "Slave0 : 108-A204", "Slave1 : 108-A222" }, ring0.Nodes.Cast<TreeNode>().Select(n => n.Text).Where(t => t.StartsWith("Slave")));
                     Assert.Empty(MainForm.master.Ring[1].m_Slave);
                     var a204 = (A204)MainForm.master.Ring[0].m_Slave[0];
-                    Open<SF_AIO>(a204);
+                    PanelTests.Open<SF_AIO>(a204);
                     Ui.Pump(() => Ctrl_108_A204.textBox1.Text != "");
+                    Assert.Equal(1000, Ctrl_108_A204.trackBar1.Maximum);
                     Ctrl_108_A204.trackBar1.Value = 500;
                     Ui.Call(Ctrl_108_A204.trackBar1, "OnScroll", EventArgs.Empty);
                     Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "5.00");
                     Assert.Equal("5.00", Ctrl_108_A204.textBox1.Text);
                     a204.ValueType = A204.Data.order1;
                     Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "16383");
+                    Assert.Equal(32767, Ctrl_108_A204.trackBar1.Maximum);
                     Ctrl_108_A204.trackBar2.Value = -16384;
                     Ui.Call(Ctrl_108_A204.trackBar2, "OnScroll", EventArgs.Empty);
                     Ui.Pump(() => Ctrl_108_A204.textBox2.Text == "-16384");
@@ -70,19 +56,19 @@ namespace ElviZa.Tests
             var messages = OnLocalCard(() =>
                 {
                     var a222 = (A222)MainForm.master.Ring[0].m_Slave[1];
-                    var panel = Open<AIForm>(a222);
+                    var panel = PanelTests.Open<AIForm>(a222);
                     Ui.Call(Ui.Get<CheckBox>(panel, "cBox_AO0"), "OnClick", EventArgs.Empty);
                     Ui.Get<TextBox>(panel, "tBox_AO0").Text = "5";
                     var slider = Ui.Get<TrackBar>(panel, "tBar_Ch1");
                     slider.Value = 1024;
                     Ui.Call(panel, "tBar_Scroll", slider, EventArgs.Empty);
-                    Assert.Equal("2.50 V", Text(panel, "tBox_AO1"));
+                    Assert.Equal("2.50 V", PanelTests.Text(panel, "tBox_AO1"));
                     // Input n reads output n, on the 0~10 V range of 4095 codes.
-                    Ui.Pump(() => Text(panel, "tBox_AI1") == "2.50  V");
-                    Assert.Equal(new[] { "5.00  V", "2.50  V", "0.00  V" }, new[] { "tBox_AI0", "tBox_AI1", "tBox_AI2" }.Select(b => Text(panel, b)));
+                    Ui.Pump(() => PanelTests.Text(panel, "tBox_AI1") == "2.50  V");
+                    Assert.Equal(new[] { "5.00  V", "2.50  V", "0.00  V" }, new[] { "tBox_AI0", "tBox_AI1", "tBox_AI2" }.Select(b => PanelTests.Text(panel, b)));
                     a222.ValueType = A222.OutputType.Type0;
-                    Ui.Pump(() => Text(panel, "tBox_AI0") == "2048");
-                    Assert.Equal("1024", Text(panel, "tBox_AI1"));
+                    Ui.Pump(() => PanelTests.Text(panel, "tBox_AI0") == "2048");
+                    Assert.Equal("1024", PanelTests.Text(panel, "tBox_AI1"));
                 });
             Assert.Empty(messages);
         }

@@ -12,7 +12,7 @@ namespace ElviZa.Tests
     {
         private static T Module<T>(int ring) where T : SLAVE => MainForm.master.Ring[ring].m_Slave.OfType<T>().First();
 
-        private static T Open<T>(SLAVE slave) where T : SlaveForm
+        internal static T Open<T>(SLAVE slave) where T : SlaveForm
         {
             slave.TreeNode.Checked = true;
             return Assert.IsType<T>(slave.TreeNode.Tag);
@@ -20,7 +20,7 @@ namespace ElviZa.Tests
 
         private static void Click(Control control) => Ui.Call(control, "OnClick", EventArgs.Empty);
 
-        private static string Text(Form panel, string box) => Ui.Get<TextBox>(panel, box).Text;
+        internal static string Text(Form panel, string box) => Ui.Get<TextBox>(panel, box).Text;
 
         /// <summary>The colour of a lamp or mode button (the images are plain colours).</summary>
         private static string Colour(Image image)
@@ -67,26 +67,6 @@ namespace ElviZa.Tests
                     Ui.Pump(() => Text(panel, "tBox_AI0").EndsWith("℉"));
                     Assert.Equal("122.7  ℉", Text(panel, "tBox_AI0"));
                     Assert.Equal("2.00  mA", Text(panel, "tBox_AI1"));
-                });
-        }
-
-        [Fact]
-        public void A204PanelShowsItsSlidersAndRescalesThemWithTheValueType()
-        {
-            ControllerTests.InMainWindow(main =>
-                {
-                    var a204 = Module<A204>(1);
-                    Open<SF_AIO>(a204);
-                    Ui.Pump(() => Ctrl_108_A204.textBox1.Text != "");
-                    Assert.Equal(1000, Ctrl_108_A204.trackBar1.Maximum);
-                    Ctrl_108_A204.trackBar1.Value = 500;
-                    Ui.Call(Ctrl_108_A204.trackBar1, "OnScroll", EventArgs.Empty);
-                    Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "5.00");
-                    Assert.Equal("5.00", Ctrl_108_A204.textBox1.Text);
-                    a204.ValueType = A204.Data.order1;
-                    Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "16383");
-                    Assert.Equal(32767, Ctrl_108_A204.trackBar1.Maximum);
-                    Assert.Equal("16383", Ctrl_108_A204.textBox1.Text);
                 });
         }
 
