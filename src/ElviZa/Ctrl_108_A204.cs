@@ -14,7 +14,7 @@ namespace ElviZa
     {
         public static TrackBar trackBar1, trackBar2, trackBar3, trackBar4;
         public static TextBox textBox1, textBox2, textBox3, textBox4;
-        private A204 a204;
+        private readonly A204 a204;
 
         public Ctrl_108_A204(SLAVE s)
         {

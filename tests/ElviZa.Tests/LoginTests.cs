@@ -18,13 +18,6 @@ namespace ElviZa.Tests
             return form;
         }
 
-        private static void Login(SettingForm form, int master, string ip)
-        {
-            Ui.Get<ComboBox>(form, "cmbMaster").SelectedIndex = master;
-            Ui.Get<TextBox>(form, "txtIPAddr").Text = ip;
-            Ui.Get<Button>(form, "btnOK").PerformClick();
-        }
-
         /// <summary>
         /// Makes each try in turn, as a user clicking OK again: a try starts only after the
         /// login's modal loop has run, and records whether the login is still open.
@@ -35,7 +28,7 @@ namespace ElviZa.Tests
             {
                 stillOpen.Add(dialog.Visible);
                 var (master, ip) = tries.Dequeue();
-                Login((SettingForm)dialog, master, ip);
+                ControllerTests.FillLogin(dialog, master, ip);
                 if (tries.Count > 0)
                     Try(dialog, tries, stillOpen);
             }));
