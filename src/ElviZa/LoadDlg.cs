@@ -1785,8 +1785,7 @@ namespace ElviZa
 
         /// <summary>
         /// Copies file entries to checked targets in two parts: local axes by their Src index, then
-        /// ring and four-axis nodes (in tree order on the types of the Local2 part, else by IP and
-        /// axis number). The result is the sum of both counts.
+        /// ring and four-axis nodes by IP and axis number. The result is the sum of both counts.
         /// </summary>
         ushort ToAxes(ST_AXIS[] st_axis)
         {
@@ -1859,16 +1858,12 @@ namespace ElviZa
                             for (int k = 0; k < 4; k++)
                             {
                                 tmpM1 = (Axis)(tn3.Nodes[k].Tag as TreeTagLoad).Target;
-                                // Ring targets take file entries in tree order, starting again at
-                                // entry 0 whatever the local part used. Each four-axis module
-                                // consumes four entries. Example: a checked M224 module followed
-                                // by a checked M1 axis takes entries 0 to 3 and then 4.
-                                count2 = Buffer2Parameter(tmpM1, st_axis[count2], count2);
+                                count2 = RingEntry2Parameter(tmpM1, st_axis, true, count2);
                             }
                         }else
                         {
                             tmpM1 = (Axis)(tn3.Tag as TreeTagLoad).Target;
-                            count2 = Buffer2Parameter(tmpM1, st_axis[count2], count2);
+                            count2 = RingEntry2Parameter(tmpM1, st_axis, false, count2);
                         }
                     }
                 }

@@ -117,6 +117,9 @@ namespace ElviZa
                     devices[slave.TreeNode] = slave;
                 for (int g = 1; g < ring.AxGrps.Length; g++)
                 {
+                    // The old scan's axes leave every group; a Recovery fills them again.
+                    ring.AxGrps[g].axes.Clear();
+                    ring.AxGrps[g].Treenode.Nodes.Clear();
                     ring.TreeNode.Nodes.Add(ring.AxGrps[g].Treenode);
                     devices[ring.AxGrps[g].Treenode] = ring.AxGrps[g];
                 }

@@ -1039,18 +1039,18 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                         if (!Regex.IsMatch(((sender as DataGridView).CurrentCell.Value.ToString()), @"^(([0-9]+\.[0-9]*[1-9][0-9]*)|([0-9]*[1-9][0-9]*\.[0-9]+)|([0-9]*[1-9][0-9]*))$"))
                         {
                             MessageBox.Show(string.Format("The value of {0} must be plus float!!", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             return;
                         }
                         if ((sender as DataGridView).CurrentCell.Value == null)
                         {
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             MessageBox.Show(string.Format("The value of {0} can't be empty!!", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                         if (Convert.ToDouble(((sender as DataGridView).CurrentCell.Value.ToString())) > 5)
                         {
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             MessageBox.Show(string.Format("The value of {0} is out of range!!\n The {0}'s range:0~5", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
@@ -1062,18 +1062,18 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                         if (!Regex.IsMatch(((sender as DataGridView).CurrentCell.Value.ToString()), @"^(([0-9]+\.[0-9]*[1-9][0-9]*)|([0-9]*[1-9][0-9]*\.[0-9]+)|([0-9]*[1-9][0-9]*))$"))
                         {
                             MessageBox.Show(string.Format("The value of {0} must be plus float!!", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             return;
                         }
                         if ((sender as DataGridView).CurrentCell.Value == null)
                         {
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             MessageBox.Show(string.Format("The value of {0} can't be empty!!", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                         if (Convert.ToDouble(((sender as DataGridView).CurrentCell.Value.ToString())) > 5)
                         {
-                            (sender as DataGridView).CurrentCell.Value = 0;
+                            (sender as DataGridView).CurrentCell.Value = "0";
                             MessageBox.Show(string.Format("The value of {0} is out of range!!\n The {0}'s range:0~5", (sender as DataGridView).CurrentCell.OwningColumn.HeaderText), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }

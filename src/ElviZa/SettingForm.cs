@@ -240,9 +240,9 @@ namespace ElviZa
 
             // Init returns -2 when the dll is missing, -999 when opening fails, -3 when no card is
             // found, and other negatives for a general failure.
-            // L122 DSF, M114 GL and M114 GH start their card (card 0) in Init(ushort).
-            iret = setting.MNetMaster == 4 || setting.MNetMaster == 5 || setting.MNetMaster == 10
-                ? MainForm.master.Init(0) : MainForm.master.Init();
+            // L122 DSF, M114 GL, SPC-5000 and M114 GH start their card (card 0) in Init(ushort).
+            iret = setting.MNetMaster == 4 || setting.MNetMaster == 5 || setting.MNetMaster == 7
+                || setting.MNetMaster == 10 ? MainForm.master.Init(0) : MainForm.master.Init();
 
             if (iret < 0)
             {

@@ -2133,7 +2133,7 @@ public class AXISGROUP
       m_MNet.mnet_m1a_group_ta_arc_continuous(m_Ring, m_Group, IP[0], IP[1],
                                                           point.Cx, point.Cy,
                                                           point.Ex, point.Ey,
-                                                          Convert.ToInt16(point.Dir == MPoint.eDir.Negative ? 0 : 1),
+                                                          Convert.ToInt16(point.Dir == MPoint.eDir.Positive ? 0 : 1),
                                                           m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
     }
   }
@@ -2170,7 +2170,7 @@ public class AXISGROUP
       // continuous variant.
       m_MNet.mnet_m1a_group_ta_arc(m_Ring, m_Group, IP[0], IP[1],
                                     point.Cx, point.Cy, point.Ex, point.Ey,
-                                    Convert.ToInt16(point.Dir == MPoint.eDir.Negative ? 0 : 1),
+                                    Convert.ToInt16(point.Dir == MPoint.eDir.Positive ? 0 : 1),
                                     m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
     }
   }

@@ -188,6 +188,7 @@ class Controller:
     def __init__(self, server_type, folder):
         self.type, self.dir = server_type, folder
         self.lock = threading.Lock()
+        self.links = 0          # clients connected now
         self.kv = {}            # (group, ring, ip, channel) -> value
         self.eeprom = {}        # (ring, ip) -> saved copy of that module's kv entries
         self.axes = {}          # (ring, ip, axis) -> {cmd, pos, tgt, run, vel}
@@ -320,7 +321,7 @@ class Controller:
     def special(self, code, req, body):
         u = lambda fmt, off=0: struct.unpack_from("<" + fmt, body, off)
         if code == 436:                                     # get_linknum
-            return struct.pack("<hh", 0, 1)
+            return struct.pack("<hh", 0, self.links)
         if code == 437:                                     # get_server_type
             return struct.pack("<hBi", 0, self.type, len(VERSION)) + VERSION.encode("utf-16-le")
         if code == 301:                                     # get_MyConfig_password1
@@ -586,6 +587,15 @@ def request_size(buf):
 
 
 class Handler(socketserver.BaseRequestHandler):
+    # The controller counts the clients connected now, which get_linknum reports.
+    def setup(self):
+        with self.server.controller.lock:
+            self.server.controller.links += 1
+
+    def finish(self):
+        with self.server.controller.lock:
+            self.server.controller.links -= 1
+
     def handle(self):
         sock, ctl = self.request, self.server.controller
         sock.setsockopt(socket.IPPROTO_TCP, socket.TCP_NODELAY, 1)

@@ -1,7 +1,7 @@
 /* Stand-in for one PCI-L122 Motionnet card and its driver: the calls that the program's 64-bit
  * local path (MNetLocal_QUARITO_x64) imports from "PCI_L122C_X64.dll" (src/Motionnet_x64/
  * PCI_L122.cs) and "MNet_x64.dll" (src/Motionnet_x64/MNet.cs) for the login, the ring scan, the
- * main window's ring status and the A204 and A222 panels. Built by pci_l122.csproj into
+ * main window's ring status, the A204 and A222 panels and the A222's mode and gain. Built by pci_l122.csproj into
  * libpci_l122.so, which is copied beside the program as libPCI_L122C_X64.so and libMNet_x64.so
  * for Mono to find under those two names. The two copies load apart and share no state, so the
  * ring calls do not wait for _l122_open; and no exported function calls another, which could
@@ -157,6 +157,18 @@ short _mnet_a222_get_adc_version(uint16_t ring, uint16_t ip, uint16_t *ver)
 short _mnet_a222_get_fpga_version(uint16_t ring, uint16_t ip, uint16_t *ver)
 {
     return a222_version(ring, ip, ver);
+}
+
+/* Sampling stops and starts around a change of input gain or type; the stand-in's inputs follow
+ * its outputs either way. */
+short _mnet_a222_stop_analog_input(uint16_t ring, uint16_t ip)
+{
+    return module(ring, ip, A222) ? 0 : -1;
+}
+
+short _mnet_a222_start_analog_input(uint16_t ring, uint16_t ip)
+{
+    return module(ring, ip, A222) ? 0 : -1;
 }
 
 short _mnet_a222_set_analog_input_gain(uint16_t ring, uint16_t ip, uint8_t gain)

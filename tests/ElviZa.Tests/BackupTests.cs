@@ -79,14 +79,19 @@ namespace ElviZa.Tests
         private static object[] Settings(Axis a) =>
             new object[] { a.ALM_Logic, a.INP_Logic, a.EL_Logic, a.ORG_Logic, a.Home_Mode, a.StopMode, a.VelProfile, a.Dist, a.StrVel, a.MaxVel, a.Tacc, a.Tdec, a.Ratio };
 
-        /// <summary>A ring's PC file gives each checked axis its own entry, found by IP.</summary>
-        [Fact]
-        public void ARingSavedToAPcFileRestoresEachCheckedAxisFromItsOwnEntry()
+        /// <summary>
+        /// A ring's PC file gives each checked axis its own entry, found by IP, on an EasyPAC and
+        /// on a master of the Local2 kind (EPC-1800).
+        /// </summary>
+        [Theory]
+        [InlineData(0)]
+        [InlineData(8)]
+        public void ARingSavedToAPcFileRestoresEachCheckedAxisFromItsOwnEntry(int master)
         {
             var file = Path.Combine(Dir, "ring0.pccfg");
-            using (new Controller(0))
+            using (new Controller(master))
             {
-                var messages = Run(0, main =>
+                var messages = Run(master, main =>
                 {
                     Slave<Axis>(0, 0).MaxVel = 12345;
                     Slave<Axis>(0, 1).MaxVel = 23456;

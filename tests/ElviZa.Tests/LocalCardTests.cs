@@ -66,6 +66,12 @@ namespace ElviZa.Tests
                     // Input n reads output n, on the 0~10 V range of 4095 codes.
                     Ui.Pump(() => PanelTests.Text(panel, "tBox_AI1") == "2.50  V");
                     Assert.Equal(new[] { "5.00  V", "2.50  V", "0.00  V" }, new[] { "tBox_AI0", "tBox_AI1", "tBox_AI2" }.Select(b => PanelTests.Text(panel, b)));
+                    // The grid's mode and gain reach the card: differential input n (box n) reads
+                    // output n, on the 20 mA range.
+                    a222.InputGain = A222.Gain.Gain2;
+                    a222.Type = A222.InputType.Differential;
+                    Ui.Pump(() => Ui.Get<Label>(panel, "label_AI0").Text == "A1");
+                    Assert.Equal(new[] { "10.00  mA", "5.00  mA" }, new[] { "tBox_AI0", "tBox_AI1" }.Select(b => PanelTests.Text(panel, b)));
                     a222.ValueType = A222.OutputType.Type0;
                     Ui.Pump(() => PanelTests.Text(panel, "tBox_AI0") == "2048");
                     Assert.Equal("1024", PanelTests.Text(panel, "tBox_AI1"));

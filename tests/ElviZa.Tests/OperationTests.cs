@@ -146,6 +146,11 @@ namespace ElviZa.Tests
                     Click(main, "btn_Stop");
                     Click(main, "btn_Reset");
                     status.Add(Status(main));
+                    // A re-scan shows each module once, and leaves no old axis in the group.
+                    BackupTests.Menu(main, "menu_Scan");
+                    foreach (var slave in MainForm.master.Ring[1].m_Slave)
+                        Assert.Same(slave.TreeNode, Assert.Single(MainForm.master.Ring[1].TreeNode.Nodes.Find(slave.TreeNode.Name, true)));
+                    Assert.Empty(group.Axes);
                 }, dialog =>
                 {
                     Ui.Get<RadioButton>(dialog, "radio_EEPROM").Checked = true;
