@@ -376,7 +376,6 @@ namespace ElviZa
             }
         }
 
-        //set source axis settings to target axis
         /// <summary>
         /// Writes the ring file's entry for the axis: the one with its IP and, for an axis of a
         /// four-axis module, its axis number. An axis with no entry is skipped.
@@ -391,6 +390,7 @@ namespace ElviZa
             return count;
         }
 
+        //set source axis settings to target axis
         private int Buffer2Parameter(Axis axis,ST_AXIS st_axis,int count)
         {
             axis.ALM_Logic = (Axis.eLogic)st_axis.alm_logic;
@@ -938,7 +938,6 @@ namespace ElviZa
             while (top.Parent != null)
                 top = top.Parent;
             int i = int.Parse(top.Text.Substring(4));
-            {
                 if ((tV_SourceAxis.SelectedNode.Text.Contains("M224")) || (tV_SourceAxis.SelectedNode.Text.Contains("M304T")))
                 {
 
@@ -974,7 +973,6 @@ namespace ElviZa
                         }
                     }
                 }
-            }
             if (!(tV_SourceAxis.SelectedNode.Text.Contains("M224")) || !(tV_SourceAxis.SelectedNode.Text.Contains("M304T")))//Single Axis 
             {
                 LoadSource2Buf(m1, ref ax);

@@ -64,7 +64,7 @@ namespace ElviZa
             MNetClient client = mnet as MNetClient;
             if (client != null)
                 client.evtUnlink += new MNetClient.UnlinkEvtHandler(client_evtUnlink);
-            flag_message = flag_BeakLine = linkReported = false;
+            flag_message = linkReported = false;
             DeviceTree.Nodes.Clear();
             ShowDevice(null);
             DeviceTree.Nodes.Add(master.TreeNode);
@@ -77,7 +77,7 @@ namespace ElviZa
 
         private void client_evtUnlink(object sender)
         {
-            flag_BeakLine = flag_message = true;
+            flag_message = true;
         }
 
         /// <summary>

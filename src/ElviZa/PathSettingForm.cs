@@ -372,24 +372,38 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                     btn_DelLastSegment.Enabled = false;
             }           
         }
+        bool parametersChanging, baseChanging;
         /// <summary>
         /// Mono's DataGridView raises CellValueChanged even when a cell is set to an equal value
         /// (.NET's does not), and both handlers set the cells they check, so they would call
         /// themselves without end. A nested call for the same grid is skipped: it would only
         /// repeat the check of the current cell.
         /// </summary>
-        bool parametersChanging, baseChanging;
         private void dataGV_Parameters_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (parametersChanging) return;
             parametersChanging = true;
-            try { ParametersValueChanged(sender, e); } finally { parametersChanging = false; }
+            try
+            {
+                ParametersValueChanged(sender, e);
+            }
+            finally
+            {
+                parametersChanging = false;
+            }
         }
         private void dataGV_Base_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (baseChanging) return;
             baseChanging = true;
-            try { BaseValueChanged(sender, e); } finally { baseChanging = false; }
+            try
+            {
+                BaseValueChanged(sender, e);
+            }
+            finally
+            {
+                baseChanging = false;
+            }
         }
         /// <summary>
         /// 参数改变

@@ -2,9 +2,9 @@
 // Enum members carry an EnumItem text; the converter shows those texts in a PropertyGrid and
 // parses them back, offering only the visible members.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using System.Linq;
 using System.Reflection;
 
 namespace DynamicProperty
@@ -12,15 +12,30 @@ namespace DynamicProperty
     [AttributeUsage(AttributeTargets.Field)]
     public class EnumItemAttribute : Attribute
     {
-        public string Text { get; }
-        public bool Visible { get; }
-        public string Description { get; }
+        private readonly string text;
+        private readonly bool visible;
+        private readonly string description;
+
+        public string Text
+        {
+            get { return text; }
+        }
+
+        public bool Visible
+        {
+            get { return visible; }
+        }
+
+        public string Description
+        {
+            get { return description; }
+        }
 
         public EnumItemAttribute(string text, bool visible, string description = "")
         {
-            Text = text;
-            Visible = visible;
-            Description = description;
+            this.text = text;
+            this.visible = visible;
+            this.description = description;
         }
     }
 
@@ -33,14 +48,20 @@ namespace DynamicProperty
             enumType = type;
         }
 
-        private static EnumItemAttribute Item(FieldInfo field) =>
-            (EnumItemAttribute)field.GetCustomAttributes(typeof(EnumItemAttribute), false).FirstOrDefault();
+        private static EnumItemAttribute Item(FieldInfo field)
+        {
+            object[] attributes = field.GetCustomAttributes(typeof(EnumItemAttribute), false);
+            if (attributes.Length == 0) return null;
+            return (EnumItemAttribute)attributes[0];
+        }
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
             if (destinationType == typeof(string) && value != null && value.GetType() == enumType)
             {
-                var field = enumType.GetField(Enum.GetName(enumType, value) ?? "");
+                string name = Enum.GetName(enumType, value);
+                if (name == null) name = "";
+                var field = enumType.GetField(name);
                 var item = field == null ? null : Item(field);
                 if (item != null) return item.Text;
             }
@@ -49,7 +70,8 @@ namespace DynamicProperty
 
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
-            if (value is string text)
+            string text = value as string;
+            if (text != null)
             {
                 foreach (var field in enumType.GetFields(BindingFlags.Public | BindingFlags.Static))
                 {
@@ -62,8 +84,13 @@ namespace DynamicProperty
 
         public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
-            return new StandardValuesCollection(enumType.GetFields(BindingFlags.Public | BindingFlags.Static)
-                .Where(f => Item(f)?.Visible ?? true).Select(f => f.GetValue(null)).ToArray());
+            List<object> values = new List<object>();
+            foreach (FieldInfo field in enumType.GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                EnumItemAttribute item = Item(field);
+                if (item == null || item.Visible) values.Add(field.GetValue(null));
+            }
+            return new StandardValuesCollection(values.ToArray());
         }
     }
 }

@@ -6,7 +6,13 @@ namespace My.Examples.UserControls
 {
     public class TriStateTreeView : TreeView
     {
-        public bool CheckBoxesTriState { get; set; } = true;
+        private bool checkBoxesTriState = true;
+
+        public bool CheckBoxesTriState
+        {
+            get { return checkBoxesTriState; }
+            set { checkBoxesTriState = value; }
+        }
 
         public TriStateTreeView()
         {

@@ -136,6 +136,14 @@ short _mnet_a204_set_analog_output(uint16_t ring, uint16_t ip, uint16_t ch, doub
     return set_output(module(ring, ip, A204), ch, (int)(volt * 65535 / 20), -32768, 32767);
 }
 
+/* Not a driver call: the tests read an A204 output's code back with it (the program has none).
+ * It gives the code of output ch of the A204 at ring and ip, or 0 where there is none. */
+int stub_a204_output(uint16_t ring, uint16_t ip, uint16_t ch)
+{
+    Slave *s = module(ring, ip, A204);
+    return s && ch < 4 ? s->out[ch] : 0;
+}
+
 short _mnet_a222_initial(uint16_t ring, uint16_t ip)
 {
     return module(ring, ip, A222) ? 0 : -1;

@@ -13,9 +13,14 @@ namespace ElviZa.Tests
     /// The backup (SaveDlg) and recovery (LoadDlg) dialogs, opened from the main window's menu,
     /// against the stand-in controller with its extra modules (ring 1 axes at IPs 1-2, a second A122).
     /// </summary>
-    public class BackupTests
+    public class BackupTests : IDisposable
     {
         private readonly string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "elviza-backup-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+        }
 
         /// <summary>
         /// Logs in as the master and runs the steps; each dialog they open from the menu is filled
@@ -58,13 +63,23 @@ namespace ElviZa.Tests
             ((Button)typeof(FileDialog).GetField("openSaveButton", all).GetValue(owner)).PerformClick();
         }
 
-        internal static void Menu(MainForm main, string item) => Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
+        internal static void Menu(MainForm main, string item)
+        {
+            Ui.Get<ToolStripMenuItem>(main, item).PerformClick();
+        }
 
-        internal static void Click(Form dialog, string button) => Ui.Get<Button>(dialog, button).PerformClick();
+        internal static void Click(Form dialog, string button)
+        {
+            Ui.Get<Button>(dialog, button).PerformClick();
+        }
+
+        private static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
+        }
 
         private static TreeNode Node(Form dialog, string tree, string text)
         {
-            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
             return All(Ui.Get<TreeView>(dialog, tree).Nodes).First(n => n.Text == text);
         }
 
@@ -74,10 +89,15 @@ namespace ElviZa.Tests
                 Node(dialog, tree, text).Checked = true;
         }
 
-        private static T Slave<T>(int ring, int ip) where T : SLAVE => (T)MainForm.master.Ring[ring].m_Slave.First(s => s.IP == ip);
+        private static T Slave<T>(int ring, int ip) where T : SLAVE
+        {
+            return (T)MainForm.master.Ring[ring].m_Slave.First(s => s.IP == ip);
+        }
 
-        private static object[] Settings(Axis a) =>
-            new object[] { a.ALM_Logic, a.INP_Logic, a.EL_Logic, a.ORG_Logic, a.Home_Mode, a.StopMode, a.VelProfile, a.Dist, a.StrVel, a.MaxVel, a.Tacc, a.Tdec, a.Ratio };
+        private static object[] Settings(Axis a)
+        {
+            return new object[] { a.ALM_Logic, a.INP_Logic, a.EL_Logic, a.ORG_Logic, a.Home_Mode, a.StopMode, a.VelProfile, a.Dist, a.StrVel, a.MaxVel, a.Tacc, a.Tdec, a.Ratio };
+        }
 
         /// <summary>
         /// A ring's PC file gives each checked axis its own entry, found by IP, on an EasyPAC and

@@ -20,8 +20,10 @@ namespace ElviZa.Tests
             var dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            process = Process.Start(new ProcessStartInfo("python3",
-                $"\"{Path.Combine(dir, "stubs", "controller", "controller.py")}\" --type {type} --dir \"{Files}\" {args}") { UseShellExecute = false });
+            var start = new ProcessStartInfo("python3",
+                $"\"{Path.Combine(dir, "stubs", "controller", "controller.py")}\" --type {type} --dir \"{Files}\" {args}");
+            start.UseShellExecute = false;
+            process = Process.Start(start);
             for (int i = 0; i < 100; i++)
             {
                 try { new TcpClient("127.0.0.1", 36001).Close(); return; }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Motionnet;
 using Xunit;
@@ -10,17 +11,23 @@ namespace ElviZa.Tests
     /// <summary>The A204 and A222 panels on a local PCI_L122 card, against the stand-in driver.</summary>
     public class LocalCardTests
     {
+        /// <summary>The code an A204 output of the stand-in card holds (stubs/pci_l122).</summary>
+        [DllImport("MNet_x64.dll")]
+        private static extern int stub_a204_output(ushort ring, ushort ip, ushort ch);
+
         /// <summary>
         /// Logs in through the main window as a PCI_L122 with no IP and runs the job in it; returns
         /// the messages shown.
         /// </summary>
-        private static List<string> OnLocalCard(Action job) =>
-            Ui.Run(() =>
+        private static List<string> OnLocalCard(Action job)
+        {
+            return Ui.Run(() =>
             {
                 var main = ControllerTests.Start();
                 job();
                 main.Close();
             }, dialog => ControllerTests.FillLogin(dialog, 3, ""));
+        }
 
         [Fact]
         public void A204PanelSlidersSetTheCardsOutputsAndRescaleWithTheValueType()
@@ -39,6 +46,8 @@ namespace ElviZa.Tests
                     Ui.Call(Ctrl_108_A204.trackBar1, "OnScroll", EventArgs.Empty);
                     Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "5.00");
                     Assert.Equal("5.00", Ctrl_108_A204.textBox1.Text);
+                    // 5.00 V of the +-10 V range (65535 codes to 20 V).
+                    Assert.Equal(16383, stub_a204_output(0, 0, 0));
                     a204.ValueType = A204.Data.order1;
                     Ui.Pump(() => Ctrl_108_A204.textBox1.Text == "16383");
                     Assert.Equal(32767, Ctrl_108_A204.trackBar1.Maximum);
@@ -46,6 +55,7 @@ namespace ElviZa.Tests
                     Ui.Call(Ctrl_108_A204.trackBar2, "OnScroll", EventArgs.Empty);
                     Ui.Pump(() => Ctrl_108_A204.textBox2.Text == "-16384");
                     Assert.Equal("-16384", Ctrl_108_A204.textBox2.Text);
+                    Assert.Equal(-16384, stub_a204_output(0, 0, 1));
                 });
             Assert.Empty(messages);
         }

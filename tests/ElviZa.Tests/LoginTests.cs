@@ -22,12 +22,14 @@ namespace ElviZa.Tests
         /// Makes each try in turn, as a user clicking OK again: a try starts only after the
         /// login's modal loop has run, and records whether the login is still open.
         /// </summary>
-        private static void Try(Form dialog, Queue<(int, string)> tries, List<bool> stillOpen)
+        private static void Try(Form dialog, Queue<object[]> tries, List<bool> stillOpen)
         {
             dialog.BeginInvoke((Action)(() =>
             {
                 stillOpen.Add(dialog.Visible);
-                var (master, ip) = tries.Dequeue();
+                var attempt = tries.Dequeue();
+                var master = (int)attempt[0];
+                var ip = (string)attempt[1];
                 ControllerTests.FillLogin(dialog, master, ip);
                 if (tries.Count > 0)
                     Try(dialog, tries, stillOpen);
@@ -55,7 +57,7 @@ namespace ElviZa.Tests
                     Assert.False(main.IsDisposed);
                     Assert.Null(grid.SelectedObject);
                     main.Close();
-                }, dialog => Try(dialog, new Queue<(int, string)>(new[] { (0, "127.0.0.2"), (6, "127.0.0.1"), (2, ""), (0, "127.0.0.1") }), stillOpen));
+                }, dialog => Try(dialog, new Queue<object[]>(new[] { new object[] { 0, "127.0.0.2" }, new object[] { 6, "127.0.0.1" }, new object[] { 2, "" }, new object[] { 0, "127.0.0.1" } }), stillOpen));
                 var failures = new[] { "Cann't get connect with EasyPAC!!Please try again.", "The type of Master selected  is error!!", "Can't find dll of APE_L122" };
                 Assert.Equal(failures.Concat(failures), messages);
                 Assert.Equal(Enumerable.Repeat(true, 8), stillOpen);

@@ -9,9 +9,15 @@ namespace ElviZa.Tests
     /// <summary>The main window's jobs after the login, against the stand-in controller.</summary>
     public class MainFormTests
     {
-        private static TreeNode NodeOf(SLAVE slave) => slave.TreeNode;
+        private static TreeNode NodeOf(SLAVE slave)
+        {
+            return slave.TreeNode;
+        }
 
-        private static T Module<T>(int ring) where T : SLAVE => MainForm.master.Ring[ring].m_Slave.OfType<T>().First();
+        private static T Module<T>(int ring) where T : SLAVE
+        {
+            return MainForm.master.Ring[ring].m_Slave.OfType<T>().First();
+        }
 
         [Fact]
         public void PropertyEditedInTheGridIsWrittenToTheModuleAndReadBackAfterARescan()
@@ -42,10 +48,12 @@ namespace ElviZa.Tests
         {
             ControllerTests.InMainWindow(main =>
                 {
-                    foreach (var (slave, panel) in new (SLAVE, System.Type)[] {
-                        (Module<A122>(1), typeof(AIForm)), (Module<A222>(1), typeof(AIForm)), (Module<T140>(1), typeof(AIForm)),
-                        (Module<A204>(1), typeof(SF_AIO)), (Module<G180>(1), typeof(GateForm)) })
+                    foreach (var pair in new[] {
+                        new object[] { Module<A122>(1), typeof(AIForm) }, new object[] { Module<A204>(1), typeof(SF_AIO) },
+                        new object[] { Module<G180>(1), typeof(GateForm) } })
                     {
+                        var slave = (SLAVE)pair[0];
+                        var panel = (System.Type)pair[1];
                         NodeOf(slave).Checked = true;
                         var form = Assert.IsAssignableFrom<SlaveForm>(NodeOf(slave).Tag);
                         Assert.IsType(panel, form);

@@ -17,7 +17,10 @@ namespace ElviZa.Tests
             descriptor.SetValue(device, descriptor.Converter.ConvertFromString(text));
         }
 
-        private static void Click(MainForm main, string button) => Ui.Get<ToolStripButton>(main, button).PerformClick();
+        private static void Click(MainForm main, string button)
+        {
+            Ui.Get<ToolStripButton>(main, button).PerformClick();
+        }
 
         private static string Status(MainForm main)
         {
@@ -61,6 +64,9 @@ namespace ElviZa.Tests
                 Assert.StartsWith("Cmd: 0 ", Status(main));
                 Click(main, "btn_RepeatStop");
                 var stopped = Status(main);
+                // A repeat that went on would move the axis within half a cycle (about ten ticks
+                // of the main timer).
+                Ui.Pump(() => Status(main) != stopped, 3);
                 Assert.Equal(stopped, Status(main));
             });
         }

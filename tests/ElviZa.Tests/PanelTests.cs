@@ -10,7 +10,10 @@ namespace ElviZa.Tests
     /// <summary>The module panels as the tree opens them, against the stand-in controller.</summary>
     public class PanelTests
     {
-        private static T Module<T>(int ring) where T : SLAVE => MainForm.master.Ring[ring].m_Slave.OfType<T>().First();
+        private static T Module<T>(int ring) where T : SLAVE
+        {
+            return MainForm.master.Ring[ring].m_Slave.OfType<T>().First();
+        }
 
         internal static T Open<T>(SLAVE slave) where T : SlaveForm
         {
@@ -18,9 +21,15 @@ namespace ElviZa.Tests
             return Assert.IsType<T>(slave.TreeNode.Tag);
         }
 
-        private static void Click(Control control) => Ui.Call(control, "OnClick", EventArgs.Empty);
+        private static void Click(Control control)
+        {
+            Ui.Call(control, "OnClick", EventArgs.Empty);
+        }
 
-        internal static string Text(Form panel, string box) => Ui.Get<TextBox>(panel, box).Text;
+        internal static string Text(Form panel, string box)
+        {
+            return Ui.Get<TextBox>(panel, box).Text;
+        }
 
         /// <summary>The colour of a lamp or mode button (the images are plain colours).</summary>
         private static string Colour(Image image)
@@ -77,8 +86,14 @@ namespace ElviZa.Tests
         private sealed class ThisThread : System.Threading.SynchronizationContext
         {
             private readonly Control control = new Control();
-            public ThisThread() => control.CreateControl();
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+            public ThisThread()
+            {
+                control.CreateControl();
+            }
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                control.BeginInvoke(d, state);
+            }
         }
 
         /// <summary>Opens the G180's panel, switches it to Stop mode and runs its auto search.</summary>

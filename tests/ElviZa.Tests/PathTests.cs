@@ -54,8 +54,10 @@ namespace ElviZa.Tests
             return messages;
         }
 
-        private static string[] Texts(TreeView tree) =>
-            tree.Nodes.Cast<TreeNode>().SelectMany(r => new[] { r.Text }.Concat(r.Nodes.Cast<TreeNode>().Select(n => n.Text))).ToArray();
+        private static string[] Texts(TreeView tree)
+        {
+            return tree.Nodes.Cast<TreeNode>().SelectMany(r => new[] { r.Text }.Concat(r.Nodes.Cast<TreeNode>().Select(n => n.Text))).ToArray();
+        }
 
         [Fact]
         public void SystemConfigurationSavedToThePacLoadsBackAsTheSameTree()
@@ -95,12 +97,15 @@ namespace ElviZa.Tests
         }
 
         /// <summary>The base row, the Dist headers and what the file keeps of each segment.</summary>
-        private static string Shown(DataGridView b, DataGridView g) => string.Join("|",
-            b.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => Convert.ToString(c.Value))
-            .Concat(g.Columns.Cast<DataGridViewColumn>().Skip(9).Select(c => c.HeaderText))
-            .Concat(g.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()
-                .Where(c => c.ColumnIndex < 2 || (c.ColumnIndex < 9) == ((string)r.Cells[1].Value == "Arc"))
-                .Select(c => Convert.ToString(c.Value)))));
+        private static string Shown(DataGridView b, DataGridView g)
+        {
+            return string.Join("|",
+                b.Rows[0].Cells.Cast<DataGridViewCell>().Take(5).Select(c => Convert.ToString(c.Value))
+                .Concat(g.Columns.Cast<DataGridViewColumn>().Skip(9).Select(c => c.HeaderText))
+                .Concat(g.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()
+                    .Where(c => c.ColumnIndex < 2 || (c.ColumnIndex < 9) == ((string)r.Cells[1].Value == "Arc"))
+                    .Select(c => Convert.ToString(c.Value)))));
+        }
 
         [Fact]
         public void PathSavedToThePacLoadsBackIntoTheGrid()

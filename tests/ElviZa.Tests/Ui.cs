@@ -42,7 +42,8 @@ namespace ElviZa.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                var timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
                 timer.Tick += (s, e) =>
                 {
                     foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
@@ -77,10 +78,14 @@ namespace ElviZa.Tests
             }
         }
 
-        public static T Get<T>(object owner, string field) =>
-            (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+        }
 
-        public static void Call(object owner, string method, params object[] args) =>
+        public static void Call(object owner, string method, params object[] args)
+        {
             owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args);
+        }
     }
 }
