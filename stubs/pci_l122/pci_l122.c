@@ -1,11 +1,11 @@
 /* Stand-in for one PCI-L122 Motionnet card and its driver: the calls that the program's 64-bit
  * local path (MNetLocal_QUARITO_x64) imports from "PCI_L122C_X64.dll" (src/Motionnet_x64/
  * PCI_L122.cs) and "MNet_x64.dll" (src/Motionnet_x64/MNet.cs) for the login, the ring scan, the
- * main window's ring status, the A204 and A222 panels and the A222's mode and gain. Built by pci_l122.csproj into
- * libpci_l122.so, which is copied beside the program as libPCI_L122C_X64.so and libMNet_x64.so
- * for Mono to find under those two names. The two copies load apart and share no state, so the
- * ring calls do not wait for _l122_open; and no exported function calls another, which could
- * reach the other copy's.
+ * main window's ring status, the A204 and A222 panels and the A222's mode and gain. Built by
+ * pci_l122.csproj into libpci_l122.so, which is copied beside the program as libPCI_L122C_X64.so
+ * and libMNet_x64.so for Mono to find under those two names. The two copies load apart and share
+ * no state, so the ring calls do not wait for _l122_open; and no exported function calls another,
+ * which could reach the other copy's.
  *
  * _l122_open finds one card. Ring 0 holds an A204 at IP 0 and an A222 at IP 1; ring 1 is empty.
  * A ring shows its modules (active table, slave types) and reads status 1 from _mnet_start_ring
