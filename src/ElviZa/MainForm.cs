@@ -66,7 +66,6 @@ namespace ElviZa
                 client.evtUnlink += new MNetClient.UnlinkEvtHandler(client_evtUnlink);
             flag_message = linkReported = false;
             DeviceTree.Nodes.Clear();
-            ShowDevice(null);
             DeviceTree.Nodes.Add(master.TreeNode);
             lbl_ServerVer.Text = "Server version: " + ServerVer;
             lView_Information.Items.Insert(0, SetMessage(1, "Connected to " + MasterType + " " + ServerVer, LII));
@@ -127,6 +126,8 @@ namespace ElviZa
             master.TreeNode.Expand();
             foreach (RING ring in master.Ring)
                 ring.TreeNode.Expand();
+            // Clearing a ring may drop the selected node with no AfterSelect (so under Mono).
+            ShowDevice(Selected);
         }
 
         private object DeviceOf(TreeNode node)

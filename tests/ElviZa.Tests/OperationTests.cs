@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Motionnet;
 using Xunit;
@@ -157,6 +158,10 @@ namespace ElviZa.Tests
                     foreach (var slave in MainForm.master.Ring[1].m_Slave)
                         Assert.Same(slave.TreeNode, Assert.Single(MainForm.master.Ring[1].TreeNode.Nodes.Find(slave.TreeNode.Name, true)));
                     Assert.Empty(group.Axes);
+                    // The grid and toolbar follow the selection that the scan leaves.
+                    var selected = typeof(MainForm).GetProperty("Selected", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    Assert.Same(selected, Ui.Get<PropertyGrid>(main, "propertyGrid").SelectedObject);
+                    Assert.False(Ui.Get<ToolStripButton>(main, "btn_Reset").Enabled);
                 }, dialog =>
                 {
                     Ui.Get<RadioButton>(dialog, "radio_EEPROM").Checked = true;
