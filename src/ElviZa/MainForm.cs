@@ -185,7 +185,8 @@ namespace ElviZa
         {
             get
             {
-                if (DeviceTree.SelectedNode == null)
+                // A re-login takes the selected node out of the tree with the old master's.
+                if (DeviceTree.SelectedNode == null || DeviceTree.SelectedNode.TreeView == null)
                     return null;
                 return DeviceOf(DeviceTree.SelectedNode);
             }

@@ -51,7 +51,10 @@ namespace ElviZa.Tests
                 {
                     var main = ControllerTests.Start();
                     var grid = Ui.Get<PropertyGrid>(main, "propertyGrid");
-                    MainForm.DeviceTree.SelectedNode = MainForm.master.Ring[0].m_Slave[0].TreeNode;
+                    // A module with its panel open, whose node keeps the panel as its Tag.
+                    var a122 = MainForm.master.Ring[1].m_Slave.OfType<Motionnet.A122>().First();
+                    a122.TreeNode.Checked = true;
+                    MainForm.DeviceTree.SelectedNode = a122.TreeNode;
                     Assert.NotNull(grid.SelectedObject);
                     Ui.Get<ToolStripMenuItem>(main, "menu_Login").PerformClick();
                     Assert.False(main.IsDisposed);
