@@ -38,7 +38,7 @@ namespace ElviZa.Tests
             }, dialog =>
             {
                 if (dialog is SettingForm) ControllerTests.FillLogin(dialog, master);
-                else dialog.BeginInvoke((Action)(() =>
+                else
                 {
                     try
                     {
@@ -48,14 +48,14 @@ namespace ElviZa.Tests
                     catch (Exception e) { error = e; }
                     // A dialog left open (its job failed, or a file was refused) is closed so the run ends.
                     if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
-                }));
+                }
             });
             if (error != null) throw new Exception("filling a dialog failed", error);
             return messages;
         }
 
         /// <summary>Types the name into Mono's file dialog and presses its Open/Save button.</summary>
-        private static void Answer(Form fileDialog, string name)
+        internal static void Answer(Form fileDialog, string name)
         {
             const BindingFlags all = BindingFlags.NonPublic | BindingFlags.Instance;
             var owner = fileDialog.GetType().GetField("owner", all).GetValue(fileDialog);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,19 +34,13 @@ namespace ElviZa.Tests
                 if (dialog is SettingForm)
                     ControllerTests.FillLogin(dialog, Epc1820);
                 else if (dialog.GetType().Name == "DialogForm")     // Mono's file dialog
+                    BackupTests.Answer(dialog, names.Dequeue());
+                else
                 {
-                    var files = Ui.Get<FileDialog>(dialog, "owner");
-                    Func<string, object> part = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files);
-                    ((ComboBox)part("fileNameComboBox")).Text = names.Dequeue();
-                    dialog.BeginInvoke((Action)(() => ((Button)part("openSaveButton")).PerformClick()));
+                    try { job(dialog); }
+                    catch (Exception e) { failed = e; }
+                    dialog.Close();
                 }
-                else    // after this tick, so that the timer answers the job's message boxes
-                    dialog.BeginInvoke((Action)(() =>
-                    {
-                        try { job(dialog); }
-                        catch (Exception e) { failed = e; }
-                        dialog.Close();
-                    }));
             });
             if (failed != null)
                 throw new Exception("the job failed", failed);
