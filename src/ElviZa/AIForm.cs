@@ -32,6 +32,7 @@ namespace ElviZa {
         private short[] AOI = new short[8];
         private short Err;
         private int buf_trackbar;
+        private int buf_channel = -1;
         private double Vo;
         private byte step;
         private ushort count;
@@ -63,6 +64,7 @@ namespace ElviZa {
                     // Each control's Tag holds its channel index, which the shared handlers read
                     // back.
                     cBox[i].Tag = tBox[i].Tag = tBoxAO[i].Tag = tBar[i].Tag = label[i].Tag = i;
+                    tBar[i].MouseUp += tBar_MouseUp;
                     tBoxAO[i].TextChanged += tBoxAO_TextChanged;
                     tBoxAO[i].KeyPress += tBoxAO_KeyPress;
                 }
@@ -159,6 +161,7 @@ namespace ElviZa {
                 for (int i = 0; i < 8; i++) {
                     flag_moduleAI[i] = true;
                     cBox[i].Tag = tBox[i].Tag = tBoxAO[i].Tag = tBar[i].Tag = label[i].Tag = i;
+                    tBar[i].MouseUp += tBar_MouseUp;
                     tBoxAO[i].TextChanged += tBoxAO_TextChanged;
                     tBoxAO[i].KeyPress += tBoxAO_KeyPress;
                 }
@@ -640,10 +643,10 @@ namespace ElviZa {
             int E = (int)((TrackBar)sender).Tag;
 
             if (AnalogSlave.Type == "108-A122") {
-                // Moves of fewer than 20 counts since the last accepted position are ignored,
-                // which limits how often outputs are sent while dragging. buf_trackbar is shared
-                // by all channels.
-                if (Math.Abs(tBar[E].Value - buf_trackbar) < 20) //scroll threshold
+                // While the mouse drags the same channel, moves of fewer than 20 counts since the
+                // last accepted position are skipped, which limits how often outputs are sent.
+                // Releasing the mouse sends the final position.
+                if (E == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[E].Value - buf_trackbar) < 20) //scroll threshold
                 {
                     return;
                 }
@@ -672,7 +675,7 @@ namespace ElviZa {
             }
             else if (AnalogSlave.Type == "108-A222") {
                 // The 108-A222 uses a finer threshold of 10 counts over its 0 to 4095 range.
-                if (Math.Abs(tBar[E].Value - buf_trackbar) < 10) //scroll threshold
+                if (E == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[E].Value - buf_trackbar) < 10) //scroll threshold
                 {
                     return;
                 }
@@ -692,7 +695,16 @@ namespace ElviZa {
             // Only accepted positions are remembered, so small moves add up until they pass the
             // threshold.
             buf_trackbar = tBar[E].Value;
+            buf_channel = E;
 
+        }
+
+        private void tBar_MouseUp(object sender, MouseEventArgs e) {
+            int E = (int)((TrackBar)sender).Tag;
+            if (E != buf_channel || tBar[E].Value != buf_trackbar) {
+                buf_channel = -1;
+                tBar_Scroll(sender, e);
+            }
         }
 
 
