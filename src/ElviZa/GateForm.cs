@@ -127,12 +127,11 @@ namespace ElviZa
 
         private void AddForm(ushort ID, byte ModuleNo, string NodeName)
         {
-            if (ModuleNo >= 0x40 && ModuleNo < 0x70)
+            if (ModuleNo >= 0x40 && ModuleNo < 0x70 && (ModuleNo & 0x0F) < 0x0A)
             {
                 // The module number is printed as two hex digits and those digits are then parsed
                 // as a decimal number, so 0x45 gives "45", then 45, minus 40 is index 5. This only
-                // works while both hex digits are 0-9; a module such as 0x4A yields "4a" and
-                // Convert.ToInt32 throws FormatException.
+                // works while both hex digits are 0-9, so a module such as 0x4A is not added here.
                 mask = eMask[System.Convert.ToInt32(ModuleNo.ToString("x2")) - 40];
                 this.slave = new DIO_G180(m_MNet, g180, ID, mask, NodeName);
                 slave.ID = ID;
@@ -153,11 +152,11 @@ namespace ElviZa
                 slaveG180[ID].evtClose += new CloseEvtHandler(DlgCloseCbk);
                 index++;
             }
-            else if (ModuleNo == 0x33 || ModuleNo >= 0x11 && ModuleNo <= 0x24)
+            else if (ModuleNo == 0x33 || ModuleNo >= 0x11 && ModuleNo <= 0x24 && (ModuleNo & 0x0F) < 0x0A)
             {
                 // Same hex-digits-as-decimal trick, offset by +20: 0x11 gives 11+20 = index 31,
-                // 0x24 gives 44, and 0x33 gives 53, the last entry of eMask. Codes 0x1A-0x1F pass
-                // the range test but their "1a".."1f" text makes the parse throw.
+                // 0x24 gives 44, and 0x33 gives 53, the last entry of eMask. Codes 0x1A-0x1F have
+                // a letter digit and are not added here.
                 mask = eMask[System.Convert.ToInt32(ModuleNo.ToString("x2")) + 20];
                 this.slave = new AIO_G180(m_MNet, g180, ID, mask, NodeName);
                 slave.Gate_Ring = m_slave.Ring;
