@@ -117,7 +117,7 @@ namespace ElviZa
             }
             else
             {
-                if (DOcnt <= 8)
+                if (DOcnt <= 8 && DIcnt <= 8)
                 {
                     for (int i = 8; i < DOcnt + 8; i++) //DIO 有offset
                     {
@@ -134,7 +134,7 @@ namespace ElviZa
                     led_warning.Visible = true;
                 }
 
-                else if (DOcnt > 8 && DOcnt <= 16)
+                else if (DOcnt <= 16)
                 {
                     height = this.Size.Height;
                     for (int i = 16; i < DOcnt + 16; i++) //DIO 有offset
@@ -188,13 +188,13 @@ namespace ElviZa
 
             uint[] result = new uint[8];
 
-            if (j < 8)
+            if (DIcnt != 0 && j < 8)
                 return;
 
             // The new word is built from the current value of port 1. This leaves all other output
             // bits unchanged.
             result[7] = dio.m_Port[1]; 
-            i = i << (j % 8);
+            i = i << int.Parse((sender as Label).Text.Substring(2));
 
             // Subtracting or adding the bit is only valid because the test above shows whether the
             // bit is already set.
@@ -285,10 +285,10 @@ namespace ElviZa
 
             compare = 1;
 
-            // Only the low 8 bits of port 0 are copied, into lamps 0 to 7. For example, a port
+            // Only the low DIcnt bits of port 0 are copied, into the input lamps. For example, a port
             // value of 0x05 lights DI0 and DI2.
             dio.GetValue(ID);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < DIcnt; i++)
             {
                 if (((int)dio.m_Port[0] & compare) == compare)
                 {
