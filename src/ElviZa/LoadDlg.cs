@@ -1347,7 +1347,7 @@ namespace ElviZa
                 }
                 #endregion
             }
-            if ((m_MNet.MType != eMasterType.PCI_M114) && (m_MNet.MType != eMasterType.PCE_M114))       //PCI_M114
+            if ((m_MNet.MType != eMasterType.PCI_M114) && (m_MNet.MType != eMasterType.PCE_M114) && (m_MNet.MType != eMasterType.PCE_M134))       //PCI_M114
             {
                 for (int i = 0; i < Master.Ring.Length; i++)
                 {
@@ -1684,6 +1684,8 @@ namespace ElviZa
             catch (Exception e)
             {
                 Console.WriteLine(String.Format("[{0}]\n{1}", e.GetType().ToString(), e.Message));
+                MessageBox.Show("Read file error!!Please check the Path.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
             }
 
             ms.Read(file, 0, len);
@@ -1754,6 +1756,8 @@ namespace ElviZa
             catch (Exception e)
             {
                 Console.WriteLine(String.Format("[{0}]\n{1}", e.GetType().ToString(), e.Message));
+                MessageBox.Show("Read file error!!Please check the Path.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
             }
 
             ms.Read(file, 0, len);
