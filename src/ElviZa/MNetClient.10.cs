@@ -656,11 +656,11 @@ namespace ElviZa
             ClientWrite(len);
             len = ClientRead();
             if (len == 1) { return -9999; }
-            // Reads four Int16 values at two-byte steps starting at offset 0. For example, i = 3
-            // reads bytes 6–7.
+            // Reads four Int16 values at two-byte steps starting at offset 2. For example, i = 3
+            // reads bytes 8–9.
             for (int i = 0; i < 4; i++)
             {
-                mcsts[i] = System.BitConverter.ToInt16(oned, 2 * i);
+                mcsts[i] = System.BitConverter.ToInt16(oned, 2 + 2 * i);
             }
             return System.BitConverter.ToInt16(oned, 0);
         }
