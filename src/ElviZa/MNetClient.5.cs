@@ -172,10 +172,16 @@ namespace ElviZa
                         break;
 
                     i++;
+                    int ret;
                     if (i == 1)
-                        send(2, fileto, bb, r);
+                        ret = send(2, fileto, bb, r);
                     else
-                        send(3, fileto, bb, r);
+                        ret = send(3, fileto, bb, r);
+                    if (ret != 0)
+                    {
+                        S.Close();
+                        return (short)ret;
+                    }
 
                     
                 }
@@ -382,7 +388,7 @@ namespace ElviZa
 
             if (Mode == 0)
             {
-                if (iCopyLen < oned.Length)
+                if (iCopyLen < oned.Length - (8 + filename_len * 2))
                     iFileSize = iCopyLen;
                 else
                     iFileSize = oned.Length - (8 + filename_len * 2);
