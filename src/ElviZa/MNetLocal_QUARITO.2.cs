@@ -478,16 +478,16 @@ namespace ElviZa
         public override short _mnet_c144_get_data(UInt16 RingNo, UInt16 SlaveIP, ref Byte DOValue, ref UInt16[] TriCnt, ref UInt16[] Status, ref Int32[] Encoder)
         {
             short shlsts = 0;
-            // Each call below assigns shlsts instead of adding to it, so only the code of the last
-            // call, the channel 3 encoder read, is returned. Earlier codes are discarded.
-            shlsts = MNet._mnet_c144_get_do(RingNo, SlaveIP, ref DOValue);
+            // Each call below adds its code to shlsts, so the returned value is the sum of all
+            // codes, as in the batch reads.
+            shlsts += MNet._mnet_c144_get_do(RingNo, SlaveIP, ref DOValue);
             // The channel count is fixed at 4 here rather than taken from the array lengths or
             // from the device.
             for (UInt16 i = 0; i < 4; i++)
             {
-                shlsts = MNet._mnet_c144_get_auto_compare_count(RingNo, SlaveIP, i, ref TriCnt[i]);
-                shlsts = MNet._mnet_c144_get_auto_compare_status(RingNo, SlaveIP, i, ref Status[i]);
-                shlsts = MNet._mnet_c144_get_encoder(RingNo, SlaveIP, i, ref Encoder[i]);
+                shlsts += MNet._mnet_c144_get_auto_compare_count(RingNo, SlaveIP, i, ref TriCnt[i]);
+                shlsts += MNet._mnet_c144_get_auto_compare_status(RingNo, SlaveIP, i, ref Status[i]);
+                shlsts += MNet._mnet_c144_get_encoder(RingNo, SlaveIP, i, ref Encoder[i]);
             }
             return shlsts;
         }
@@ -538,17 +538,17 @@ namespace ElviZa
             return (MNet._mnet_p144_set_do_bit(RingNo, SlaveIP, BitNo, Mode, Val));
         }
         /// <summary>
-        /// Calls the output, count, frequency and pulse-width reads in that order. Only the
-        /// pulse-width status reaches the caller; the first three codes are ignored. Cnt, Freq and
+        /// Calls the output, count, frequency and pulse-width reads in that order. The four status
+        /// codes are summed and the total is returned to the caller. Cnt, Freq and
         /// Width are passed straight through, so their required lengths are whatever the library
         /// writes per channel.
         /// </summary>
         public override short _mnet_p144_get_data(UInt16 RingNo, UInt16 SlaveIP, ref Byte DO_value, Int32[] Cnt, double[] Freq, double[] Width)
         {
-            MNet._mnet_p144_get_do(RingNo, SlaveIP, ref DO_value);
-            MNet._mnet_p144_get_count_all(RingNo, SlaveIP, Cnt);
-            MNet._mnet_p144_get_frequency_all(RingNo, SlaveIP, Freq);
-            return (MNet._mnet_p144_get_pulse_width_all(RingNo, SlaveIP, Width));
+            return (Int16)(MNet._mnet_p144_get_do(RingNo, SlaveIP, ref DO_value) +
+            MNet._mnet_p144_get_count_all(RingNo, SlaveIP, Cnt) +
+            MNet._mnet_p144_get_frequency_all(RingNo, SlaveIP, Freq) +
+            MNet._mnet_p144_get_pulse_width_all(RingNo, SlaveIP, Width));
         }
         #endregion
         #region Engine Functions

@@ -97,21 +97,18 @@ namespace ElviZa
         /// </summary>
         public override short _mnet_c144_get_data(UInt16 RingNo, UInt16 SlaveIP, ref byte DOValue, ref UInt16[] TriCnt, ref UInt16[] Status, ref Int32[] Encoder)
         {
-            // Each driver call overwrites rtn. The value returned is the code of the last encoder
-            // read (channel 3), and codes from the output read and the earlier channel reads are
-            // not kept. Check each call separately if a failure on an earlier channel must be
-            // detected.
+            // Each driver call adds its code to rtn, so the value returned is the sum of all codes.
             short rtn = 0;
-            rtn = MNet._mnet_c144_get_do(RingNo, SlaveIP, ref DOValue);
+            rtn += MNet._mnet_c144_get_do(RingNo, SlaveIP, ref DOValue);
             // The channel count of four is fixed here and does not come from the driver. Channel
             // numbers are 0-based: channel 0 is the first one passed to the driver.
             for (ushort i = 0; i < 4; i++)
             {
                 // Each element is passed by ref, so the driver writes straight into the caller's
                 // array slot and no temporary copy is needed.
-                rtn = MNet._mnet_c144_get_auto_compare_count(RingNo, SlaveIP, i, ref TriCnt[i]);
-                rtn = MNet._mnet_c144_get_auto_compare_status(RingNo, SlaveIP, i, ref Status[i]);
-                rtn = MNet._mnet_c144_get_encoder(RingNo, SlaveIP, i, ref Encoder[i]);
+                rtn += MNet._mnet_c144_get_auto_compare_count(RingNo, SlaveIP, i, ref TriCnt[i]);
+                rtn += MNet._mnet_c144_get_auto_compare_status(RingNo, SlaveIP, i, ref Status[i]);
+                rtn += MNet._mnet_c144_get_encoder(RingNo, SlaveIP, i, ref Encoder[i]);
             }
             return rtn;
         }
@@ -190,19 +187,16 @@ namespace ElviZa
 
         /// <summary>
         /// Gathers the output byte, all counts, all frequencies and all pulse widths of one slave
-        /// in that order. Only the pulse-width read's code is returned; the codes of the first
-        /// three reads are discarded. Cnt, Freq and Width are passed straight to the driver, so the
-        /// caller must size them to whatever the driver fills for all channels.
+        /// in that order. The four codes are summed and the total is returned. Cnt, Freq and Width
+        /// are passed straight to the driver, so the caller must size them to whatever the driver
+        /// fills for all channels.
         /// </summary>
         public override short _mnet_p144_get_data(UInt16 RingNo, UInt16 SlaveIP, ref Byte DO_value, Int32[] Cnt, Double[] Freq, Double[] Width)
         {
-            // The return code of this read is not looked at, so a failure here leaves DO_value as
-            // the caller passed it while the method can still report the pulse-width result.
-            MNet._mnet_p144_get_do(RingNo, SlaveIP, ref DO_value);
-            MNet._mnet_p144_get_count_all(RingNo, SlaveIP, Cnt);
-            MNet._mnet_p144_get_frequency_all(RingNo, SlaveIP, Freq);
-            // This call comes last, so its code alone decides what the caller sees.
-            return MNet._mnet_p144_get_pulse_width_all(RingNo, SlaveIP, Width);
+            return (Int16)(MNet._mnet_p144_get_do(RingNo, SlaveIP, ref DO_value) +
+            MNet._mnet_p144_get_count_all(RingNo, SlaveIP, Cnt) +
+            MNet._mnet_p144_get_frequency_all(RingNo, SlaveIP, Freq) +
+            MNet._mnet_p144_get_pulse_width_all(RingNo, SlaveIP, Width));
         }
         #endregion
 
