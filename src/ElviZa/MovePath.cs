@@ -385,7 +385,8 @@ namespace ElviZa
 					if(cBox_Yaxis.Items[i].ToString()==cBox_Xaxis.SelectedItem.ToString())
 						cBox_Yaxis.Items.Remove(cBox_Xaxis.SelectedItem);
 				}
-				cBox_Yaxis.SelectedIndex = 0;
+				if(cBox_Yaxis.Items.Count > 0)
+					cBox_Yaxis.SelectedIndex = 0;
 			}
 		}
 		private bool CheckInput(System.Windows.Forms.TextBox textbox, byte Mode, int Max, int Min)
@@ -442,6 +443,11 @@ namespace ElviZa
 			{
 				if(textbox.Text == "-")
 					return false;
+				if(!int.TryParse(textbox.Text, out i))
+				{
+					errorProvider1.SetError(textbox, "Input error!!");
+					return false;
+				}
 				if(textbox.Text!="" && int.Parse(textbox.Text) > Max)
 				{
 					errorProvider1.SetError(textbox, "Enter error!!The input cann't over than " + Max.ToString() + "!!!");
@@ -462,7 +468,7 @@ namespace ElviZa
 			{
 				segment[seg].Type = cBox_Type.SelectedItem.ToString();
 				path.Xaxis = cBox_Xaxis.SelectedItem.ToString();
-				path.Yaxis = cBox_Yaxis.SelectedItem.ToString();
+				path.Yaxis = cBox_Yaxis.SelectedItem == null ? null : cBox_Yaxis.SelectedItem.ToString();
 				if(path.Xaxis==null || path.Yaxis==null)	
 				{
 					MainForm.lView_Information.Items.Insert(0,MainForm.SetMessage(0,"Please check if the path's axes are assigned.",MainForm.LII));
@@ -772,7 +778,9 @@ namespace ElviZa
 				{
 					cBox_Xaxis.Enabled = cBox_Yaxis.Enabled = true;
 				}
-				cBox_Yaxis.SelectedIndex = cBox_Xaxis.SelectedIndex = cBox_Type.SelectedIndex = 0;		
+				cBox_Xaxis.SelectedIndex = cBox_Type.SelectedIndex = 0;
+				if(cBox_Yaxis.Items.Count > 0)
+					cBox_Yaxis.SelectedIndex = 0;
 				cBox_Type.Enabled = true;
 			}
 		}
@@ -811,6 +819,8 @@ namespace ElviZa
 
 		private void btn_LoadPath_Click(object sender, System.EventArgs e)
 		{
+			if(cBox_FTPFile.SelectedItem == null)
+				return;
 			LoadMode=true;	//don't enter then grp1 change to grp0
 			if(Download(cBox_FTPFile.SelectedItem.ToString())) 
 			{
@@ -888,7 +898,11 @@ namespace ElviZa
 				WriteList();
 			} 
 			else 
+			{
 				MessageBox.Show("Download fail"); 
+				LoadMode = false;
+				return;
+			}
 			seg = 1;
 			label_SegmentNo.Text = "Segment  " + seg.ToString();
 			Show_SegValue(seg);

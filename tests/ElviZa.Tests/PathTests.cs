@@ -151,6 +151,7 @@ namespace ElviZa.Tests
                 {
                     Action<string, string> type = (box, text) => Ui.Get<TextBox>(form, box).Text = text;
                     Action<string> click = button => Ui.Get<Button>(form, button).PerformClick();
+                    click("btn_LoadPath"); // with no file listed yet, nothing to load
                     type("tBox_PathName", name);
                     type("tBox_Count", "2");
                     countError = Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<TextBox>(form, "tBox_Count"));
