@@ -209,6 +209,11 @@ namespace ElviZa
                     MainForm.master = new EPC1801(MainForm.mnet, (ushort)setting.BaudRate0); break;
                 case 12:
                     MainForm.master = new EPC1821(MainForm.mnet, (ushort)setting.BaudRate0, (ushort)setting.BaudRate1); break;
+                default:
+                    MainForm.mnet.DisConnect();
+                    MessageBox.Show("The type of Master selected  is error!!", "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
             }
 
             if (setting.MNetMaster == 0 || setting.MNetMaster == 6

@@ -38,8 +38,9 @@ namespace ElviZa.Tests
 
         /// <summary>
         /// At start-up and from the menu, each failed login (nothing listening, a type the
-        /// controller does not report, a local card without its driver) leaves the login open, and
-        /// the next try with the right input logs in; the re-login leaves nothing selected.
+        /// controller does not report, the blank entry of the master list, a local card without its
+        /// driver) leaves the login open, and the next try with the right input logs in; the
+        /// re-login leaves nothing selected.
         /// </summary>
         [Fact]
         public void FailedLoginsLeaveTheLoginOpenForAnotherTry()
@@ -60,10 +61,11 @@ namespace ElviZa.Tests
                     Assert.False(main.IsDisposed);
                     Assert.Null(grid.SelectedObject);
                     main.Close();
-                }, dialog => Try(dialog, new Queue<object[]>(new[] { new object[] { 0, "127.0.0.2" }, new object[] { 6, "127.0.0.1" }, new object[] { 2, "" }, new object[] { 0, "127.0.0.1" } }), stillOpen));
-                var failures = new[] { "Cann't get connect with EasyPAC!!Please try again.", "The type of Master selected  is error!!", "Can't find dll of APE_L122" };
+                }, dialog => Try(dialog, new Queue<object[]>(new[] { new object[] { 0, "127.0.0.2" }, new object[] { 6, "127.0.0.1" }, new object[] { 1, "127.0.0.1" }, new object[] { 2, "" }, new object[] { 0, "127.0.0.1" } }), stillOpen));
+                var failures = new[] { "Cann't get connect with EasyPAC!!Please try again.", "The type of Master selected  is error!!",
+                    "The type of Master selected  is error!!", "Can't find dll of APE_L122" };
                 Assert.Equal(failures.Concat(failures), messages);
-                Assert.Equal(Enumerable.Repeat(true, 8), stillOpen);
+                Assert.Equal(Enumerable.Repeat(true, 10), stillOpen);
             }
         }
 
