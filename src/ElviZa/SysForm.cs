@@ -301,8 +301,12 @@ namespace ElviZa
             {
                 // Inserting at index 0 keeps the newest message at the top of the list.
                 MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(1, "Send file success!!", MainForm.LII));
+                DialogResult result = MessageBox.Show("Send file success!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            DialogResult result = MessageBox.Show("Send file success!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else
+            {
+                DialogResult result = MessageBox.Show("Send file fail!!", "Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
         private void btn_LoadSYS_Click(object sender, EventArgs e)
