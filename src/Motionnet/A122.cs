@@ -57,9 +57,9 @@ namespace Motionnet
             AIE.Gain.bCh = new Byte[8];
             AIE.Mode.bCh = new Byte[1];
             AIE.PowerOnValue.i16Ch = new Int16[4];
-            // SafeValue allocates usCh here, yet the SafeValue getters read i16Ch, which is never
-            // allocated.
+            // SafeValue allocates usCh and also i16Ch, which the SafeValue getters read.
             AIE.SafeValue.usCh = new UInt16[4];
+            AIE.SafeValue.i16Ch = new Int16[4];
             AIE.PowerOnValue.sCh = new string[4];
             AIE.SafeValue.sCh = new string[4];
             // ValueType starts at 1, voltage mode, to match m_valuetype's default of
