@@ -152,9 +152,12 @@ namespace Motionnet
                     MessageBox.Show(string.Format("The input is out of range!!({0}~{1})", typecode[type].Min,typecode[type].Max),"Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
                     return;
                 }
-                // Negative inputs pass the range check. Casting a negative double to UInt32 gives
-                // a value that depends on the platform. A Max of zero divides by zero.
-                uvalue = (UInt32)(typecode[type].positive * (datav / typecode[type].Max));
+                // Negative inputs are written as counts above FSN, the inverse of GetTypeValue.
+                // A Max of zero divides by zero.
+                if (datav < 0)
+                    uvalue = (UInt32)(0xFFFF - (datav / typecode[type].Min) * (0xFFFF - typecode[type].negative));
+                else
+                    uvalue = (UInt32)(typecode[type].positive * (datav / typecode[type].Max));
 
                 // The range is checked before the mode, so out-of-range input reports that error
                 // first, even outside Run mode.
