@@ -119,7 +119,9 @@ public class AXISGROUP
   public AXISGROUP(IMNet mn, UInt16 rn, UInt16 gn, eMasterType mt)
   {
     m_MNet = mn;
+    m_Ring = rn;
     m_Group = gn;
+    m_MType = mt;
     if (gn > 0)
     {
       this.Treenode = new TreeNode("AxisGroup" + gn, 15, 15);
@@ -1620,9 +1622,9 @@ public class AXISGROUP
                                                               m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
                   }
                   else {
-                    // Unlike the T-curve branch, the second axis set uses the same line-4 call
+                    // As in the T-curve branch, the second axis set uses the abcd line-4 call
                     // with shifted distances.
-                    ret = m_MNet._m114_start_sr_line4(m_SWNO, DistArray[IP[0] - 4],
+                    ret = m_MNet._m114_start_sr_line4_abcd(m_SWNO, DistArray[IP[0] - 4],
                                                               DistArray[IP[1] - 4],
                                                               DistArray[IP[2] - 4],
                                                               DistArray[IP[3] - 4],
@@ -1910,7 +1912,7 @@ public class AXISGROUP
                                                               m_StrVel, m_MaxVel, m_Tacc, m_Tdec);
                   }
                   else {
-                    ret = m_MNet._m114_start_sa_line4(m_SWNO, DistArray[IP[0] - 4],
+                    ret = m_MNet._m114_start_sa_line4_abcd(m_SWNO, DistArray[IP[0] - 4],
                                                               DistArray[IP[1] - 4],
                                                               DistArray[IP[2] - 4],
                                                               DistArray[IP[3] - 4],
