@@ -51,7 +51,9 @@ namespace Motionnet
             //Initial the I/O Port
             for (int i=0; i < Count/8; i++)
             {
-                m_Port[i] = (byte)(m_MNet.mnet_io_input(r, ip, (byte)(i)));
+                Int16 v = m_MNet.mnet_io_input(r, ip, (byte)(i));
+                if (v >= 0)
+                    m_Port[i] = (byte)v;
             }
         }
 
@@ -79,7 +81,9 @@ namespace Motionnet
             //Initial the I/O Port
             for (int i = 0; i < Count / 8; i++)
             {
-                m_Port[i] = (byte)(m_MNet.mnet_io_input(r, ip, (byte)(i)));
+                Int16 v = m_MNet.mnet_io_input(r, ip, (byte)(i));
+                if (v >= 0)
+                    m_Port[i] = (byte)v;
             }
         }
 
