@@ -48,9 +48,8 @@ namespace Motionnet
                 if (m_mode == 3)
                 {
                     ret = m_MNet.mnet_g180_get_value(G_Ring, G_IP, id, 0xC0, Value, AID);
-                    // Reply words 6 and 7 carry the port values. Word 6 is cut to 8 bits, while
-                    // word 7 is kept whole.
-                    m_Port[0] = (byte)Value[6];
+                    // Reply words 6 and 7 carry the port values. Both words are kept whole.
+                    m_Port[0] = Value[6];
                     m_Port[1] = Value[7];
                 }
             }
