@@ -403,10 +403,10 @@ namespace Motionnet {
 				}
 				else if(move_mode == eMoveMode.Absolute) {
 					int p = 0;
-					// dist is used only for a positive move when it exceeds dist2; every other
-					// case targets dist2. E.g. dist = 1000, dist2 = 0: Positive goes to 1000,
-					// Negative to 0. With dist = 0, dist2 = 1000 both directions go to 1000.
-					if((dist > dist2) && (Dir == eDir.Positive))
+					// A positive move targets the larger of dist and dist2, a negative move the
+					// smaller. E.g. dist = 1000, dist2 = 0: Positive goes to 1000,
+					// Negative to 0. With dist = 0, dist2 = 1000 Positive goes to 1000, Negative to 0.
+					if((dist > dist2) == (Dir == eDir.Positive))
 						p = dist;
 					else
 						p = dist2;

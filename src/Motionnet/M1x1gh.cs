@@ -245,9 +245,9 @@ namespace Motionnet
                     case eMoveMode.Absolute:
                     {
                         int pos = 0;
-                        // The absolute target is dist only when moving Positive with dist above
-                        // dist2. Every other case goes to dist2.
-                        if ((this.dist > this.dist2) && (Dir == eDir.Positive))
+                        // The absolute target is the larger of dist and dist2 when moving Positive,
+                        // and the smaller when moving Negative.
+                        if ((this.dist > this.dist2) == (Dir == eDir.Positive))
                         {
                             pos = this.dist;
                         }

@@ -811,9 +811,9 @@ namespace Motionnet
                         break;
                     case mMoveMode.Absolute:
                         int tempDist = 0;
-                        // dist is used only for a positive request when it is greater than dist2.
-                        // Every other case moves to dist2.
-                        if (dist > dist2 && Dir == eDir.Positive)
+                        // A positive request moves to the larger of dist and dist2, a negative one
+                        // to the smaller.
+                        if ((dist > dist2) == (Dir == eDir.Positive))
                         {
                             tempDist = dist;
                         }

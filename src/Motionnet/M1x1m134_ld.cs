@@ -605,9 +605,9 @@ namespace Motionnet
                         break;
                     case mMoveMode.Absolute:
                         int d;
-                        // Absolute moves pick dist only when heading positive and dist exceeds
-                        // dist2; every other case targets dist2.
-                        if ((dist > dist2) && (Dir == eDir.Positive))
+                        // Absolute moves heading positive pick the larger of dist and dist2, and
+                        // those heading negative the smaller.
+                        if ((dist > dist2) == (Dir == eDir.Positive))
                         {
                             d = dist;
                         }

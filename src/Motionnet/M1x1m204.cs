@@ -467,10 +467,10 @@ namespace Motionnet{
 						break;
 					case eMoveMode.Absolute:
 						int encav=0;
-						// The absolute target is dist only when dist exceeds dist2 and Dir is
-						// Positive; otherwise it is dist2. For example, with dist=1000 and
-						// dist2=0, Positive goes to 1000 and Negative goes to 0.
-						if(dist>dist2 && Dir==eDir.Positive) encav=dist;
+						// The absolute target is the larger of dist and dist2 when Dir is Positive
+						// and the smaller otherwise. For example, with dist=1000 and dist2=0,
+						// Positive goes to 1000 and Negative goes to 0.
+						if((dist>dist2) == (Dir==eDir.Positive)) encav=dist;
 						else encav=dist2;
 						if(m_MNet.mnet_m204_start_ta_move(m_Ring,m_IP,m_AxisNo,Convert.ToDouble(encav),strvel,maxvel,tacc,tdec)!=0){
 							flag_move=true;

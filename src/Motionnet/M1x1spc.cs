@@ -547,11 +547,10 @@ namespace Motionnet
                 else if (this.move_mode == Axis.eMoveMode.Absolute)
                 {
                     int num = 0;
-                    // Absolute target selection: dist is used only when it is greater than dist2
-                    // and the direction is Positive; every other case uses dist2. For example,
-                    // with dist = 5000, dist2 = 0 and Dir Positive the target is 5000, and with
-                    // Dir Negative it is 0.
-                    if (this.dist > this.dist2 && Dir == Axis.eDir.Positive)
+                    // Absolute target selection: Positive uses the larger of dist and dist2, and
+                    // Negative the smaller. For example, with dist = 5000, dist2 = 0 and Dir
+                    // Positive the target is 5000, and with Dir Negative it is 0.
+                    if ((this.dist > this.dist2) == (Dir == Axis.eDir.Positive))
                     {
                         num = this.dist;
                     }

@@ -718,10 +718,10 @@ namespace Motionnet
                         break;
                     case eMoveMode.Absolute://absolutily
                         int abs_dist = 0;
-                        // The absolute target is dist only for a positive press when dist is
-                        // beyond dist2; every other press goes to dist2. For example, with
-                        // dist=1000 and dist2=0, Positive goes to 1000 and Negative goes to 0.
-                        if (dist > dist2 && Dir == eDir.Positive)
+                        // A positive press goes to the larger of dist and dist2, a negative press
+                        // to the smaller. For example, with dist=1000 and dist2=0, Positive goes
+                        // to 1000 and Negative goes to 0.
+                        if ((dist > dist2) == (Dir == eDir.Positive))
                         {
                             abs_dist = dist;
                         }
