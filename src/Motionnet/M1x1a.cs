@@ -939,10 +939,10 @@ namespace Motionnet
                     case Axis.mMoveMode.Absolute:   // Absolute move
 
                         int absolute_pos = 0;
-                        // Target selection: dist is used only when it is greater than dist2 and
-                        // the direction is Positive. Otherwise dist2 is used. For example,
+                        // Target selection: Positive moves to the larger of dist and dist2, and
+                        // Negative moves to the smaller. For example,
                         // dist=1000, dist2=0, Positive moves to 1000, and Negative moves to 0.
-                        if ((dist > dist2) && (Dir == Axis.eDir.Positive))
+                        if ((dist > dist2) == (Dir == Axis.eDir.Positive))
                         {
                             absolute_pos = dist;
                         }

@@ -43,6 +43,10 @@ namespace ElviZa.Tests
                 Edit(axis, "Dist2", "250");
                 Click(main, "btn_MoveNeg");
                 Assert.StartsWith("Cmd: 250  Pos: 250", Status(main));
+                // Move - goes to the smaller position, also when that is Dist.
+                Edit(axis, "Dist2", "2000");
+                Click(main, "btn_MoveNeg");
+                Assert.StartsWith("Cmd: 1000  Pos: 1000", Status(main));
                 Edit(axis, "Move_Mode", "Continuous");
                 Click(main, "btn_MovePos");
                 Assert.Contains("Motion: 1", Status(main));
