@@ -108,7 +108,10 @@ namespace Motionnet
                             // example, start 1000, interval 50, count 4 gives 1000, 1050, 1100,
                             // 1150 when the direction is 1, and 1000, 950, 900, 850 when it is 0.
                             int[] cmp_buf = new int[this.CompareCount];
-                            cmp_buf[0] = this.StartPosition;
+                            if (this.CompareCount > 0)
+                            {
+                                cmp_buf[0] = this.StartPosition;
+                            }
                             for (int i = 1; i < this.CompareCount; i++)
                             {
                                 if (cmpdir == 0)
@@ -195,6 +198,7 @@ namespace Motionnet
         {
             ushort gst = Convert.ToUInt16(status);
             this.m_MNet._m114_get_io_status(this.m_SwitchCardNo, this.m_IP, ref gst);
+            status = Convert.ToUInt32(gst);
         }
 
         /// <summary>
