@@ -123,7 +123,7 @@ namespace Motionnet
                                     cmp_buf[i] = this.StartPosition + (this.CompareInterval * i);
                                 }
                             }
-                            if ((this.ret = this.m_MNet._m114_set_auto_compare_table(this.m_SwitchCardNo, this.AxisNo, cmpdir, this.CompareCount, cmp_buf)) != 0)
+                            if ((this.ret = this.m_MNet._m114_set_auto_compare_table(this.m_SwitchCardNo, this.m_IP, cmpdir, this.CompareCount, cmp_buf)) != 0)
                             {
                                 return this.ret;
                             }

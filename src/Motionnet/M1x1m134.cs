@@ -963,15 +963,15 @@ namespace Motionnet
                             {
                                 CompareCount = 250;
                             }
-                            // A CompareCount of zero gives an empty array, and the assignment to
-                            // table[0] then throws IndexOutOfRangeException.
+                            // A CompareCount of zero gives an empty array, so no start entry is
+                            // written.
                             int[] table = new Int32[CompareCount];
-                            table[0] = StartPosition;
+                            if (CompareCount > 0) table[0] = StartPosition;
                             for (int i = 1; i < CompareCount; ++i)
                             {
                                 if (AutoCompareMode == 0)
                                 {
-                                    table[i] = StartPosition - (Int32)(CompareInterval * i);
+                                    table[i] = StartPosition - (Int32)(Math.Abs(CompareInterval) * i);
                                 }
                                 else
                                 {
@@ -981,7 +981,7 @@ namespace Motionnet
                                     table[i] = StartPosition + (Int32)(CompareInterval * i);
                                 }
                             }
-                            if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, AxisNo, AutoCompareMode, CompareCount, table)) != (short)PCE_M134.ErrCode.ERR_NoError)
+                            if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, m_IP, AutoCompareMode, CompareCount, table)) != (short)PCE_M134.ErrCode.ERR_NoError)
                             {
                                 return (ret);
                             }

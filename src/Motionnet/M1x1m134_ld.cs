@@ -663,9 +663,10 @@ namespace Motionnet
 
         public override void Get_Status(ref uint status)
         {
-            // The I/O word is read into a local, and status is never written back.
+            // The I/O word is read into a local and then written back to status.
             ushort data = Convert.ToUInt16(status);
             m_MNet._m134_get_io_status(m_SwitchCardNo, m_IP, ref data);
+            status = Convert.ToUInt32(data);
         }
 
         public override short Jog_Status(ref ushort jog_io_sts)
@@ -754,17 +755,17 @@ namespace Motionnet
                         {
                             CompareCount = 250;
                         }
-                        // A CompareCount of 0 makes a zero-length array and a[0] then throws
-                        // IndexOutOfRangeException.
+                        // A CompareCount of 0 makes a zero-length array, so no start entry is
+                        // written.
                         int[] a = new int[CompareCount];
-                        a[0] = StartPosition;
+                        if (CompareCount > 0) a[0] = StartPosition;
                         for (int i = 1; i < CompareCount; i++)
                         {
                             if (plus == 0)
                             {
-                                // Subtracting a negative interval moves the positions upward, e.g.
-                                // start 1000, interval -100 gives 1100, 1200, and so on.
-                                a[i] = StartPosition - CompareInterval * i;
+                                // Positions step down by the interval's magnitude, e.g.
+                                // start 1000, interval -100 gives 900, 800, and so on.
+                                a[i] = StartPosition - Math.Abs(CompareInterval) * i;
                             }
                             else
                             {
@@ -772,8 +773,8 @@ namespace Motionnet
                             }
                         }
 
-                        // This call passes AxisNo where the other compare calls pass m_IP.
-                        if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, AxisNo, plus, CompareCount, a)) != 0)
+                        // This call passes m_IP like the other compare calls.
+                        if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, m_IP, plus, CompareCount, a)) != 0)
                         {
                             return ret;
                         }
