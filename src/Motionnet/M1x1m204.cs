@@ -392,39 +392,43 @@ namespace Motionnet{
 		
 		/// <summary>
 		/// This pushes every stored setting to the device, then zeroes the command and position
-		/// counters. Only the result of the last call decides whether the error box is shown.
+		/// counters. A failure in any of these calls causes the error box to be shown.
 		/// </summary>
 		public override void Init(){
-			short ret=0;
+			short ret=0, err=0;
 			// servo motor setting
 			ret= m_MNet.mnet_m204_set_alm(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(alm_logic),Convert.ToUInt16(alm_mode));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_inp(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(inp_enable),Convert.ToUInt16(inp_logic));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_erc(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(erc_logic),Convert.ToUInt16(erc_ontime),0);//erc_offtime off
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_sd(m_Ring,m_IP,m_AxisNo,Convert.ToInt16(sd_enable),Convert.ToInt16(sd_logic),Convert.ToInt16(sd_ltc),Convert.ToInt16(sd_mode));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_ltc_logic(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(ltc_logic));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_pls_iptmode(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(pls_in_mode),Convert.ToUInt16(pls_in_dir));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_pls_outmode(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(pls_out_mode));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_feedback_src(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(pls_in_src));
-			ret += ret;
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_abs_reference(m_Ring,m_IP,m_AxisNo,Convert.ToInt16(abs_ref));
+			err |= ret;
 			// home setting
 			EZ_Logic = eLogic.HighActive;
 			ret= m_MNet.mnet_m204_set_home_config(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(home_mode),Convert.ToUInt16(org_logic),Convert.ToUInt16(ez_logic),ez_count,Convert.ToUInt16(erc_out));
-			ret += ret;
+			err |= ret;
 			// EL initail
 			EL_Logic = eLogic.HighActive;
 			ret= m_MNet.mnet_m204_set_el(m_Ring,m_IP,m_AxisNo,Convert.ToInt16(el_mode),Convert.ToInt16(el_logic));
+			err |= ret;
 			// Reset Command and Position
 			ret= m_MNet.mnet_m204_set_command(m_Ring,m_IP,m_AxisNo,0);
+			err |= ret;
 			ret= m_MNet.mnet_m204_set_position(m_Ring,m_IP,m_AxisNo,0);
-			if(ret!= 0) MessageBox.Show("Initial Error!!","Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
+			err |= ret;
+			if(err!= 0) MessageBox.Show("Initial Error!!","Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 		}
 		
 		/// <summary>
