@@ -846,10 +846,11 @@ namespace Motionnet
         /// </summary>
         public override void Get_Status(ref uint status)
         {
-            // The I/O status is read into a local copy only, so the caller's status is never
-            // updated. Convert throws if status is above 65535.
+            // The I/O status is read into a local copy and then written back to the caller's
+            // status. Convert throws if status is above 65535.
             ushort tmp = Convert.ToUInt16(status);
             m_MNet._mym4_get_io_status(m_SwitchCardNo, m_IP, ref tmp);
+            status = Convert.ToUInt32(tmp);
         }
 
         /// <summary>
