@@ -321,11 +321,14 @@ namespace Motionnet
                             if ((ret = m_MNet.mnet_m1a_get_hardware_info(RingNo, i, ref d, ref t)) == 0)
                             {
                                 // The finer type is used only for the listed hardware codes; for
-                                // any other code SlaveType stays Unknown, even though the query
-                                // succeeded.
+                                // any other code the generic type s is used.
                                 if (d == 0x24FAC7C9 || (d >= 0xB100E180 && d <= 0xB7C0E2B9))
                                 {
                                     SlaveType = (eSlaveType)t;
+                                }
+                                else
+                                {
+                                    SlaveType = (eSlaveType)s;
                                 }
 
                             }
