@@ -48,9 +48,9 @@ namespace Motionnet
         {
             byte Data = 0;
             ret = m_MNet._d122_read_port(m_MNet.MasterCardNo, PortNo, ref Data);
-            // A byte is never negative, so this always copies Data, even when the read call failed
-            // and Data stays 0.
-            if (Data >= 0) m_Port[PortNo] = Data;
+            // Data is copied into the shadow only when the read call succeeds; otherwise the
+            // last shadow value is kept.
+            if (ret == 0) m_Port[PortNo] = Data;
             return m_Port[PortNo];
         }
         #endregion
