@@ -72,9 +72,9 @@ namespace Motionnet
             get { return m_id; }
             set 
             {
-                // The new station number is only staged in NewID of the entry under the current
-                // id. m_id changes at once, but the config table is still read under old_id.
-                m_g180.config[m_id].NewID = (byte)value;
+                // The new station number is only staged in NewID of the entry under old_id. m_id
+                // changes at once, but the config table is still read under old_id.
+                m_g180.config[old_id].NewID = (byte)value;
                 m_id = value; 
             }
         }
@@ -134,15 +134,15 @@ namespace Motionnet
 
 
                 // Validation is keyed on characters 2 and 3 of the module name, so the name must
-                // have at least four characters. A rejected value has already been stored in
-                // m_typecode, which SetConfiguration sends, even though the config table keeps the
-                // old byte.
+                // have at least four characters. A rejected value in m_typecode is put back to the
+                // byte the config table keeps, so SetConfiguration sends that byte.
                 switch (m_g180.config[old_id].M_Name.Substring(2, 2))
                 {
                     case "11":
                     case "16":
                         if (m_typecode > TYPECODE.TC06)
                         {
+                            m_typecode = (TYPECODE)m_g180.config[old_id].Typecode;
                             System.Windows.Forms.MessageBox.Show(string.Format("This type can't be set on \"{0}\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); 
                             return; 
                         }
@@ -151,6 +151,7 @@ namespace Motionnet
                     case "14":
                         if (m_typecode > TYPECODE.TC0D || m_typecode < TYPECODE.TC08)
                         {
+                            m_typecode = (TYPECODE)m_g180.config[old_id].Typecode;
                             System.Windows.Forms.MessageBox.Show(string.Format("This type can't be set on \"{0}\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                             return;
                         }
@@ -159,6 +160,7 @@ namespace Motionnet
                     case "22":
                         if (m_typecode > TYPECODE.TC3F || m_typecode < TYPECODE.TC30)
                         {
+                            m_typecode = (TYPECODE)m_g180.config[old_id].Typecode;
                             System.Windows.Forms.MessageBox.Show(string.Format("This type can't be set on \"{0}\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                             return; 
                         }
@@ -170,6 +172,7 @@ namespace Motionnet
                         // range. The type fails only when it lies outside both ranges.
                         if ((m_typecode > TYPECODE.TC2F || m_typecode < TYPECODE.TC20) && (m_typecode < TYPECODE.TC80 || m_typecode > TYPECODE.TC83))
                         {
+                            m_typecode = (TYPECODE)m_g180.config[old_id].Typecode;
                             System.Windows.Forms.MessageBox.Show(string.Format("This type can't be set on \"{0}\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                             return; 
                         }
@@ -184,7 +187,7 @@ namespace Motionnet
                     case "4":
                     case "5":
                     case "6":
-                        if (m_typecode != TYPECODE.TC40) { System.Windows.Forms.MessageBox.Show(string.Format("{0} only can be set at \"0x40\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); } 
+                        if (m_typecode != TYPECODE.TC40) { System.Windows.Forms.MessageBox.Show(string.Format("{0} only can be set at \"0x40\"!!", m_g180.config[old_id].M_Name), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); m_typecode = (TYPECODE)m_g180.config[old_id].Typecode; }
                         return;
                     default: m_g180.config[old_id].Typecode = (byte)m_typecode; break;                                              
                 }                
@@ -266,9 +269,9 @@ namespace Motionnet
             set
             {
                 m_switch = value;
-                // A byte is never negative, so only 255 is kept from the device call. A value of
-                // 255 is still written to the local config below, without reaching the gateway.
-                if (m_switch < 255 && m_switch >= 0)
+                // A byte is never negative nor above 255, so every value reaches the device call
+                // and is written to the local config.
+                if (m_switch <= 255 && m_switch >= 0)
                 {
                     ret = m_MNet.mnet_g180_set_switch(m_g180.Ring, m_g180.IP, old_id, m_switch);
                     m_g180.config[old_id].Switch = m_switch;
