@@ -7,7 +7,7 @@ firmware: it models only what MNetClient's code paths send and read back, derive
 code (src/ElviZa/MNetClient*.cs), and every move finishes at once.
 
 Wire format, as MNetClient builds it: one 0 byte, the UInt16 function code (the FuncCode enum in
-MNetClient.13.cs), then the parameters, all little-endian (BitConverter). The reply is a single
+MNetClient.FuncCode.cs), then the parameters, all little-endian (BitConverter). The reply is a single
 send: Int16 status, then data from offset 2 (file calls put an Int32 length at offset 0 instead).
 The client reads each reply with one Read into an 8192-byte buffer, so replies stay within that
 size. Codes that are not modelled get status 0 and zeros.
