@@ -132,17 +132,17 @@ namespace ElviZa
         {
             UInt16 code = 599;
 
-            List<byte> blah = new List<byte>();
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            List<byte> packet = new List<byte>();
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
             // The count sent is Table.Length, not the Size argument. A null Table throws here,
             // before anything is sent.
-            blah.AddRange(BitConverter.GetBytes((int)(Table.Length)));
+            packet.AddRange(BitConverter.GetBytes((int)(Table.Length)));
             foreach (Int32 subtable in Table)
             {
-                blah.AddRange(BitConverter.GetBytes(subtable));
+                packet.AddRange(BitConverter.GetBytes(subtable));
             }
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             // The packed bytes are copied into the shared buffer because ClientWrite sends from
             // oned. oned must therefore be at least array.Length long, or this loop throws.
@@ -780,27 +780,27 @@ namespace ElviZa
         {
             UInt16 code = 476;
 
-            List<byte> blah = new List<byte>();
+            List<byte> packet = new List<byte>();
             // This zero byte takes the same one-byte slot as the length placeholder in the
             // array-built requests.
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
-            blah.AddRange(BitConverter.GetBytes(RingNo));
-            blah.AddRange(BitConverter.GetBytes(SlaveIP));
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            packet.AddRange(BitConverter.GetBytes(RingNo));
+            packet.AddRange(BitConverter.GetBytes(SlaveIP));
             // A null AxisArray throws here, before anything is sent. Every axis entry shifts the
             // offsets of the doubles that follow.
             foreach (Int16 axis in AxisArray)
             {
-                blah.AddRange(BitConverter.GetBytes(axis));
+                packet.AddRange(BitConverter.GetBytes(axis));
             }
-            blah.AddRange(BitConverter.GetBytes(DistX));
-            blah.AddRange(BitConverter.GetBytes(DistY));
-            blah.AddRange(BitConverter.GetBytes(StrVel));
-            blah.AddRange(BitConverter.GetBytes(MaxVel));
-            blah.AddRange(BitConverter.GetBytes(Tacc));
-            blah.AddRange(BitConverter.GetBytes(Tdec));
+            packet.AddRange(BitConverter.GetBytes(DistX));
+            packet.AddRange(BitConverter.GetBytes(DistY));
+            packet.AddRange(BitConverter.GetBytes(StrVel));
+            packet.AddRange(BitConverter.GetBytes(MaxVel));
+            packet.AddRange(BitConverter.GetBytes(Tacc));
+            packet.AddRange(BitConverter.GetBytes(Tdec));
 
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             // The list is copied into oned because ClientWrite sends from the shared buffer. oned
             // must be at least array.Length long.
@@ -825,23 +825,23 @@ namespace ElviZa
         {
             UInt16 code = 477;
 
-            List<byte> blah = new List<byte>();
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
-            blah.AddRange(BitConverter.GetBytes(RingNo));
-            blah.AddRange(BitConverter.GetBytes(SlaveIP));
+            List<byte> packet = new List<byte>();
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            packet.AddRange(BitConverter.GetBytes(RingNo));
+            packet.AddRange(BitConverter.GetBytes(SlaveIP));
             foreach (Int16 axis in AxisArray)
             {
-                blah.AddRange(BitConverter.GetBytes(axis));
+                packet.AddRange(BitConverter.GetBytes(axis));
             }
-            blah.AddRange(BitConverter.GetBytes(PosX));
-            blah.AddRange(BitConverter.GetBytes(PosY));
-            blah.AddRange(BitConverter.GetBytes(StrVel));
-            blah.AddRange(BitConverter.GetBytes(MaxVel));
-            blah.AddRange(BitConverter.GetBytes(Tacc));
-            blah.AddRange(BitConverter.GetBytes(Tdec));
+            packet.AddRange(BitConverter.GetBytes(PosX));
+            packet.AddRange(BitConverter.GetBytes(PosY));
+            packet.AddRange(BitConverter.GetBytes(StrVel));
+            packet.AddRange(BitConverter.GetBytes(MaxVel));
+            packet.AddRange(BitConverter.GetBytes(Tacc));
+            packet.AddRange(BitConverter.GetBytes(Tdec));
 
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             for (int j = 0; j < array.Length; j++)
                 oned[j] = array[j];
@@ -865,26 +865,26 @@ namespace ElviZa
         {
             UInt16 code = 478;
 
-            List<byte> blah = new List<byte>();
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
-            blah.AddRange(BitConverter.GetBytes(RingNo));
-            blah.AddRange(BitConverter.GetBytes(SlaveIP));
+            List<byte> packet = new List<byte>();
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            packet.AddRange(BitConverter.GetBytes(RingNo));
+            packet.AddRange(BitConverter.GetBytes(SlaveIP));
             foreach (Int16 axis in AxisArray)
             {
-                blah.AddRange(BitConverter.GetBytes(axis));
+                packet.AddRange(BitConverter.GetBytes(axis));
             }
-            blah.AddRange(BitConverter.GetBytes(DistX));
-            blah.AddRange(BitConverter.GetBytes(DistY));
-            blah.AddRange(BitConverter.GetBytes(StrVel));
-            blah.AddRange(BitConverter.GetBytes(MaxVel));
-            blah.AddRange(BitConverter.GetBytes(Tacc));
-            blah.AddRange(BitConverter.GetBytes(Tdec));
+            packet.AddRange(BitConverter.GetBytes(DistX));
+            packet.AddRange(BitConverter.GetBytes(DistY));
+            packet.AddRange(BitConverter.GetBytes(StrVel));
+            packet.AddRange(BitConverter.GetBytes(MaxVel));
+            packet.AddRange(BitConverter.GetBytes(Tacc));
+            packet.AddRange(BitConverter.GetBytes(Tdec));
             // SVacc and SVdec come last, after Tdec.
-            blah.AddRange(BitConverter.GetBytes(SVacc));
-            blah.AddRange(BitConverter.GetBytes(SVdec));
+            packet.AddRange(BitConverter.GetBytes(SVacc));
+            packet.AddRange(BitConverter.GetBytes(SVdec));
 
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             for (int j = 0; j < array.Length; j++)
                 oned[j] = array[j];
@@ -904,25 +904,25 @@ namespace ElviZa
         {
             UInt16 code = 479;
 
-            List<byte> blah = new List<byte>();
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
-            blah.AddRange(BitConverter.GetBytes(RingNo));
-            blah.AddRange(BitConverter.GetBytes(SlaveIP));
+            List<byte> packet = new List<byte>();
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            packet.AddRange(BitConverter.GetBytes(RingNo));
+            packet.AddRange(BitConverter.GetBytes(SlaveIP));
             foreach (Int16 axis in AxisArray)
             {
-                blah.AddRange(BitConverter.GetBytes(axis));
+                packet.AddRange(BitConverter.GetBytes(axis));
             }
-            blah.AddRange(BitConverter.GetBytes(PosX));
-            blah.AddRange(BitConverter.GetBytes(PosY));
-            blah.AddRange(BitConverter.GetBytes(StrVel));
-            blah.AddRange(BitConverter.GetBytes(MaxVel));
-            blah.AddRange(BitConverter.GetBytes(Tacc));
-            blah.AddRange(BitConverter.GetBytes(Tdec));
-            blah.AddRange(BitConverter.GetBytes(SVacc));
-            blah.AddRange(BitConverter.GetBytes(SVdec));
+            packet.AddRange(BitConverter.GetBytes(PosX));
+            packet.AddRange(BitConverter.GetBytes(PosY));
+            packet.AddRange(BitConverter.GetBytes(StrVel));
+            packet.AddRange(BitConverter.GetBytes(MaxVel));
+            packet.AddRange(BitConverter.GetBytes(Tacc));
+            packet.AddRange(BitConverter.GetBytes(Tdec));
+            packet.AddRange(BitConverter.GetBytes(SVacc));
+            packet.AddRange(BitConverter.GetBytes(SVdec));
 
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             for (int j = 0; j < array.Length; j++)
                 oned[j] = array[j];
@@ -946,26 +946,26 @@ namespace ElviZa
         {
             UInt16 code = 480;
 
-            List<byte> blah = new List<byte>();
-            blah.Add((byte)0);
-            blah.AddRange(BitConverter.GetBytes((UInt16)(code)));
-            blah.AddRange(BitConverter.GetBytes(RingNo));
-            blah.AddRange(BitConverter.GetBytes(SlaveIP));
+            List<byte> packet = new List<byte>();
+            packet.Add((byte)0);
+            packet.AddRange(BitConverter.GetBytes((UInt16)(code)));
+            packet.AddRange(BitConverter.GetBytes(RingNo));
+            packet.AddRange(BitConverter.GetBytes(SlaveIP));
             foreach (Int16 axis in AxisArray)
             {
-                blah.AddRange(BitConverter.GetBytes(axis));
+                packet.AddRange(BitConverter.GetBytes(axis));
             }
-            blah.AddRange(BitConverter.GetBytes(DistX));
-            blah.AddRange(BitConverter.GetBytes(DistY));
+            packet.AddRange(BitConverter.GetBytes(DistX));
+            packet.AddRange(BitConverter.GetBytes(DistY));
             // DistZ must come directly after DistY and before the velocities, since the receiver
             // decodes by position.
-            blah.AddRange(BitConverter.GetBytes(DistZ));
-            blah.AddRange(BitConverter.GetBytes(StrVel));
-            blah.AddRange(BitConverter.GetBytes(MaxVel));
-            blah.AddRange(BitConverter.GetBytes(Tacc));
-            blah.AddRange(BitConverter.GetBytes(Tdec));
+            packet.AddRange(BitConverter.GetBytes(DistZ));
+            packet.AddRange(BitConverter.GetBytes(StrVel));
+            packet.AddRange(BitConverter.GetBytes(MaxVel));
+            packet.AddRange(BitConverter.GetBytes(Tacc));
+            packet.AddRange(BitConverter.GetBytes(Tdec));
 
-            byte[] array = blah.ToArray();
+            byte[] array = packet.ToArray();
 
             for (int j = 0; j < array.Length; j++)
                 oned[j] = array[j];

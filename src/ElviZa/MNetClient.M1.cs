@@ -21,7 +21,7 @@ namespace ElviZa
 
             // Every request built here starts with one zero byte, followed by the 2-byte command
             // number. Command-specific fields follow after that.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -30,15 +30,15 @@ namespace ElviZa
 
             // twod2oned flattens the pieces into the shared oned buffer and returns the total
             // length, which is what ClientWrite then sends. For this call that is 1 + 2 = 3 bytes.
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
             // A ClientRead result of 1 is treated as a failed exchange. On any other result, the
             // reply is in oned, with its first two bytes holding the server status.
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 // -9999 is this client's own code for a failed exchange. It is returned without
                 // looking at oned, so it cannot be confused with a status code from the server.
@@ -68,20 +68,20 @@ namespace ElviZa
             // differing.
             ushort cmd = 997;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
 				BitConverter.GetBytes(cmd),
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -113,7 +113,7 @@ namespace ElviZa
 
             // PortNo goes out as a single byte, unlike RingNo and SlaveIP, which are 2 bytes each.
             // That makes the request 8 bytes long.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -124,13 +124,13 @@ namespace ElviZa
 				new byte[]{PortNo},
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -166,7 +166,7 @@ namespace ElviZa
 
             // PortNo and Val are one byte each, so only bit values up to 0x80 fit in Val, even
             // though the table above lists values up to 0x8000.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -180,13 +180,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -214,7 +214,7 @@ namespace ElviZa
         {
             ushort cmd = 586;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -224,13 +224,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -273,13 +273,13 @@ namespace ElviZa
 
             // The frame is 1 + 2 + 2 + 4 × Value.Length bytes. With three values, that is 17
             // bytes.
-            byte[] Toq = byts.ToArray();
-            int ResendCount = Toq.Length;
-            ClientWrite(Toq, ResendCount);
+            byte[] array = byts.ToArray();
+            int length = array.Length;
+            ClientWrite(array, length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -302,7 +302,7 @@ namespace ElviZa
         {
             ushort cmd = 39;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -312,13 +312,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -375,7 +375,7 @@ namespace ElviZa
 
             ushort cmd = 40;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -387,13 +387,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -439,7 +439,7 @@ namespace ElviZa
         {
             ushort cmd = 41;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -452,13 +452,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -491,7 +491,7 @@ namespace ElviZa
         {
             ushort cmd = 42;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -503,13 +503,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -538,7 +538,7 @@ namespace ElviZa
         {
             ushort cmd = 74;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -548,13 +548,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -596,24 +596,24 @@ namespace ElviZa
             foreach (ushort i in SlaveIP)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            byte[] tt = byts.ToArray();
+            byte[] array = byts.ToArray();
 
             // The request is copied by hand into the shared oned buffer, the same place twod2oned
-            // fills for the other calls, so ClientWrite sends only the first ResendCount bytes of
+            // fills for the other calls, so ClientWrite sends only the first length bytes of
             // it. oned must be at least as long as this request.
-            for (int i = 0; i < tt.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                oned[i] = tt[i];
+                oned[i] = array[i];
             }
-            int ResendCount = tt.Length;
+            int length = array.Length;
 
 
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -650,7 +650,7 @@ namespace ElviZa
         {
             ushort cmd = 76;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -660,13 +660,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -706,20 +706,20 @@ namespace ElviZa
             foreach (ushort i in SlaveIP)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            byte[] tt = byts.ToArray();
+            byte[] array = byts.ToArray();
 
             // The request is staged in oned because ClientWrite(int) sends from that shared
             // buffer.
-            for (int i = 0; i < tt.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                oned[i] = tt[i];
+                oned[i] = array[i];
             }
-            int ResendCount = tt.Length;
-            ClientWrite(ResendCount);
+            int length = array.Length;
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -750,7 +750,7 @@ namespace ElviZa
         {
             ushort cmd = 75;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -760,13 +760,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -793,7 +793,7 @@ namespace ElviZa
         {
             ushort cmd = 78;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -803,13 +803,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -838,7 +838,7 @@ namespace ElviZa
         {
             ushort cmd = 82;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -848,13 +848,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -894,18 +894,18 @@ namespace ElviZa
             foreach (ushort i in SlaveIP)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            byte[] tt = byts.ToArray();
+            byte[] array = byts.ToArray();
 
-            for (int i = 0; i < tt.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                oned[i] = tt[i];
+                oned[i] = array[i];
             }
-            int ResendCount = tt.Length;
-            ClientWrite(ResendCount);
+            int length = array.Length;
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -950,7 +950,7 @@ namespace ElviZa
         {
             ushort cmd = 56;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -960,13 +960,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -1000,18 +1000,18 @@ namespace ElviZa
             foreach (ushort i in SlaveIP)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            byte[] tt = byts.ToArray();
+            byte[] array = byts.ToArray();
 
-            for (int i = 0; i < tt.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                oned[i] = tt[i];
+                oned[i] = array[i];
             }
-            int ResendCount = tt.Length;
-            ClientWrite(ResendCount);
+            int length = array.Length;
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -1053,7 +1053,7 @@ namespace ElviZa
         {
             ushort cmd = 68;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -1063,13 +1063,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -1101,18 +1101,18 @@ namespace ElviZa
             foreach (ushort i in SlaveIP)
                 byts.AddRange(BitConverter.GetBytes(i));
 
-            byte[] tt = byts.ToArray();
+            byte[] array = byts.ToArray();
 
-            for (int i = 0; i < tt.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                oned[i] = tt[i];
+                oned[i] = array[i];
             }
-            int ResendCount = tt.Length;
-            ClientWrite(ResendCount);
+            int length = array.Length;
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -1152,7 +1152,7 @@ namespace ElviZa
 		{
 			ushort cmd = 44;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1165,13 +1165,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1207,7 +1207,7 @@ namespace ElviZa
 		{
 			ushort cmd = 45;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1220,13 +1220,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1269,7 +1269,7 @@ namespace ElviZa
 		{
 			ushort cmd = 46;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1283,13 +1283,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1322,7 +1322,7 @@ namespace ElviZa
 			ushort cmd = 47;
 			
 			// on_off is a short, so it is still sent as 2 bytes.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1334,13 +1334,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1373,7 +1373,7 @@ namespace ElviZa
 		{
 			ushort cmd = 52;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1385,13 +1385,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1422,7 +1422,7 @@ namespace ElviZa
 		{
 			ushort cmd = 48;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1433,13 +1433,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1482,7 +1482,7 @@ namespace ElviZa
 		{
 			ushort cmd = 49;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1497,13 +1497,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1532,7 +1532,7 @@ namespace ElviZa
 		{
 			ushort cmd = 91;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1544,13 +1544,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1581,7 +1581,7 @@ namespace ElviZa
 		{
 			ushort cmd = 50;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1593,13 +1593,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1631,7 +1631,7 @@ namespace ElviZa
 		{
 			ushort cmd = 51;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1643,13 +1643,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1676,7 +1676,7 @@ namespace ElviZa
 		{
 			ushort cmd = 66;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1686,13 +1686,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1719,7 +1719,7 @@ namespace ElviZa
 		{
 			ushort cmd = 67;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1729,13 +1729,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1773,7 +1773,7 @@ namespace ElviZa
 			
 			// Each speed or time is sent as an 8-byte double. The request is 1 + 2 + 2 + 2 + 4 × 8
 			// = 39 bytes.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1788,13 +1788,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1834,7 +1834,7 @@ namespace ElviZa
 		{
 			ushort cmd = 63;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1851,13 +1851,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1891,7 +1891,7 @@ namespace ElviZa
 			
 			// Distance goes out as a 4-byte signed int, so negative distances are allowed by the
 			// encoding.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1903,13 +1903,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1940,7 +1940,7 @@ namespace ElviZa
 		{
 			ushort cmd = 65;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -1952,13 +1952,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -1991,7 +1991,7 @@ namespace ElviZa
 			ushort cmd = 58;
 			
 			// Dir is a single byte, so its value has to fit in 0 to 255.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2003,13 +2003,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2042,7 +2042,7 @@ namespace ElviZa
 		{
 			ushort cmd = 69;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2054,13 +2054,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2107,7 +2107,7 @@ namespace ElviZa
 			ushort cmd = 70;
 			
 			// All five homing settings go out as 2-byte values in the order of the parameters.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2123,13 +2123,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2160,7 +2160,7 @@ namespace ElviZa
 		{
 			ushort cmd = 72;
 			
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2172,13 +2172,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2215,7 +2215,7 @@ namespace ElviZa
 			
 			// Dir is 1 byte and the offset that follows it is an 8-byte double, so the offset
 			// starts at byte 8 of the request.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2229,13 +2229,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2286,7 +2286,7 @@ namespace ElviZa
 			ushort cmd = 112;
 			
 			// The error status comes back as a 4-byte value after the status code.
-			byte[][] Toq = new byte[][] {
+			byte[][] twod = new byte[][] {
 				
 				new byte[1],
 				
@@ -2296,13 +2296,13 @@ namespace ElviZa
 				
             };
 			
-			int ResendCount = twod2oned(Toq);
+			int length = twod2oned(twod);
 			
-			ClientWrite(ResendCount);
+			ClientWrite(length);
 			
-			ResendCount = ClientRead();
+			length = ClientRead();
 			
-			if( ResendCount == 1 )
+			if( length == 1 )
 			{
 				return -9999;
 			}
@@ -2397,7 +2397,7 @@ namespace ElviZa
             // position output.
             ushort sendCommand = 457;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2407,13 +2407,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -2449,7 +2449,7 @@ namespace ElviZa
         {
             ushort cmd = 113;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2459,13 +2459,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -2503,7 +2503,7 @@ namespace ElviZa
             ushort cmd = 115;
 
             // SetValue is sent as one byte holding the cycle index from the table.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2515,13 +2515,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -2551,7 +2551,7 @@ namespace ElviZa
         {
             ushort cmd = 116;
 
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2563,13 +2563,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -2604,7 +2604,7 @@ namespace ElviZa
             ushort cmd = 117;
 
             // ChannelNo is 2 bytes and Enable is 1 byte, which makes the request 10 bytes long.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2618,13 +2618,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
@@ -2673,7 +2673,7 @@ namespace ElviZa
             ushort cmd = 118;
 
             // Gain is sent as one byte after the 2-byte channel number.
-            byte[][] Toq = new byte[][] {
+            byte[][] twod = new byte[][] {
 
 				new byte[1],
 
@@ -2687,13 +2687,13 @@ namespace ElviZa
 
             };
 
-            int ResendCount = twod2oned(Toq);
+            int length = twod2oned(twod);
 
-            ClientWrite(ResendCount);
+            ClientWrite(length);
 
-            ResendCount = ClientRead();
+            length = ClientRead();
 
-            if (ResendCount == 1)
+            if (length == 1)
             {
                 return -9999;
             }
