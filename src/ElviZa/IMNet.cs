@@ -186,7 +186,7 @@ namespace ElviZa
         /// <summary>
         /// Received text replaces the string passed by ref.
         /// </summary>
-        public abstract short ezpac_serial_read(ref string Reveive);
+        public abstract short ezpac_serial_read(ref string Receive);
 
         /// <summary>
         /// Error counter is 16 bits per ring. Read it before calling mnet_reset_ring_error_counter,
@@ -1569,10 +1569,7 @@ namespace ElviZa
         public abstract short _mym4_set_pls_iptmode(UInt16 BoardNo, UInt16 AxisNo, Int16 pls_iptmode, Int16 pls_logic);
         public abstract short _mym4_set_feedback_src(UInt16 BoardNo, UInt16 AxisNo, Int16 Src);
         public abstract short _mym4_set_abs_reference(UInt16 BoardNo, UInt16 AxisNo, Int16 Ref);
-        /// <summary>
-        /// The parameter name AxsiNo is as declared, and it carries the axis number.
-        /// </summary>
-        public abstract short _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxsiNo, float move_ratio);
+        public abstract short _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxisNo, float move_ratio);
         public abstract short _mym4_motion_done(UInt16 BoardNo, UInt16 AxisNo);
         public abstract short _mym4_get_io_status(UInt16 BoardNo, UInt16 AxisNo, ref UInt16 io_sts);
         public abstract short _mym4_check_error(UInt16 BoardNo, UInt16 AxisNo, ref UInt32 error);

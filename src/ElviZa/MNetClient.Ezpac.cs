@@ -26,7 +26,7 @@ namespace ElviZa
                 if (MainForm.flag_message == false)
                 {
                     MainForm.flag_message = true;
-                    MainForm.flag_BeakLine = true;
+                    MainForm.flag_BreakLine = true;
                     MainForm.m_bTimer = false;
                 }
             }
@@ -48,7 +48,7 @@ namespace ElviZa
                 if (MainForm.flag_message == false)
                 {
                     MainForm.flag_message = true;
-                    MainForm.flag_BeakLine = true;
+                    MainForm.flag_BreakLine = true;
                     MainForm.m_bTimer = false;
                 }
             }

@@ -368,11 +368,9 @@ namespace ElviZa
         }
 
         // Position Move ratio
-        public override short _mym4_set_move_ratio(ushort BoardNo, ushort AxsiNo, float move_ratio)
+        public override short _mym4_set_move_ratio(ushort BoardNo, ushort AxisNo, float move_ratio)
         {
-            // The parameter is spelled AxsiNo here; it is forwarded in the axis position of the
-            // call like AxisNo elsewhere.
-            return Motionnet.SPC5._mym4_set_move_ratio(BoardNo, AxsiNo, move_ratio);
+            return Motionnet.SPC5._mym4_set_move_ratio(BoardNo, AxisNo, move_ratio);
         }
 
         // motion done

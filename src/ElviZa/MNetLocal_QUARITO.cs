@@ -380,9 +380,9 @@ namespace ElviZa
         /// <summary>
         /// 驅動卡讀取RS232
         /// </summary>
-        /// <param name="Reveive">讀到的訊息</param>
+        /// <param name="Receive">讀到的訊息</param>
         /// <returns></returns>
-        public override short ezpac_serial_read(ref string Reveive)
+        public override short ezpac_serial_read(ref string Receive)
         {
             return -1;
         }

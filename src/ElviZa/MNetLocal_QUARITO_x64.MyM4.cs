@@ -590,7 +590,7 @@ namespace ElviZa
         {
             return -1;
         }
-        public override Int16 _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxsiNo, float move_ratio)
+        public override Int16 _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxisNo, float move_ratio)
         {
             return -1;
         }

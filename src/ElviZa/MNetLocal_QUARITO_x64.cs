@@ -203,7 +203,7 @@ namespace ElviZa
         public override short ezpac_serial_open(byte COMNo, byte StopBit, byte Parity, int Baudrate, int Databit) { return -1; }
         public override short ezpac_serial_close() { return -1; }
         public override short ezpac_serial_write(char[] MSG) { return -1; }
-        public override short ezpac_serial_read(ref string Reveive) { return -1; }
+        public override short ezpac_serial_read(ref string Receive) { return -1; }
         public override short ezpac_beep(uint Duration, byte ONOFF) { return -1; }
         public override short ezpac_set_led(byte LEDNo, byte ONOFF) { return -1; }
         public override short ezpac_clear_fram() { return -1; }

@@ -23,7 +23,7 @@ namespace ElviZa
         public static int G180_Mode;
         public static bool[] flag_ring = new bool[4];
         public static byte flag_DIODirectory;
-        public static bool flag_message, flag_BeakLine, m_bTimer, flag_Refresh, flag_PPG_Refresh;
+        public static bool flag_message, flag_BreakLine, m_bTimer, flag_Refresh, flag_PPG_Refresh;
         public static ListViewItem LII;
 
         /// <summary>The device object of each tree node that the model builds.</summary>

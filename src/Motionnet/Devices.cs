@@ -700,7 +700,7 @@ namespace Motionnet
             ret = m_MNet._mnet_p144_get_data(m_Ring, m_IP, ref DO_value, Cnt, Freq, Width);//Get pulse value
             return ret;
         }
-        public short ResetConuter(ushort chno)
+        public short ResetCounter(ushort chno)
         {
             ret = m_MNet._mnet_p144_set_count(m_Ring, m_IP, chno, 0);
             return ret;

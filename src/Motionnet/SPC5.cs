@@ -148,7 +148,7 @@ namespace Motionnet
         public static extern short _mym4_set_abs_reference(UInt16 BoardNo, UInt16 AxisNo, Int16 Ref);
 
         [DllImport(DLLNAME)]
-        public static extern short _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxsiNo, float move_ratio);
+        public static extern short _mym4_set_move_ratio(UInt16 BoardNo, UInt16 AxisNo, float move_ratio);
 
         [DllImport(DLLNAME)]
         public static extern short _mym4_motion_done(UInt16 BoardNo, UInt16 AxisNo);
