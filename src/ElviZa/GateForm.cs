@@ -61,7 +61,6 @@ namespace ElviZa
             {
                 flag_Check[i] = false;
             }
-            TreeNode pNode = new TreeNode("108-G180", 0, 0);
             btn_autosearch.Enabled = btn_GetConfig.Enabled = false;
             timer1.Interval = 300;
 
@@ -141,7 +140,7 @@ namespace ElviZa
                 g180.TreeNode.Nodes.Add(slave.TreeNode);
                 // slaveG180 is keyed by module ID 1-16, the same range GetConfig walks; slot 0 is
                 // never used.
-                slaveG180[ID] = (Gate_DIOForm)new Gate_DIOForm(slave);
+                slaveG180[ID] = new Gate_DIOForm(slave);
 
                 // index counts modules added since the form opened and is never reset, while
                 // Slave_G is only appended to here. After a second search the entry at index may
@@ -162,7 +161,7 @@ namespace ElviZa
                 slave.Gate_Ring = m_slave.Ring;
                 g180.Slave_G.Add(slave);
                 g180.TreeNode.Nodes.Add(slave.TreeNode);
-                slaveG180[ID] = (Gate_AIOForm)new Gate_AIOForm(slave);
+                slaveG180[ID] = new Gate_AIOForm(slave);
 
                 tnDevice = g180.Slave_G[index].TreeNode;
                 tnDevice.Tag = slaveG180[ID];
@@ -175,10 +174,9 @@ namespace ElviZa
         {
             if (sender != null)
             {
-                TreeNode kk = sender as TreeNode;
-                TreeNode k = kk;
-                if (kk != null && k.Checked)
-                    k.Checked = false;
+                TreeNode node = sender as TreeNode;
+                if (node != null && node.Checked)
+                    node.Checked = false;
             }
         }
 

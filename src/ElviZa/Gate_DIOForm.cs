@@ -62,14 +62,14 @@ namespace ElviZa
                     picDIO[j + 8 * i].pbox.Location = new System.Drawing.Point(upDown + j * 32, leftRight + 32 * i);
                     picDIO[j + 8 * i].pbox.Image = ElviZa.Properties.Resources.gray32;
                     // Tag holds the lamp index so that picDIO_Click can find its entry in picDIO.
-                    picDIO[j + 8 * i].pbox.Tag = (int)j + 8 * i;
+                    picDIO[j + 8 * i].pbox.Tag = j + 8 * i;
                     picDIO[j + 8 * i].pbox.Visible = false;
                     picDIO[j + 8 * i].pbox.ForeColor = Color.White;
                     picDIO[j + 8 * i].pbox.TextAlign = ContentAlignment.MiddleCenter;
                     picDIO[j + 8 * i].Value = false;
                     // Every lamp starts as an input (dio = 1). Only the output lamps are switched
                     // to 0 below.
-                    picDIO[j + 8 * i].dio = (byte)1;
+                    picDIO[j + 8 * i].dio = 1;
                     this.Controls.Add(picDIO[j + 8 * i].pbox);
                 }
             }
@@ -80,14 +80,14 @@ namespace ElviZa
             bool Flag = false;
             for (int i = 0; i < 16; i++)
             {
-                if ((~(int)mask & (int)(1 << i)) == (1 << i))
+                if ((~(int)mask & (1 << i)) == (1 << i))
                     {
                         if (Flag == false)
                         {
                         DIcnt = DIcnt + 1;
                         } 
                     }
-                else if (((int)mask & (int)(1 << i)) == (1 << i))
+                else if (((int)mask & (1 << i)) == (1 << i))
                     { 
                     Flag = true;
                     DOcnt = DOcnt + 1;
@@ -98,8 +98,8 @@ namespace ElviZa
             for (int i = 0; i < DIcnt; i++)
             {
                 picDIO[i].pbox.Visible = true;
-                picDIO[i].dio = (byte)1;
-                picDIO[i].pbox.Text = "DI" + ((int)i).ToString();
+                picDIO[i].dio = 1;
+                picDIO[i].pbox.Text = "DI" + i.ToString();
             }
 
 
@@ -110,7 +110,7 @@ namespace ElviZa
                 for (int i = 0; i < DOcnt; i++) //DIO 有offset
                 {
                     picDIO[i].pbox.Visible = true;
-                    picDIO[i].dio = (byte)0;
+                    picDIO[i].dio = 0;
                     picDIO[i].pbox.Click += new EventHandler(this.picDIO_Click);
                     picDIO[i].pbox.Text = "DO" + Convert.ToString(i);
                 }
@@ -122,7 +122,7 @@ namespace ElviZa
                     for (int i = 8; i < DOcnt + 8; i++) //DIO 有offset
                     {
                         picDIO[i].pbox.Visible = true;
-                        picDIO[i].dio = (byte)0;
+                        picDIO[i].dio = 0;
                         picDIO[i].pbox.Click += new EventHandler(this.picDIO_Click);
                         picDIO[i].pbox.Text = "DO" + Convert.ToString(i - 8);
                     }
@@ -140,7 +140,7 @@ namespace ElviZa
                     for (int i = 16; i < DOcnt + 16; i++) //DIO 有offset
                     {
                         picDIO[i].pbox.Visible = true;
-                        picDIO[i].dio = (byte)0;
+                        picDIO[i].dio = 0;
                         picDIO[i].pbox.Click += new EventHandler(this.picDIO_Click);
                         picDIO[i].pbox.Text = "DO" + Convert.ToString(i - 16);
                     }
@@ -157,7 +157,7 @@ namespace ElviZa
                     for (int i = 24; i < DOcnt + 24; i++) //DIO 有offset
                     {
                         picDIO[i].pbox.Visible = true;
-                        picDIO[i].dio = (byte)0;
+                        picDIO[i].dio = 0;
                         picDIO[i].pbox.Click += new EventHandler(this.picDIO_Click);
                         picDIO[i].pbox.Text = "DO" + Convert.ToString(i-24);
                     }
@@ -256,13 +256,13 @@ namespace ElviZa
                 case (byte)MotionControllers.RUNNING:
                     for (int i = 0; i < DIcnt; i++)
                     {
-                        picDIO[i].dio = (byte)1;
+                        picDIO[i].dio = 1;
                     }
                     if (DIcnt == 0)
                     {
                         for (int i = 0; i < DIcnt; i++)
                         {
-                            picDIO[i].dio = (byte)0;
+                            picDIO[i].dio = 0;
                         }
                     }
                     else
@@ -271,7 +271,7 @@ namespace ElviZa
                         {
                             if (picDIO[i].pbox.Visible)
                             {
-                                picDIO[i].dio = (byte)0;
+                                picDIO[i].dio = 0;
                             }
                         }
                     }
@@ -320,11 +320,11 @@ namespace ElviZa
                 {
                     if (picDIO[i].Value == true)
                     {
-                        if (picDIO[i].dio == (byte)0)
+                        if (picDIO[i].dio == 0)
                         {
                             picDIO[i].pbox.Image = ElviZa.Properties.Resources.red32;
                         }
-                        else if (picDIO[i].dio == (byte)1)
+                        else if (picDIO[i].dio == 1)
                         {
                             picDIO[i].pbox.Image = ElviZa.Properties.Resources.green32;
                         }
@@ -363,7 +363,7 @@ namespace ElviZa
                     MainForm.G180_Mode = (byte)MotionControllers.STOP;
                 }
             }
-            else if (Error == (byte)51)
+            else if (Error == 51)
             {
                 MessageBox.Show("Mode error,please switch to \"Initial Mode\"!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -301,11 +301,11 @@ namespace ElviZa
             {
                 // Inserting at index 0 keeps the newest message at the top of the list.
                 MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(1, "Send file success!!", MainForm.LII));
-                DialogResult result = MessageBox.Show("Send file success!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Send file success!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
-                DialogResult result = MessageBox.Show("Send file fail!!", "Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Send file fail!!", "Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -365,11 +365,11 @@ namespace ElviZa
                 treeView_LoadSYS.ExpandAll();
                 treeView_LoadSYS.EndUpdate();
                 treeView_LoadSYS.Refresh();
-                DialogResult result = MessageBox.Show("Load SYS file success","Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Load SYS file success","Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
-                DialogResult result = MessageBox.Show("Load SYS file fail!!", "Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Load SYS file fail!!", "Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void btn_SysConfigPath_Click(object sender, EventArgs e)

@@ -971,14 +971,14 @@ namespace Motionnet
                             {
                                 if (AutoCompareMode == 0)
                                 {
-                                    table[i] = StartPosition - (Int32)(Math.Abs(CompareInterval) * i);
+                                    table[i] = StartPosition - Math.Abs(CompareInterval) * i;
                                 }
                                 else
                                 {
                                     // Each entry is StartPosition plus i intervals. For example, a
                                     // start of 1000, an interval of 100 and a count of 3 give
                                     // 1000, 1100, 1200.
-                                    table[i] = StartPosition + (Int32)(CompareInterval * i);
+                                    table[i] = StartPosition + CompareInterval * i;
                                 }
                             }
                             if ((ret = m_MNet._m134_set_auto_compare_table(m_SwitchCardNo, m_IP, AutoCompareMode, CompareCount, table)) != (short)PCE_M134.ErrCode.ERR_NoError)

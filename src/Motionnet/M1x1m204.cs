@@ -372,7 +372,7 @@ namespace Motionnet{
 				// the hardware.
 				if(flag_ErSts==true){					
 					uint tmp=Convert.ToUInt32(ersts);
-					ret=m_MNet.mnet_m204_read_asic_reg(m_Ring,m_IP,m_AxisNo,Convert.ToUInt16(0xF2),ref tmp);
+					ret=m_MNet.mnet_m204_read_asic_reg(m_Ring,m_IP,m_AxisNo,0xF2,ref tmp);
 					if(tmp!=0)
 						flag_ErSts=false;
 					ersts = Convert.ToInt32(tmp);

@@ -343,7 +343,7 @@ namespace Motionnet
             // Gives the gateway 200 ms to apply the configuration before its error code is read
             // back.
             System.Threading.Thread.Sleep(200);
-            m_MNet.mnet_g180_get_error_code(m_g180.Ring, m_g180.IP, (byte)(161), ref ECode);
+            m_MNet.mnet_g180_get_error_code(m_g180.Ring, m_g180.IP, 161, ref ECode);
             return ECode;
         }
         #region enum
