@@ -524,21 +524,21 @@ namespace ElviZa {
             }
         }
         private void tBoxAO_TextChanged(object sender, EventArgs e) {
-            int FF = (int)((TextBox)sender).Tag;
+            int channel = (int)((TextBox)sender).Tag;
             string Str = string.Empty;
             // "mV" must be tested before "V", because any text containing "mV" also contains "V".
             // Trim removes any 'm' or 'V' characters from both ends.
-            if (tBoxAO[FF].Text.Contains("mV")) {
-                Str = tBoxAO[FF].Text.Trim("mV".ToCharArray());
+            if (tBoxAO[channel].Text.Contains("mV")) {
+                Str = tBoxAO[channel].Text.Trim("mV".ToCharArray());
             }
-            else if (tBoxAO[FF].Text.Contains("V")) {
-                Str = tBoxAO[FF].Text.Trim('V');
+            else if (tBoxAO[channel].Text.Contains("V")) {
+                Str = tBoxAO[channel].Text.Trim('V');
             }
-            else if (tBoxAO[FF].Text.Contains("mA")) {
-                Str = tBoxAO[FF].Text.Trim("mA".ToCharArray());
+            else if (tBoxAO[channel].Text.Contains("mA")) {
+                Str = tBoxAO[channel].Text.Trim("mA".ToCharArray());
             }
             else {
-                Str = tBoxAO[FF].Text;
+                Str = tBoxAO[channel].Text;
             }
             if (AnalogSlave.Type == "108-A122") {
                 if (a122.AIE.ValueType.bCh[0] == 0)             //Value
@@ -546,47 +546,47 @@ namespace ElviZa {
                     // Value mode accepts only an optional minus sign followed by digits. For the
                     // 108-A122 the integer range is -2048 to 2047, the same as the slider.
                     if (System.Text.RegularExpressions.Regex.IsMatch(Str.Trim(' '), @"^-?\d+$") == false) {
-                        errorProvider1.SetError(tBoxAO[FF], "Input error!!");
+                        errorProvider1.SetError(tBoxAO[channel], "Input error!!");
                     }
                     else {
                         if (Int32.Parse(Str) < -2048 | Int32.Parse(Str) > 2047) {
-                            errorProvider1.SetError(tBoxAO[FF], "Out of range!!");
+                            errorProvider1.SetError(tBoxAO[channel], "Out of range!!");
                             MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Invalid Value!!", MainForm.LII));
                         }
                         else {
-                            errorProvider1.SetError(tBoxAO[FF], "");
-                            AOI[FF] = (Int16)Int32.Parse(Str);
+                            errorProvider1.SetError(tBoxAO[channel], "");
+                            AOI[channel] = (Int16)Int32.Parse(Str);
                             // The 108-A122 selects the channel as a bitmask. Channel 2, for
                             // example, is sent as 1 << 2 = 4.
-                            a122.SetOutput((ushort)(1 << FF), AOI[FF], 0);
-                            tBar[FF].Value = AOI[FF];
+                            a122.SetOutput((ushort)(1 << channel), AOI[channel], 0);
+                            tBar[channel].Value = AOI[channel];
                         }
                     }
                 }
                 else if (a122.AIE.ValueType.bCh[0] == 1 && Str != "" && Str != "-" && Str != ".")    //Voltage
                 {
                     if (System.Text.RegularExpressions.Regex.IsMatch(Str.Trim(' '), @"^(-?\d+)(\.\d+)?$") == false) {
-                        errorProvider1.SetError(tBoxAO[FF], "Input error!!");
+                        errorProvider1.SetError(tBoxAO[channel], "Input error!!");
                     }
                     else {
                         if (double.Parse(Str) < -10 || double.Parse(Str) > 10) {
-                            errorProvider1.SetError(tBoxAO[FF], "Out of range!!");
+                            errorProvider1.SetError(tBoxAO[channel], "Out of range!!");
                             MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Invalid Value!!", MainForm.LII));
                         }
                         else if (double.Parse(Str) > 9.995 && double.Parse(Str) <= 10)   // 10V fix to 9.995
                         {
-                            errorProvider1.SetError(tBoxAO[FF], "");
-                            AOF[FF] = 9.995;
-                            a122.SetOutput((ushort)(1 << FF), 0, AOF[FF]);
-                            tBar[FF].Value = 2047;
+                            errorProvider1.SetError(tBoxAO[channel], "");
+                            AOF[channel] = 9.995;
+                            a122.SetOutput((ushort)(1 << channel), 0, AOF[channel]);
+                            tBar[channel].Value = 2047;
                         }
                         else {
-                            errorProvider1.SetError(tBoxAO[FF], "");
-                            AOF[FF] = double.Parse(Str);
-                            a122.SetOutput((ushort)(1 << FF), 0, AOF[FF]);
+                            errorProvider1.SetError(tBoxAO[channel], "");
+                            AOF[channel] = double.Parse(Str);
+                            a122.SetOutput((ushort)(1 << channel), 0, AOF[channel]);
                             // This maps ±10 V onto the slider range -2048 to 2047. For example, 5
                             // V gives 5 * 4096 / 20 = 1024.
-                            tBar[FF].Value = System.Convert.ToInt32(AOF[FF] * 4096 / 20);
+                            tBar[channel].Value = System.Convert.ToInt32(AOF[channel] * 4096 / 20);
                         }
                     }
                 }
@@ -595,42 +595,42 @@ namespace ElviZa {
                 if (a222.AIE.ValueType.bCh[0] == 0)             //Value
                 {
                     if (System.Text.RegularExpressions.Regex.IsMatch(Str.Trim(' '), @"^-?\d+$") == false) {
-                        errorProvider1.SetError(tBoxAO[FF], "Input error!!");
+                        errorProvider1.SetError(tBoxAO[channel], "Input error!!");
                     }
                     else {
                         // Value mode on the 108-A222 is unsigned, from 0 to 4095, which matches
                         // its slider range set in the constructor.
                         if (Int32.Parse(Str) < 0 | Int32.Parse(Str) > 4095) {
-                            errorProvider1.SetError(tBoxAO[FF], "Out of range!!");
+                            errorProvider1.SetError(tBoxAO[channel], "Out of range!!");
                             MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Invalid Value!!", MainForm.LII));
                         }
                         else {
-                            errorProvider1.SetError(tBoxAO[FF], "");
-                            AOI[FF] = (Int16)Int32.Parse(Str);
+                            errorProvider1.SetError(tBoxAO[channel], "");
+                            AOI[channel] = (Int16)Int32.Parse(Str);
                             // The 108-A222 is given the channel index itself, not a bitmask.
-                            a222.SetOutput((ushort)FF, AOI[FF], 0);
-                            tBar[FF].Value = AOI[FF];
+                            a222.SetOutput((ushort)channel, AOI[channel], 0);
+                            tBar[channel].Value = AOI[channel];
                         }
                     }
                 }
                 else if (a222.AIE.ValueType.bCh[0] == 1 && Str != "" && Str != "-" && Str != ".")    //Voltage
                 {
                     if (System.Text.RegularExpressions.Regex.IsMatch(Str.Trim(' '), @"^(-?\d+)(\.\d+)?$") == false) {
-                        errorProvider1.SetError(tBoxAO[FF], "Input error!!");
+                        errorProvider1.SetError(tBoxAO[channel], "Input error!!");
                     }
                     else {
                         // Voltage on the 108-A222 is limited to 0 to 10 V, with no negative side.
                         if (double.Parse(Str) < 0 || double.Parse(Str) > 10) {
-                            errorProvider1.SetError(tBoxAO[FF], "Out of range!!");
+                            errorProvider1.SetError(tBoxAO[channel], "Out of range!!");
                             MainForm.lView_Information.Items.Insert(0, MainForm.SetMessage(0, "Invalid Value!!", MainForm.LII));
                         }
                         else {
-                            errorProvider1.SetError(tBoxAO[FF], "");
-                            AOF[FF] = double.Parse(Str);
-                            a222.SetOutput((ushort)FF, 0, AOF[FF]);
+                            errorProvider1.SetError(tBoxAO[channel], "");
+                            AOF[channel] = double.Parse(Str);
+                            a222.SetOutput((ushort)channel, 0, AOF[channel]);
                             // For example, 5 V * 4095 / 10 = 2047.5, and Convert.ToInt32 rounds
                             // half to even, so the slider gets 2048.
-                            tBar[FF].Value = System.Convert.ToInt32(AOF[FF] * 4095 / 10);
+                            tBar[channel].Value = System.Convert.ToInt32(AOF[channel] * 4095 / 10);
                         }
                     }
                 }
@@ -640,13 +640,13 @@ namespace ElviZa {
 
         #region trackbar
         private void tBar_Scroll(object sender, EventArgs e) {
-            int E = (int)((TrackBar)sender).Tag;
+            int channel = (int)((TrackBar)sender).Tag;
 
             if (AnalogSlave.Type == "108-A122") {
                 // While the mouse drags the same channel, moves of fewer than 20 counts since the
                 // last accepted position are skipped, which limits how often outputs are sent.
                 // Releasing the mouse sends the final position.
-                if (E == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[E].Value - buf_trackbar) < 20) //scroll threshold
+                if (channel == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[channel].Value - buf_trackbar) < 20) //scroll threshold
                 {
                     return;
                 }
@@ -654,54 +654,54 @@ namespace ElviZa {
                     // Writing the text raises tBoxAO_TextChanged. That handler parses the text and
                     // sends it to the module, so the slider drives the output through the text
                     // box.
-                    tBoxAO[E].Text = tBar[E].Value.ToString();
-                    AOI[E] = (Int16)tBar[E].Value;
+                    tBoxAO[channel].Text = tBar[channel].Value.ToString();
+                    AOI[channel] = (Int16)tBar[channel].Value;
                 }
                 else if (a122.AIE.ValueType.bCh[0] == 1) {
                     // The top slider position would compute to 9.995 V, so it is shown as 10 V to
                     // match the typed-input clamp.
-                    if (tBar[E].Value == 2047) {
+                    if (tBar[channel].Value == 2047) {
                         volt = 10;
                     }
                     else {
                         // For example, -2048 * 20 / 4096 = -10.00 V and 1024 gives 5.00 V.
-                        volt = (tBar[E].Value * 20.0) / 4096;
+                        volt = (tBar[channel].Value * 20.0) / 4096;
                     }
-                    tBoxAO[E].Text = volt.ToString("F2") + " V";
+                    tBoxAO[channel].Text = volt.ToString("F2") + " V";
                     // AOF keeps the two-decimal value that is shown, so the stored value and the
                     // text agree.
-                    AOF[E] = double.Parse(volt.ToString("F2"));
+                    AOF[channel] = double.Parse(volt.ToString("F2"));
                 }
             }
             else if (AnalogSlave.Type == "108-A222") {
                 // The 108-A222 uses a finer threshold of 10 counts over its 0 to 4095 range.
-                if (E == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[E].Value - buf_trackbar) < 10) //scroll threshold
+                if (channel == buf_channel && Control.MouseButtons == MouseButtons.Left && Math.Abs(tBar[channel].Value - buf_trackbar) < 10) //scroll threshold
                 {
                     return;
                 }
                 if (a222.AIE.ValueType.bCh[0] == 0) {
-                    tBoxAO[E].Text = tBar[E].Value.ToString();
-                    AOI[E] = (Int16)tBar[E].Value;
+                    tBoxAO[channel].Text = tBar[channel].Value.ToString();
+                    AOI[channel] = (Int16)tBar[channel].Value;
                 }
                 else if (a222.AIE.ValueType.bCh[0] == 1) {
                     // This maps 0 to 4095 onto 0 to 10 V. For example, 4095 * 10 / 4096 = 9.9976,
                     // which displays as "10.00 V".
-                    volt = (double)(tBar[E].Value * 10) / 4096;
-                    tBoxAO[E].Text = volt.ToString("F2") + " V";
-                    AOF[E] = double.Parse(volt.ToString("F2"));
+                    volt = (double)(tBar[channel].Value * 10) / 4096;
+                    tBoxAO[channel].Text = volt.ToString("F2") + " V";
+                    AOF[channel] = double.Parse(volt.ToString("F2"));
                 }
 
             }
             // Only accepted positions are remembered, so small moves add up until they pass the
             // threshold.
-            buf_trackbar = tBar[E].Value;
-            buf_channel = E;
+            buf_trackbar = tBar[channel].Value;
+            buf_channel = channel;
 
         }
 
         private void tBar_MouseUp(object sender, MouseEventArgs e) {
-            int E = (int)((TrackBar)sender).Tag;
-            if (E != buf_channel || tBar[E].Value != buf_trackbar) {
+            int channel = (int)((TrackBar)sender).Tag;
+            if (channel != buf_channel || tBar[channel].Value != buf_trackbar) {
                 buf_channel = -1;
                 tBar_Scroll(sender, e);
             }
