@@ -302,9 +302,9 @@ namespace ElviZa {
                                 {
                                     Voltage[i] = -5.12;
                                 }
-                                // At gain settings below 4 the reading is shown in millivolts. For
-                                // example, 0.0123 V is shown as "12.30  mV".
-                                if ((int)a122.m_gain[i] < 4) {
+                                // At gain settings below Gain4 the reading is shown in millivolts.
+                                // For example, 0.0123 V is shown as "12.30  mV".
+                                if (a122.m_gain[i] < Motionnet.A122.Gain.Gain4) {
                                     this.tBox[i].Text = (1000 * this.Voltage[i]).ToString("F2") + "  mV";
                                 }
                                 else {

@@ -383,7 +383,7 @@ namespace ElviZa
         {
             // On close the cached mode is reset to 1 (stop) and every child module window is
             // closed. No stop command is sent to the device.
-            g180.Mode = 1;
+            g180.Mode = (int)MotionControllers.STOP;
             for (int i = 1; i < 17; i++)
             {
                 if (slaveG180[i] != null)
@@ -416,13 +416,11 @@ namespace ElviZa
                 }
             }
 
-            int i = g180.Mode;
-            // i is read from g180.Mode, so the second test only checks g180.Mode. When this form
-            // is in initial mode (2) and the shared MainForm.G180_Mode differs, the gateway is
-            // forced back to stop mode and the shared value is set to 1 as well.
-            if (i != MainForm.G180_Mode && g180.Mode == 2)
+            // When this form is in initial mode and the shared MainForm.G180_Mode differs, the
+            // gateway is forced back to stop mode and the shared value is set to stop as well.
+            if (g180.Mode != MainForm.G180_Mode && g180.Mode == (int)MotionControllers.INITIAL)
             {
-                MainForm.G180_Mode = g180.Mode = 1;
+                MainForm.G180_Mode = g180.Mode = (int)MotionControllers.STOP;
                 ret = m_MNet.mnet_g180_stop_mode((ushort)(g180.Ring + m_MNet.StartRing), g180.IP);
                 ret = m_MNet.mnet_g180_get_error_code((ushort)(g180.Ring + m_MNet.StartRing), g180.IP, 0x04, ref err);
                 if (err == 0)

@@ -383,12 +383,12 @@ namespace ElviZa
             // 0 means success and 51 means the module is not in the mode that accepts
             // configuration; any other code is shown as a generic failure.
             byte er = AIO.SetConfiguration();
-            if (er == 0)
+            if (er == (byte)MotionErrors.SUCCESS)
             {
                 if (MessageBox.Show("Set Config success") == DialogResult.OK)
                 {
                     // Reached only after the user closes the success box with OK.
-                    MainForm.G180_Mode = 1;
+                    MainForm.G180_Mode = (byte)MotionControllers.STOP;
                 }
             }
             else

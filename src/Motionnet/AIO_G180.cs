@@ -84,7 +84,7 @@ namespace Motionnet
             if (m_g180 != null)
             {
                 m_mode = m_g180.Mode;
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     ret = m_MNet.mnet_g180_get_value(G_Ring, G_IP, id, 0xFF, AIValue, AID);
                 }    
@@ -96,7 +96,7 @@ namespace Motionnet
             if (m_g180 != null)
             {
                 m_mode = m_g180.Mode;
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     GetValue(id);
                     double TempValue = 0;
@@ -134,7 +134,7 @@ namespace Motionnet
             if (m_g180 != null)
             {
                 m_mode = m_g180.Mode;
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     ret = m_MNet.mnet_g180_set_value(G_Ring, G_IP, id, channels, Value);
                 }
@@ -161,7 +161,7 @@ namespace Motionnet
 
                 // The range is checked before the mode, so out-of-range input reports that error
                 // first, even outside Run mode.
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     ret = m_MNet.mnet_g180_set_value(G_Ring, G_IP, id, channels, uvalue);
                 }

@@ -65,7 +65,7 @@ public class AXISGROUP
   public MPath Path;  //path array
 
   private Int16 ret;
-  private ushort m_SWNO = 99;  //Slave Number 99 stands for INT
+  private ushort m_SWNO = IMNet.cn_INT;  //Slave Number 99 stands for INT
   public eMasterType m_MType;
 
   private eStopMode stop_mode = eStopMode.SdStop;

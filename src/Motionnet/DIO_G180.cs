@@ -45,7 +45,7 @@ namespace Motionnet
             if (m_g180 != null)
             {
                 m_mode = m_g180.Mode;
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     ret = m_MNet.mnet_g180_get_value(G_Ring, G_IP, id, 0xC0, Value, AID);
                     // Reply words 6 and 7 carry the port values. Both words are kept whole.
@@ -60,7 +60,7 @@ namespace Motionnet
             if (m_g180 != null)
             {
                 m_mode = m_g180.Mode;
-                if (m_mode == 3)
+                if (m_mode == (int)MotionControllers.RUNNING)
                 {
                     ret = m_MNet.mnet_g180_set_value(G_Ring, G_IP, id, 0x80, Value);
                 }

@@ -780,7 +780,7 @@ namespace Motionnet
         /// </summary>
         public short SetAO(ushort ch, Double data, Int16 val)
         {
-            if ((int)_valuetype == 0)
+            if (_valuetype == Data.order0)
             {
                 ret = m_MNet._mnet_a204_set_analog_output(m_Ring, m_IP, ch, data);
             }

@@ -120,7 +120,7 @@ namespace Motionnet
         /// </summary>
         public short WriteEEPROM()
         {
-            if (this.Mode != 1)
+            if (this.Mode != (int)ElviZa.MotionControllers.STOP)
             {
                 return 51;
             }

@@ -165,9 +165,9 @@ namespace Motionnet
             TreeNode = new System.Windows.Forms.TreeNode("Ring" + r.ToString(), 2, 2);
             for (ushort i = 0; i < AxGrps.Length; i++)
             {
-                // 99 is passed as the card number for every ring group. Only group 0 is bound to
-                // this ring's tree node.
-                AxGrps[i] = new AXISGROUP(m, 99, r, i, m_MNet.MType);
+                // IMNet.cn_INT is passed as the card number for every ring group. Only group 0 is
+                // bound to this ring's tree node.
+                AxGrps[i] = new AXISGROUP(m, ElviZa.IMNet.cn_INT, r, i, m_MNet.MType);
             }
             AxGrps[0].Treenode = TreeNode;
         }

@@ -319,7 +319,7 @@ namespace Motionnet
         /// </summary>
         public virtual Byte SetConfiguration()
         {
-             if (m_g180.Mode != 2) { return 0x33; }
+             if (m_g180.Mode != (int)MotionControllers.INITIAL) { return 0x33; }
 
              Byte Sno, Baud, Type, fIP;
              Byte AddCMD3 = 0x00;
