@@ -241,9 +241,9 @@ namespace ElviZa
             int iHeadlen = bts.Length;
             int iRemains = oned.Length - iHeadlen;
             int iCont = 0;
-            int iHaze = len;
+            int iLeft = len;
 
-            if (iHaze + iHeadlen < oned.Length)
+            if (iLeft + iHeadlen < oned.Length)
             {
                 Array.Copy(file, 0, oned, iHeadlen, len);
                 iHeadlen = iHeadlen + len;
@@ -254,25 +254,25 @@ namespace ElviZa
                 Array.Copy(file, 0, oned, iHeadlen, iRemains);
                 iHeadlen = iHeadlen + iRemains;
                 ClientWrite(oned, iHeadlen);
-                iHaze = iHaze - iRemains;
+                iLeft = iLeft - iRemains;
 
                 while (true)
                 {
                     Array.Clear(oned, 0, oned.Length);
 
-                    if (iHaze > oned.Length)
+                    if (iLeft > oned.Length)
                     {
                         iCont = iCont + iRemains;
                         Array.Copy(file, iCont, oned, 0, oned.Length);
                         iRemains = oned.Length;
-                        iHaze = iHaze - oned.Length;
+                        iLeft = iLeft - oned.Length;
                         ClientWrite(oned, oned.Length);
                     }
                     else
                     {
                         iCont = iCont + iRemains;
-                        Array.Copy(file, iCont, oned, 0, iHaze);
-                        iHeadlen = iHaze;
+                        Array.Copy(file, iCont, oned, 0, iLeft);
+                        iHeadlen = iLeft;
                         ClientWrite(oned, iHeadlen);
                         break;
                     }

@@ -23,12 +23,12 @@ namespace ElviZa
             // Each argument takes its natural BitConverter width, in the machine's byte order.
             // Here that is AxisNo (2 bytes) and pos (4 bytes), so the request is 1 + 2 + 2 + 4 = 9
             // bytes.
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Position), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(pos) });
-            ClientWrite(ret);
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Position), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(pos) });
+            ClientWrite(length);
             // ClientRead returning 1 is treated as a failed receive. In that case no reply bytes
             // are decoded and the fixed code -9999 is returned instead of a card status.
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -47,10 +47,10 @@ namespace ElviZa
         public override Int16 m124_get_command(UInt16 AxisNo, ref Int32 cmd)
         {
             UInt16 m124_Get_Command = (UInt16)FuncCode.FN_m124_GET_COMMAND;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Command), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Command), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -71,10 +71,10 @@ namespace ElviZa
         public override Int16 m124_get_command_all(Int32[] cmd)
         {
             UInt16 m124_Get_CommandAll = (UInt16)FuncCode.FN_m124_GET_COMMAND_ALL;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_CommandAll) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_CommandAll) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -91,10 +91,10 @@ namespace ElviZa
         public override Int16 m124_set_command(UInt16 AxisNo, Int32 cmd)
         {
             UInt16 m124_Set_Command = (UInt16)FuncCode.FN_m124_SET_COMMAND;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Command), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(cmd) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Command), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(cmd) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -111,10 +111,10 @@ namespace ElviZa
         public override Int16 m124_get_error_counter(UInt16 AxisNo, ref Int16 error)
         {
             UInt16 m124_Get_Error_Counter = (UInt16)FuncCode.FN_m124_GET_ERROR_COUNTER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Error_Counter), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Error_Counter), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -130,10 +130,10 @@ namespace ElviZa
         public override Int16 m124_reset_error_counter(UInt16 AxisNo)
         {
             UInt16 m124_Reset_Error_Counter = (UInt16)FuncCode.FN_m124_RESET_ERROR_COUNTER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Reset_Error_Counter), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Reset_Error_Counter), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -146,10 +146,10 @@ namespace ElviZa
         public override Int16 m124_get_general_counter(UInt16 AxisNo, ref Int32 CntValue)
         {
             UInt16 m124_Get_General_Counter = (UInt16)FuncCode.FN_m124_GET_GENERAL_COUNTER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_General_Counter), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_General_Counter), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -167,10 +167,10 @@ namespace ElviZa
         public override Int16 m124_set_general_counter(UInt16 AxisNo, Int16 CntSrc, Int32 CntValue)
         {
             UInt16 m124_Set_General_Counter = (UInt16)FuncCode.FN_m124_SET_GENERAL_COUNTER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_General_Counter), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CntSrc), BitConverter.GetBytes(CntValue) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_General_Counter), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CntSrc), BitConverter.GetBytes(CntValue) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -183,10 +183,10 @@ namespace ElviZa
         public override Int16 m124_get_target_pos(UInt16 AxisNo, ref Int32 pos)
         {
             UInt16 m124_Get_Target_Pos = (UInt16)FuncCode.FN_m124_GET_TARGET_POS;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Target_Pos), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Target_Pos), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -200,10 +200,10 @@ namespace ElviZa
         public override Int16 m124_reset_target_pos(UInt16 AxisNo, Int32 pos)
         {
             UInt16 m124_Reset_Target_Pos = (UInt16)FuncCode.FN_m124_RESET_TARGET_POS;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Reset_Target_Pos), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(pos) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Reset_Target_Pos), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(pos) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -216,10 +216,10 @@ namespace ElviZa
         public override Int16 m124_get_rest_command(UInt16 AxisNo, ref Int32 rest_command)
         {
             UInt16 m124_Get_Rest_Command = (UInt16)FuncCode.FN_m124_GET_REST_COMMAND;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Rest_Command), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Rest_Command), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -233,10 +233,10 @@ namespace ElviZa
         public override Int16 m124_check_rdp(UInt16 AxisNo, ref Int32 rdp_command)
         {
             UInt16 m124_Check_RDP = (UInt16)FuncCode.FN_m124_CHECK_RDP;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_RDP), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_RDP), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -254,10 +254,10 @@ namespace ElviZa
         public override Int16 m124_set_soft_limit(UInt16 AxisNo, Int32 PLimit, Int32 NLimit)
         {
             UInt16 m124_Set_Soft_Limit = (UInt16)FuncCode.FN_m124_SET_SOFT_LIMIT;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Soft_Limit), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(PLimit), BitConverter.GetBytes(NLimit) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Soft_Limit), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(PLimit), BitConverter.GetBytes(NLimit) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -270,10 +270,10 @@ namespace ElviZa
         public override Int16 m124_enable_soft_limit(UInt16 AxisNo, Int16 Action)
         {
             UInt16 m124_Enable_Soft_Limit = (UInt16)FuncCode.FN_m124_ENABLE_SOFT_LIMIT;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Enable_Soft_Limit), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Action) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Enable_Soft_Limit), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Action) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -286,10 +286,10 @@ namespace ElviZa
         public override Int16 m124_disable_soft_limit(UInt16 AxisNo)
         {
             UInt16 m124_Disable_Soft_Limit = (UInt16)FuncCode.FN_m124_DISABLE_SOFT_LIMIT;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Disable_Soft_Limit), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Disable_Soft_Limit), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -305,10 +305,10 @@ namespace ElviZa
         public override Int16 m124_set_error_counter_check(UInt16 AxisNo, Int16 Tolerance, Int16 On_Off)
         {
             UInt16 m124_Set_Error_Counter_Check = (UInt16)FuncCode.FN_m124_SET_ERROR_COUNTER_CHECK;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Error_Counter_Check), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Tolerance), BitConverter.GetBytes(On_Off) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Error_Counter_Check), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Tolerance), BitConverter.GetBytes(On_Off) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -321,10 +321,10 @@ namespace ElviZa
         public override Int16 m124_set_ltc_logic(UInt16 AxisNo, Int16 ltc_logic)
         {
             UInt16 m124_Set_LTC_Logic = (UInt16)FuncCode.FN_m124_SET_LTC_LOGIC;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_LTC_Logic), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(ltc_logic) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_LTC_Logic), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(ltc_logic) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -341,10 +341,10 @@ namespace ElviZa
         public override Int16 m124_get_latch_data(UInt16 AxisNo, Int16 LatchNo, ref Int32 Pos)
         {
             UInt16 m124_Get_Latch_Data = (UInt16)FuncCode.FN_m124_GET_LATCH_DATA;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Latch_Data), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(LatchNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Latch_Data), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(LatchNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -362,10 +362,10 @@ namespace ElviZa
         public override Int16 m124_set_general_comparator(UInt16 AxisNo, Int16 CmpSrc, Int16 CmpMethod, Int16 CmpAction, Int32 Data)
         {
             UInt16 m124_Set_General_Comparator = (UInt16)FuncCode.FN_m124_SET_GENERAL_COMPARATOR;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_General_Comparator), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CmpSrc), BitConverter.GetBytes(CmpMethod), BitConverter.GetBytes(CmpAction), BitConverter.GetBytes(Data) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_General_Comparator), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CmpSrc), BitConverter.GetBytes(CmpMethod), BitConverter.GetBytes(CmpAction), BitConverter.GetBytes(Data) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -382,10 +382,10 @@ namespace ElviZa
         public override Int16 m124_set_trigger_comparator(UInt16 AxisNo, Int16 CmpSrc, Int16 CmpMethod, Int32 Data)
         {
             UInt16 m124_Set_Trigger_Comparator = (UInt16)FuncCode.FN_m124_SET_TRIGGER_COMPARATOR;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Trigger_Comparator), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CmpSrc), BitConverter.GetBytes(CmpMethod), BitConverter.GetBytes(Data) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Trigger_Comparator), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CmpSrc), BitConverter.GetBytes(CmpMethod), BitConverter.GetBytes(Data) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -398,10 +398,10 @@ namespace ElviZa
         public override Int16 m124_set_trigger_type(UInt16 AxisNo, Int16 TriggerType)
         {
             UInt16 m124_Set_Trigger_Type = (UInt16)FuncCode.FN_m124_SET_TRIGGER_TYPE;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Trigger_Type), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(TriggerType) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Trigger_Type), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(TriggerType) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -418,10 +418,10 @@ namespace ElviZa
         public override Int16 m124_check_compare_data(UInt16 AxisNo, Int16 CompType, ref Int32 Pos)
         {
             UInt16 m124_Check_Compare_Data = (UInt16)FuncCode.FN_m124_CHECK_COMPARE_DATA;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Compare_Data), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CompType) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Compare_Data), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(CompType) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -439,10 +439,10 @@ namespace ElviZa
         public override Int16 m124_check_compare_status(UInt16 AxisNo, ref UInt16 cmp_sts)
         {
             UInt16 m124_Check_Compare_Status = (UInt16)FuncCode.FN_m124_CHECK_COMPARE_STATUS;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Compare_Status), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Compare_Status), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -460,10 +460,10 @@ namespace ElviZa
         public override Int16 m124_cmp_v_change(UInt16 AxisNo, Int32 ResDist, UInt32 OldVel, UInt32 NewVel, float Time)
         {
             UInt16 m124_CMP_V_Change = (UInt16)FuncCode.FN_m124_CMP_V_CHANGE;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_CMP_V_Change), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(ResDist), BitConverter.GetBytes(OldVel), BitConverter.GetBytes(NewVel), BitConverter.GetBytes(Time) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_CMP_V_Change), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(ResDist), BitConverter.GetBytes(OldVel), BitConverter.GetBytes(NewVel), BitConverter.GetBytes(Time) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -476,10 +476,10 @@ namespace ElviZa
         public override Int16 m124_set_continuous_move(UInt16 AxisNo, Int16 conti_logic)
         {
             UInt16 m124_Set_Continuous_Move = (UInt16)FuncCode.FN_m124_SET_CONTINUOUS_MOVE;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Continuous_Move), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(conti_logic) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Set_Continuous_Move), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(conti_logic) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -496,10 +496,10 @@ namespace ElviZa
         public override Int16 m124_check_continuous_buffer(UInt16 AxisNo)
         {
             UInt16 m124_Check_Continuous_Buffer = (UInt16)FuncCode.FN_m124_CHECK_CONTINUOUS_BUFFER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Continuous_Buffer), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Check_Continuous_Buffer), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -516,10 +516,10 @@ namespace ElviZa
         public override Int16 m124_get_continuous_buffer_status(UInt16 AxisNo)
         {
             UInt16 m124_Get_Continuous_Buffer_Status = (UInt16)FuncCode.FN_m124_GET_CONTINUOUS_BUFFER_STATUS;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Continuous_Buffer_Status), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_Continuous_Buffer_Status), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -532,10 +532,10 @@ namespace ElviZa
         public override Int16 m124_cancel_continuous_buffer(UInt16 AxisNo)
         {
             UInt16 m124_Cancel_Continuous_Buffer = (UInt16)FuncCode.FN_m124_CANCEL_CONTINUOUS_BUFFER;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Cancel_Continuous_Buffer), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Cancel_Continuous_Buffer), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -553,10 +553,10 @@ namespace ElviZa
         public override Int16 m124_get_all_status(UInt16 AxisNo, ref Int32 cmd, ref Int32 pos, ref UInt32 spd, ref UInt16 iosts, ref Int16 mcsts, ref UInt32 ersts)
         {
             UInt16 m124_Get_All_Status = (UInt16)FuncCode.FN_m124_GET_ALL_STATUS;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_All_Status), BitConverter.GetBytes(AxisNo) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Get_All_Status), BitConverter.GetBytes(AxisNo) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -586,10 +586,10 @@ namespace ElviZa
         public override Int16 m124_write_asic_reg(UInt16 AxisNo, UInt32 Data)
         {
             UInt16 m124_Write_ASIC_Reg = (UInt16)FuncCode.FN_m124_WRITE_ASIC_REG;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Write_ASIC_Reg), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Data) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(m124_Write_ASIC_Reg), BitConverter.GetBytes(AxisNo), BitConverter.GetBytes(Data) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -606,10 +606,10 @@ namespace ElviZa
         public override Int16 spc2_read_local_di(ref byte data)
         {
             UInt16 spc2_read_local_di = (UInt16)FuncCode.FN_SPC2_READ_LOCAL_DI;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_read_local_di) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_read_local_di) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -628,10 +628,10 @@ namespace ElviZa
         public override Int16 spc2_read_local_dq(ref byte data)
         {
             UInt16 spc2_read_local_dq = (UInt16)FuncCode.FN_SPC2_READ_LOCAL_DQ;
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_read_local_dq) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_read_local_dq) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }
@@ -652,10 +652,10 @@ namespace ElviZa
             UInt16 spc2_write_local_dq = (UInt16)FuncCode.FN_SPC2_WRITE_LOCAL_DQ;
             // The cast must stay. BitConverter.GetBytes has no byte overload, so without it the
             // value would be promoted to a wider type and change the request length.
-            int ret = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_write_local_dq), BitConverter.GetBytes((Int16)data) });
-            ClientWrite(ret);
-            ret = ClientRead();
-            if (ret == 1) //接收错误
+            int length = twod2oned(new byte[][] { new byte[1], BitConverter.GetBytes(spc2_write_local_dq), BitConverter.GetBytes((Int16)data) });
+            ClientWrite(length);
+            length = ClientRead();
+            if (length == 1) //接收错误
             {
                 return -9999;
             }

@@ -266,7 +266,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 486;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -286,8 +286,6 @@ namespace ElviZa
 
             // The result of twod2oned is used directly as the byte count to send. It takes the
             // place of the copy loop used by the List-based methods.
-            int length = msg;
-
             ClientWrite(length);
 
             if ((length = ClientRead()) == 1)
@@ -305,7 +303,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 487;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -322,8 +320,6 @@ namespace ElviZa
                 BitConverter.GetBytes(SVacc),
                 BitConverter.GetBytes(SVdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -533,7 +529,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 528;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -550,8 +546,6 @@ namespace ElviZa
                 BitConverter.GetBytes(Tacc),
                 BitConverter.GetBytes(Tdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -570,7 +564,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 529;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -587,8 +581,6 @@ namespace ElviZa
                 BitConverter.GetBytes(Tacc),
                 BitConverter.GetBytes(Tdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -607,7 +599,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 530;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -627,8 +619,6 @@ namespace ElviZa
                 BitConverter.GetBytes(SVdec)
             });
 
-            int length = msg;
-
             ClientWrite(length);
 
             if ((length = ClientRead()) == 1)
@@ -646,7 +636,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 531;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -665,8 +655,6 @@ namespace ElviZa
                 BitConverter.GetBytes(SVacc),
                 BitConverter.GetBytes(SVdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -688,7 +676,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 532;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -703,7 +691,6 @@ namespace ElviZa
                 BitConverter.GetBytes(Tdec)
             });
             
-            int length = msg;
 
             ClientWrite(length);
 
@@ -720,7 +707,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 533;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -734,8 +721,6 @@ namespace ElviZa
                 BitConverter.GetBytes(Tacc),
                 BitConverter.GetBytes(Tdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -752,7 +737,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 534;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -769,8 +754,6 @@ namespace ElviZa
                 BitConverter.GetBytes(SVdec)
             });
 
-            int length = msg;
-
             ClientWrite(length);
 
             if ((length = ClientRead()) == 1)
@@ -786,7 +769,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 535;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -802,8 +785,6 @@ namespace ElviZa
                 BitConverter.GetBytes(SVacc),
                 BitConverter.GetBytes(SVdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
@@ -824,7 +805,7 @@ namespace ElviZa
         {
             ushort FunctionNo = 492;
 
-            var msg = twod2oned(new byte[][]
+            int length = twod2oned(new byte[][]
             {
                 new byte[] { 0 },
                 BitConverter.GetBytes(FunctionNo),
@@ -833,8 +814,6 @@ namespace ElviZa
                 BitConverter.GetBytes(AxisNo),
                 BitConverter.GetBytes(Tdec)
             });
-
-            int length = msg;
 
             ClientWrite(length);
 
