@@ -16,7 +16,7 @@ namespace ElviZa
         private TrackBar[] tBar;//Analog Output TrackBar
         private Label[] LabelAO;//Analog Output Label
         private TextBox[] tBoxAO;//Analog Output TextBox
-        private Label[] Labl;//Analog Input Label
+        private Label[] labelAI;//Analog Input Label
 
         private Label[] led;
         
@@ -111,7 +111,7 @@ namespace ElviZa
                     lbl_DO0,lbl_DO1,lbl_DO2,lbl_DO3,
                 };
 
-            Labl = new Label[]
+            labelAI = new Label[]
                 {
                     label_AI0,label_AI1,label_AI2,label_AI3,
                     label_AI4,label_AI5,label_AI6,label_AI7,
@@ -167,12 +167,12 @@ namespace ElviZa
             {
                 if ((AIO.Mask & (compare << i)) == (compare << i))
                 {
-                    Labl[i].Enabled = tBoxAI[i].Enabled = true;
+                    labelAI[i].Enabled = tBoxAI[i].Enabled = true;
                     tBoxAI[i].BackColor = Color.Black;
                 }
                 else
                 {
-                    Labl[i].Enabled = tBoxAI[i].Enabled = false;
+                    labelAI[i].Enabled = tBoxAI[i].Enabled = false;
                     tBoxAI[i].BackColor = Color.DarkGray;
                 }
             }

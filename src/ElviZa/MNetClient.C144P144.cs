@@ -138,9 +138,9 @@ namespace ElviZa
             // The count sent is Table.Length, not the Size argument. A null Table throws here,
             // before anything is sent.
             packet.AddRange(BitConverter.GetBytes((int)(Table.Length)));
-            foreach (Int32 subtable in Table)
+            foreach (Int32 entry in Table)
             {
-                packet.AddRange(BitConverter.GetBytes(subtable));
+                packet.AddRange(BitConverter.GetBytes(entry));
             }
             byte[] array = packet.ToArray();
 

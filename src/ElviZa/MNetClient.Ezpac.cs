@@ -34,14 +34,14 @@ namespace ElviZa
             return iRead;
         }
 
-        private int ClientRead(byte[] Oned)
+        private int ClientRead(byte[] buffer)
         {
             if (stream == null)
                 return 0;
             int iRead = 0;
             try
             {
-                iRead = stream.Read(Oned, 0, Oned.Length);
+                iRead = stream.Read(buffer, 0, buffer.Length);
             }
             catch (Exception)
             {

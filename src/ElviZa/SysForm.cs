@@ -62,9 +62,9 @@ namespace ElviZa
         {
             // Values longer than 254 characters are truncated. The return count is not used, and a
             // missing key yields "".
-            System.Text.StringBuilder tem = new System.Text.StringBuilder(255);
-            int i = GetPrivateProfileString(Section, Key, "", tem, 255, filename);
-            return tem.ToString();
+            System.Text.StringBuilder temp = new System.Text.StringBuilder(255);
+            int i = GetPrivateProfileString(Section, Key, "", temp, 255, filename);
+            return temp.ToString();
         }
         /// <summary>
         /// These filter rules mirror ShowSYSTree, so the saved file holds exactly the devices shown

@@ -692,12 +692,12 @@ namespace Motionnet
             Speed = Convert.ToDouble(vel);
 
             UInt16 iosts = Convert.ToUInt16(this.iosts);
-            UInt16 llmt = 0, ilmt = 0;
+            UInt16 elp = 0, elm = 0;
             ret = m_MNet._m134_get_io_status(m_SwitchCardNo, m_IP,ref iosts);
             IoSts = Convert.ToUInt32(iosts);
-            // llmt and ilmt are always zero here, so bits 16 and 17 of IoSts are always clear.
+            // elp and elm are always zero here, so bits 16 and 17 of IoSts are always clear.
             // Only the low 16 bits carry module I/O status.
-            IoSts = IoSts | (UInt32)((UInt32)llmt << 16) | (UInt32)((UInt32)ilmt << 17);
+            IoSts = IoSts | (UInt32)((UInt32)elp << 16) | (UInt32)((UInt32)elm << 17);
 
             Int16 mcsts = Convert.ToInt16(this.mcsts);
             mcsts = m_MNet._m134_motion_done(m_SwitchCardNo, m_IP);

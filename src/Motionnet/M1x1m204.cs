@@ -470,13 +470,13 @@ namespace Motionnet{
 						}
 						break;
 					case eMoveMode.Absolute:
-						int encav=0;
+						int absolute_pos=0;
 						// The absolute target is the larger of dist and dist2 when Dir is Positive
 						// and the smaller otherwise. For example, with dist=1000 and dist2=0,
 						// Positive goes to 1000 and Negative goes to 0.
-						if((dist>dist2) == (Dir==eDir.Positive)) encav=dist;
-						else encav=dist2;
-						if(m_MNet.mnet_m204_start_ta_move(m_Ring,m_IP,m_AxisNo,Convert.ToDouble(encav),strvel,maxvel,tacc,tdec)!=0){
+						if((dist>dist2) == (Dir==eDir.Positive)) absolute_pos=dist;
+						else absolute_pos=dist2;
+						if(m_MNet.mnet_m204_start_ta_move(m_Ring,m_IP,m_AxisNo,Convert.ToDouble(absolute_pos),strvel,maxvel,tacc,tdec)!=0){
 							flag_move=true;
 							MessageBox.Show("Start Absolute Move Error!!","Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
 						}
