@@ -104,7 +104,7 @@ namespace ElviZa
 
 
             // With no inputs, outputs start at index 0. Otherwise they start at the row chosen by
-            // DOcnt (8, 16 or 24), and their labels restart at DO0.
+            // DOcnt and DIcnt (8, 16 or 24), and their labels restart at DO0.
             if (DIcnt == 0)
             {
                 for (int i = 0; i < DOcnt; i++) //DIO 有offset
@@ -178,8 +178,8 @@ namespace ElviZa
         }
 
         /// <summary>
-        /// Toggles one output bit from a lamp click. Only lamps at index 8 or above are acted on.
-        /// The bit is the lamp's column, so lamp 18 toggles bit 2.
+        /// Toggles one output bit from a lamp click; only output lamps have this handler. The bit
+        /// is the number in the lamp's label, so DO10 toggles bit 10.
         /// </summary>
         private void picDIO_Click(object sender, EventArgs e)
         {
@@ -187,9 +187,6 @@ namespace ElviZa
             int j = (int)(sender as Label).Tag;
 
             uint[] result = new uint[8];
-
-            if (DIcnt != 0 && j < 8)
-                return;
 
             // The new word is built from the current value of port 1. This leaves all other output
             // bits unchanged.
@@ -285,8 +282,8 @@ namespace ElviZa
 
             compare = 1;
 
-            // Only the low DIcnt bits of port 0 are copied, into the input lamps. For example, a port
-            // value of 0x05 lights DI0 and DI2.
+            // Only the low DIcnt bits of port 0 are copied, into the input lamps. For example, a
+            // port value of 0x05 lights DI0 and DI2.
             dio.GetValue(ID);
             for (int i = 0; i < DIcnt; i++)
             {
