@@ -269,15 +269,9 @@ namespace Motionnet
             set
             {
                 m_switch = value;
-                // A byte is never negative nor above 255, so every value reaches the device call
-                // and is written to the local config.
-                if (m_switch <= 255 && m_switch >= 0)
-                {
-                    ret = m_MNet.mnet_g180_set_switch(m_g180.Ring, m_g180.IP, old_id, m_switch);
-                    m_g180.config[old_id].Switch = m_switch;
-                }
-
-                m_g180.config[old_id].Switch = m_switch;                
+                // Every byte value, 255 included, reaches the device call and the local config.
+                ret = m_MNet.mnet_g180_set_switch(m_g180.Ring, m_g180.IP, old_id, m_switch);
+                m_g180.config[old_id].Switch = m_switch;
             }
         }
 
