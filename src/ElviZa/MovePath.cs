@@ -448,12 +448,12 @@ namespace ElviZa
 					errorProvider1.SetError(textbox, "Input error!!");
 					return false;
 				}
-				if(textbox.Text!="" && int.Parse(textbox.Text) > Max)
+				if(textbox.Text!="" && i > Max)
 				{
 					errorProvider1.SetError(textbox, "Enter error!!The input cann't over than " + Max.ToString() + "!!!");
 					return false;
 				}
-				if(textbox.Text!="" && int.Parse(textbox.Text) < Min)
+				if(textbox.Text!="" && i < Min)
 				{
 					errorProvider1.SetError(textbox, "Enter error!!The input cann't less than " + Min.ToString() + "!!!");
 					return false;
