@@ -278,7 +278,7 @@ namespace ElviZa
                     for (int i = 0; i < tBar.Length; i++)
                     {
                         if (tBar[i].Enabled)
-                            tBar[i].Value = 0;
+                            tBar[i].Value = tBar[i].Minimum;
                     }
 
                     for(int i=0;i<led.Length;i++)
@@ -425,12 +425,10 @@ namespace ElviZa
                 || ((TextBox)sender).Text.Trim('V' )== string.Empty || ((TextBox)sender).Text.Trim('V') == "-")
                 return;
             double value = 0;
-            // Only text containing a "V" or "mA" unit is parsed; a bare number leaves value at 0
-            // and 0 is still written to the channel.
-            if (((TextBox)sender).Text.Contains("V"))
-                value = Convert.ToDouble(((TextBox)sender).Text.Trim('V'));
-            else if(((TextBox)sender).Text.Contains("mA"))
-                value = Convert.ToDouble(((TextBox)sender).Text.Trim("mA".ToCharArray()));
+            // The unit is trimmed off, so a bare number is read as well; a text that is still no
+            // number, such as one with a second period, is not written.
+            if (!double.TryParse(((TextBox)sender).Text.Trim('V').Trim("mA".ToCharArray()), out value))
+                return;
 
             AIO.SetTypeValue(AIO.ID, (byte)AIO.TypeCode, (ushort)(1 << i), value);
             

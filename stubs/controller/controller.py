@@ -67,9 +67,10 @@ EPC_SLAVES = {
 # What a G180 auto search finds, slot -> 20 configuration bytes as GateForm.GetConfig reads them:
 # [0] switch (non-zero = present), [1] module code, [2] name high byte, [13] type code,
 # [14] baud index, [16] filter, [18] fast, [19] format. ADAM-4050 is a DIO (7 DI, 8 DO), ADAM-4016
-# an AIO (AI0-1 at type 0x04 +-1 V, DI0, DO0-3).
+# an AIO (AI0-1 at type 0x04 +-1 V, DI0, DO0-3), ADAM-4024 an AIO (AO0-3 at type 49, 4-20 mA).
 G180_FOUND = {1: {0: 1, 1: 0x50, 2: 0x40, 13: 0x40, 14: 3, 19: 2},
-              2: {0: 1, 1: 0x16, 2: 0x40, 13: 0x04, 14: 3}}
+              2: {0: 1, 1: 0x16, 2: 0x40, 13: 0x04, 14: 3},
+              3: {0: 1, 1: 0x24, 2: 0x40, 13: 49, 14: 3}}
 # What the found modules read until written: word 6 = DI bits, words 0.. = AI raw (0x4000 = +half).
 G180_INPUTS = {1: {6: 0x05}, 2: {0: 0x4000, 1: 0xC000, 6: 1}}
 # Added to SLAVES with --more-slaves (for the backup and recovery dialogs): single axes on ring 1 at

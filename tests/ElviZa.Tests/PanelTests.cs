@@ -116,7 +116,7 @@ namespace ElviZa.Tests
                     var g180 = Module<G180>(1);
                     var gate = Search(g180);
                     Assert.Equal("red", Colour(Ui.Get<PictureBox>(gate, "led_stop").BackgroundImage));
-                    Assert.Equal(new[] { "ID1 : ADAM-4050", "ID2 : ADAM-4016" }, g180.TreeNode.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "ID1 : ADAM-4050", "ID2 : ADAM-4016", "ID3 : ADAM-4024" }, g180.TreeNode.Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Assert.IsType<Gate_DIOForm>(g180.TreeNode.Nodes[0].Tag);
                     Assert.IsType<Gate_AIOForm>(g180.TreeNode.Nodes[1].Tag);
                     Click(Ui.Get<PictureBox>(gate, "led_run"));
@@ -163,6 +163,32 @@ namespace ElviZa.Tests
                     Assert.Equal("red", Colour(Ui.Get<Label>(panel, "lbl_DO1").Image));
                     Assert.Equal(2u, ((AIO_G180)panel.MData).AIValue[7]);
                 });
+        }
+
+        /// <summary>
+        /// The ADAM-4024's outputs are 4-20 mA: a bare number typed in is written, a text that is
+        /// no number is not, and in Stop mode the sliders go back to their 4 mA minimum.
+        /// </summary>
+        [Fact]
+        public void G180AoPanelWritesATypedCurrentAndClearsInStopMode()
+        {
+            var messages = ControllerTests.InMainWindow(main =>
+                {
+                    var g180 = Module<G180>(1);
+                    var gate = Search(g180);
+                    Click(Ui.Get<PictureBox>(gate, "led_run"));
+                    g180.TreeNode.Nodes[2].Checked = true;
+                    var panel = Assert.IsType<Gate_AIOForm>(g180.TreeNode.Nodes[2].Tag);
+                    var output = (AIO_G180)panel.MData;
+                    Ui.Get<TextBox>(panel, "tBox_AO0").Text = "8";
+                    Ui.Pump(() => output.AIValue[0] != 0);
+                    Assert.Equal(4095u * 8 / 20, output.AIValue[0]);
+                    Ui.Get<TextBox>(panel, "tBox_AO0").Text = "8.0.mA";
+                    Click(Ui.Get<PictureBox>(gate, "led_stop"));
+                    Ui.Pump(() => Text(panel, "tBox_AO0") == "");
+                    Assert.Equal(400, Ui.Get<TrackBar>(panel, "tBar_Ch0").Value);
+                });
+            Assert.Empty(messages);
         }
 
         [Fact]
