@@ -1240,12 +1240,13 @@ namespace ElviZa
                 {
                     if ((Ring[iRing].m_Slave[s].Type.Contains("M1")) || (Ring[iRing].m_Slave[s].Type.Contains("B1")))
                     {
-                        m1[AxCnt] = Ring[iRing].m_Slave[s] as Axis;
+                        Axis axis = Ring[iRing].m_Slave[s] as Axis;
                         // Only IPs 1 to 32 are saved, the same filter Tab_PAC used to count
-                        // KW_AxCnt. AxCnt advances only for accepted axes, so the arrays sized by
-                        // KW_AxCnt stay in bounds.
-                        if ((m1[AxCnt] != null) && (m1[AxCnt].IP > 0) && (m1[AxCnt].IP < 33))
+                        // KW_AxCnt. m1 takes an axis and AxCnt advances only once it is accepted,
+                        // so the arrays sized by KW_AxCnt stay in bounds.
+                        if ((axis != null) && (axis.IP > 0) && (axis.IP < 33))
                         {
+                            m1[AxCnt] = axis;
                             this.AxesParameter(ax, AxCnt, m1[AxCnt]);
                             group_str = Ring[iRing].m_Slave[s].TreeNode.Parent.Text;
                             if (group_str.Substring(0, 4) != "Ring")

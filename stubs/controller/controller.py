@@ -74,11 +74,13 @@ G180_FOUND = {1: {0: 1, 1: 0x50, 2: 0x40, 13: 0x40, 14: 3, 19: 2},
 # What the found modules read until written: word 6 = DI bits, words 0.. = AI raw (0x4000 = +half).
 G180_INPUTS = {1: {6: 0x05}, 2: {0: 0x4000, 1: 0xC000, 6: 1}}
 # Added to SLAVES with --more-slaves (for the backup and recovery dialogs): single axes on ring 1 at
-# IPs 1..32, where the PAC's axis.kwcfg takes them from, and a second A122 to copy settings to.
+# IPs 1..32, where the PAC's axis.kwcfg takes them from, one at IP 40, which it leaves out, and a
+# second A122 to copy settings to.
 MORE_SLAVES = {
     (1, 1): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
     (1, 2): (0xA2, 0x24FAC7C9, 0xA2, 0),      # M1x1a
     (1, 16): (0xE0, 0, 0, 0x122),             # A122
+    (1, 40): (0xA2, 0x24FAC7C9, 0xA2, 0),     # M1x1a
 }
 
 # ---- axes ----------------------------------------------------------------------------------
