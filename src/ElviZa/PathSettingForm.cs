@@ -218,7 +218,7 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                             if (j == 0)
                             {
                                 // 默认第一个轴是在四轴的前面
-                                AxisItems.Add(master.Ring[1].AxGrps[groupNo].axes[i].ToString());
+                                AxisItems.Add(master.Ring[m].AxGrps[groupNo].axes[i].ToString());
                             }
                         }
                     }
@@ -972,6 +972,8 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
             }
 
             //刪除資料夾
+            // The folder is made only by a download, so a controller with no path files has none.
+            System.IO.Directory.CreateDirectory(@"C:\QUARITO\kwpts\");
             String[] fileList = System.IO.Directory.GetFiles(@"C:\QUARITO\kwpts\");
             for (int i = 0; i < fileList.Length; i++)
             {
@@ -1128,7 +1130,8 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                             {
                                 // AxisItems[1] exists because only groups with more than one axis
                                 // are listed.
-                                dataGV_Parameters.Rows[i].Cells[2].Value = AxisItems[1];
+                                dataGV_Parameters.Rows[i].Cells[2].Value = AxisItems[0];
+                                dataGV_Parameters.Rows[i].Cells[3].Value = AxisItems[1];
                             }
                             break;
                         }
@@ -1159,8 +1162,10 @@ Dist3,Dist4,Dist5,Dist6,Dist7,Dist8,Dist9,Dist10,Dist11,Dist12,Dist13,Dist14,Dis
                     }
                     break;
                 case 6:
-                    // Mirrors the Value-of-current-cell entry into the current parameters cell.
-                    dataGV_Parameters.CurrentCell.Value = (sender as DataGridView).CurrentCell.Value;
+                    // Mirrors the Value-of-current-cell entry into the current parameters cell,
+                    // when the parameters grid has one.
+                    if (dataGV_Parameters.CurrentCell != null)
+                        dataGV_Parameters.CurrentCell.Value = (sender as DataGridView).CurrentCell.Value;
                     break;
                 case 4:
                     break;

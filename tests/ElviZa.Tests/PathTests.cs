@@ -17,7 +17,8 @@ namespace ElviZa.Tests
 
         /// <summary>
         /// Logs in, puts axes 1 and 2 in group 1 as a recovery would, opens the menu item and does
-        /// the job in the form it opens; each file dialog gets the next of the file names.
+        /// the job in the form it opens; each file dialog gets the next of the file names, and is
+        /// cancelled for a null one.
         /// </summary>
         private static List<string> Open(string menu, Action<Form> job, params string[] fileNames)
         {
@@ -34,7 +35,11 @@ namespace ElviZa.Tests
                 if (dialog is SettingForm)
                     ControllerTests.FillLogin(dialog, Epc1820);
                 else if (dialog.GetType().Name == "DialogForm")     // Mono's file dialog
-                    BackupTests.Answer(dialog, names.Dequeue());
+                {
+                    var name = names.Dequeue();
+                    if (name == null) dialog.Close();
+                    else BackupTests.Answer(dialog, name);
+                }
                 else
                 {
                     try { job(dialog); }
@@ -113,6 +118,9 @@ namespace ElviZa.Tests
                 {
                     var b = Ui.Get<DataGridView>(form, "dataGV_Base");
                     var g = Ui.Get<DataGridView>(form, "dataGV_Parameters");
+                    // Typed into the value cell with no segment yet, the value has no current cell to go to.
+                    b.CurrentCell = b[6, 0];
+                    b[6, 0].Value = "7";
                     Edit(b, 0, 0, "100"); Edit(b, 0, 1, "5000"); Edit(b, 0, 2, "0.3"); Edit(b, 0, 3, "0.2");
                     Ui.Get<Button>(form, "btn_AddSeg").PerformClick();
                     Ui.Get<Button>(form, "btn_save2file").PerformClick();
@@ -128,7 +136,10 @@ namespace ElviZa.Tests
                     File.WriteAllText(onPac, File.ReadAllText(onPac).Replace("StrVel=100", "StrVel=200"));
                     Ui.Get<Button>(form, "btn_loadfile").PerformClick();
                     after = Shown(b, g);
-                }, file, Path.GetFullPath(@"C:\QUARITO\kwpts\" + name));
+                    // With no path file left on the PAC, a Load fetches nothing; its dialog is cancelled.
+                    File.Delete(onPac);
+                    Ui.Get<Button>(form, "btn_loadfile").PerformClick();
+                }, file, Path.GetFullPath(@"C:\QUARITO\kwpts\" + name), null);
                 Assert.Equal(new[] { "The distance of line can't be all \"0\"!!", $"Upload \"{name}\" to EasyPAC success!!" }, messages);
                 Assert.True(arcEditable);
                 Assert.StartsWith("100|5000|0.3|0.2|T Curve|Dist1|Dist2|Dist-|", before);
