@@ -172,7 +172,8 @@ namespace Motionnet
             // The motion-done result comes back as the return value, so the value converted just
             // above is replaced.
             status = this.m_MNet._m114_motion_done(this.m_SwitchCardNo, this.m_IP);
-            McSts = Convert.ToUInt16(status);
+            if (status >= 0)
+                McSts = Convert.ToUInt16(status);
             uint ersts = Convert.ToUInt32(this.ersts);
             this.ret = this.m_MNet._m114_check_error(this.m_SwitchCardNo, this.m_IP, ref ersts);
             ErSts = Convert.ToInt32(ersts);
@@ -460,7 +461,8 @@ namespace Motionnet
             {
                 short mcsts = Convert.ToInt16(this.mcsts);
                 mcsts = this.m_MNet._m114_motion_done(this.m_SwitchCardNo, this.m_IP);
-                this.mcsts = Convert.ToUInt16(mcsts);
+                if (mcsts >= 0)
+                    this.mcsts = Convert.ToUInt16(mcsts);
                 return this.mcsts;
             }
         }

@@ -627,10 +627,11 @@ namespace Motionnet
             get
             {
                 Int16 mcsts = Convert.ToInt16(this.mcsts);
-                // The value from motion_done replaces the cached status. A negative result makes
-                // Convert.ToUInt16 throw OverflowException.
+                // The value from motion_done replaces the cached status. A negative result is an
+                // error and keeps the cached status, as in AllStatus.
                 mcsts = m_MNet._m134_motion_done(m_SwitchCardNo, m_IP);
-                this.mcsts = Convert.ToUInt16(mcsts);
+                if (mcsts >= 0)
+                    this.mcsts = Convert.ToUInt16(mcsts);
                 return (this.mcsts);
 
             }

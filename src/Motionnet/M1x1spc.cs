@@ -429,10 +429,11 @@ namespace Motionnet
             get
             {
                 // The seeded value is discarded because the return value of m124_motion_done
-                // replaces it. Convert.ToUInt16 throws if that return value is negative.
+                // replaces it. A negative return value is an error and keeps the cached status.
                 short value = Convert.ToInt16(this.mcsts);
                 value = this.m_MNet.m124_motion_done(this.m_IP);
-                this.mcsts = Convert.ToUInt16(value);
+                if (value >= 0)
+                    this.mcsts = Convert.ToUInt16(value);
                 return this.mcsts;
             }
         }
