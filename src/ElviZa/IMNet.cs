@@ -166,11 +166,9 @@ namespace ElviZa
         public abstract short ezpac_set_led(byte LEDNo, byte ONOFF);
         public abstract short ezpac_clear_fram();
         /// <summary>
-        /// Despite its name, this takes a UInt16 input and returns nothing by ref. The read result
-        /// can only reach the caller through the status code or through side effects of the
-        /// implementation.
+        /// The UInt16 read comes back through Unclear.
         /// </summary>
-        public abstract short ezpac_read_fram(UInt16 Unclear);
+        public abstract short ezpac_read_fram(ref UInt16 Unclear);
         public abstract short ezpac_get_rotary_switch(ref byte SwitchNo);
         /// <summary>
         /// Stop bit and parity are byte codes, while the baud rate and data bit count are Int32.

@@ -811,7 +811,7 @@ namespace ElviZa
             return BitConverter.ToInt16(oned, 0);
         }
 
-        public override short ezpac_read_fram(ushort Unclear)
+        public override short ezpac_read_fram(ref ushort Unclear)
         {
             ushort fn = 572;
 

@@ -423,7 +423,7 @@ namespace ElviZa
         /// </summary>
         /// <param name="Unclear">產生清空資料</param>
         /// <returns></returns>
-        public override short ezpac_read_fram(ushort Unclear)
+        public override short ezpac_read_fram(ref ushort Unclear)
         {
             return -1;
         }

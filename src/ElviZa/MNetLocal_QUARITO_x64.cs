@@ -207,7 +207,7 @@ namespace ElviZa
         public override short ezpac_beep(uint Duration, byte ONOFF) { return -1; }
         public override short ezpac_set_led(byte LEDNo, byte ONOFF) { return -1; }
         public override short ezpac_clear_fram() { return -1; }
-        public override short ezpac_read_fram(ushort Unclear) { return -1; }
+        public override short ezpac_read_fram(ref ushort Unclear) { return -1; }
         public override short ezpac_get_rotary_switch(ref byte SwitchNo) { return -1; }
 
         //motionnet block
